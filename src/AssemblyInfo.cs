@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyVersion("25.2.0.0")]

@@ -1,0 +1,157 @@
+namespace Ber
+{
+    partial class AtadasFokonyvbeRevolutionForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.labelFH1 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.EvHonapLabel = new System.Windows.Forms.Label();
+            this.MegseButton = new System.Windows.Forms.Button();
+            this.OKButton = new System.Windows.Forms.Button();
+            this.groupBoxControl1 = new Ber.GroupBoxControl();
+            this.InformacioLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
+            this.groupBoxControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // labelFH1
+            // 
+            this.labelFH1.BackColor = System.Drawing.Color.Transparent;
+            this.labelFH1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelFH1.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labelFH1.Location = new System.Drawing.Point(0, 0);
+            this.labelFH1.Name = "labelFH1";
+            this.labelFH1.Size = new System.Drawing.Size(484, 35);
+            this.labelFH1.TabIndex = 0;
+            this.labelFH1.Text = "Adatátadás a főkönyvbe - Revolution";
+            this.labelFH1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.Transparent;
+            this.panel1.Location = new System.Drawing.Point(4, 38);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(475, 89);
+            this.panel1.TabIndex = 12;
+            // 
+            // EvHonapLabel
+            // 
+            this.EvHonapLabel.AutoSize = true;
+            this.EvHonapLabel.BackColor = System.Drawing.Color.Transparent;
+            this.EvHonapLabel.Location = new System.Drawing.Point(6, 24);
+            this.EvHonapLabel.Name = "EvHonapLabel";
+            this.EvHonapLabel.Size = new System.Drawing.Size(75, 16);
+            this.EvHonapLabel.TabIndex = 0;
+            this.EvHonapLabel.Text = "ÉV HÓNAP";
+            // 
+            // MegseButton
+            // 
+            this.MegseButton.BackColor = System.Drawing.Color.Transparent;
+            this.MegseButton.Location = new System.Drawing.Point(8, 110);
+            this.MegseButton.Name = "MegseButton";
+            this.MegseButton.Size = new System.Drawing.Size(117, 27);
+            this.MegseButton.TabIndex = 3;
+            this.MegseButton.Text = "Kilép (Esc)";
+            this.MegseButton.UseVisualStyleBackColor = false;
+            this.MegseButton.Click += new System.EventHandler(this.MegseButton_Click);
+            // 
+            // OKButton
+            // 
+            this.OKButton.BackColor = System.Drawing.Color.Transparent;
+            this.OKButton.Location = new System.Drawing.Point(351, 110);
+            this.OKButton.Name = "OKButton";
+            this.OKButton.Size = new System.Drawing.Size(117, 27);
+            this.OKButton.TabIndex = 2;
+            this.OKButton.Text = "OK (Ctrl-Ent)";
+            this.OKButton.UseVisualStyleBackColor = false;
+            this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
+            // 
+            // groupBoxControl1
+            // 
+            this.groupBoxControl1.BorderColor = System.Drawing.Color.Gray;
+            this.groupBoxControl1.Controls.Add(this.InformacioLabel);
+            this.groupBoxControl1.Controls.Add(this.MegseButton);
+            this.groupBoxControl1.Controls.Add(this.EvHonapLabel);
+            this.groupBoxControl1.Controls.Add(this.OKButton);
+            this.groupBoxControl1.GradientEndColor = System.Drawing.Color.White;
+            this.groupBoxControl1.GradientStartColor = System.Drawing.Color.Gray;
+            this.groupBoxControl1.HeaderBoxFill = false;
+            this.groupBoxControl1.HeaderColor = System.Drawing.Color.Black;
+            this.groupBoxControl1.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.groupBoxControl1.HeaderMargin = new System.Drawing.Size(0, 0);
+            this.groupBoxControl1.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
+            this.groupBoxControl1.HeaderText = "Könyvelési tételek a könyvelőprogramnak";
+            this.groupBoxControl1.Image = null;
+            this.groupBoxControl1.ImageLocation = new System.Drawing.Point(4, 4);
+            this.groupBoxControl1.IsInfoBox = false;
+            this.groupBoxControl1.Location = new System.Drawing.Point(4, 38);
+            this.groupBoxControl1.MinimumSize = new System.Drawing.Size(303, 2);
+            this.groupBoxControl1.ModernStyle = true;
+            this.groupBoxControl1.Name = "groupBoxControl1";
+            this.groupBoxControl1.Size = new System.Drawing.Size(475, 140);
+            this.groupBoxControl1.TabIndex = 1;
+            // 
+            // InformacioLabel
+            // 
+            this.InformacioLabel.BackColor = System.Drawing.Color.Transparent;
+            this.InformacioLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.InformacioLabel.Location = new System.Drawing.Point(21, 46);
+            this.InformacioLabel.Name = "InformacioLabel";
+            this.InformacioLabel.Size = new System.Drawing.Size(434, 54);
+            this.InformacioLabel.TabIndex = 4;
+            this.InformacioLabel.Text = "***Az OK gomb megnyomása megnyitja a Microsoft Excel alkalmazást és feltölti az adatokat. Az állományt \"Excel 97-2003 (.xls)\" formátumba mentse el!\r\n";
+            // 
+            // AtadasFokonyvbeRevolutionForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(484, 190);
+            this.Controls.Add(this.labelFH1);
+            this.Controls.Add(this.groupBoxControl1);
+            this.Controls.Add(this.panel1);
+            this.Megjelenites = Ber.OsForm.MegjelenitesiMod.Jobbrol;
+            this.Name = "AtadasFokonyvbeRevolutionForm";
+            this.Text = " ";
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).EndInit();
+            this.groupBoxControl1.ResumeLayout(false);
+            this.groupBoxControl1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label labelFH1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label EvHonapLabel;
+        private System.Windows.Forms.Button OKButton;
+        private System.Windows.Forms.Button MegseButton;
+        private GroupBoxControl groupBoxControl1;
+        private System.Windows.Forms.Label InformacioLabel;
+    }
+}

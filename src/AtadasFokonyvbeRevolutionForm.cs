@@ -1,0 +1,248 @@
+using ClassExtensions;
+using log4net;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing.Drawing2D;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using static Ber.Globalis;
+
+namespace Ber
+{
+    /// <summary>
+    /// Adatátadás a főkönyvbe - Revolution
+    /// </summary>
+    public partial class AtadasFokonyvbeRevolutionForm : OsForm
+    {
+        /// <summary>
+        /// log4net naplózó objektum
+        /// </summary>
+        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+
+        /// <summary>
+        /// bezárás eseménykezelő
+        /// </summary>
+        public delegate void BezarEventHandler();
+
+        /// <summary>
+        /// bezárás esemény
+        /// </summary>
+        public event BezarEventHandler BezarEvent;
+
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        public AtadasFokonyvbeRevolutionForm()
+        {
+            InitializeComponent();
+
+            BillentyukezelesOsFormon = true;
+            EscGomb = MegseButton;
+            CtrlEnterGomb = OKButton;
+
+            // Reloading the posting definitions, the payroll records and the cost centres first
+            // makes the export use current database data instead of cached copies.
+            Adatbazis.DB.Ujratolt(Adatbazis.DB.vallalat.KontirElemAdat);
+            Adatbazis.DB.Ujratolt(Adatbazis.DB.vallalat.SZEMELY.SelectMany(sz => sz.JOGVISZONY).SelectMany(j => j.SZAMFEJT));
+            Adatbazis.DB.Ujratolt(Adatbazis.DB.vallalat.KTGHELY);
+
+            EvHonapLabel.Text = szamfejtesiEv + "." + AktualisHonap;
+
+            ActiveControl = OKButton;
+        }
+
+        /// <summary>
+        /// Megse gomb
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MegseButton_Click(object sender, EventArgs e)
+        {
+            if (this.BezarEvent != null)
+                this.BezarEvent();
+            Close();
+        }
+
+        /// <summary>
+        /// OK gomb
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void OKButton_Click(object sender, EventArgs e)
+        {
+            Atad();
+        }
+
+        /// <summary>
+        /// Átadás
+        /// </summary>
+        private void Atad()
+        {
+            using (new HourGlass())
+            {
+                OsszesitoSzamitas ossz = new OsszesitoSzamitas(null);
+                // Postings lacking either a debit or a credit account are skipped in both passes,
+                // since the import needs both account numbers.
+                var adatok = Adatbazis.DB.vallalat.KontirElemAdat.Where(k => k.KovetelSzamla != null && k.KovetelSzamla != "" &&
+                                                                             k.TartozikSzamla != null && k.TartozikSzamla != "");
+                List<FokonyviTetelRevolution> tetelek = new List<FokonyviTetelRevolution>();
+
+                //cég felosztása nélkül
+                ossz.Szamol(false, "", null, null, false);
+                foreach (var k in adatok)
+                {
+                    if (k.TartozikKoltseghelyBontva == false && k.KovetelKoltseghelyBontva == false)
+                    {
+                        var o = ossz.AdatLekerdez(k, AktualisHonapInt);
+                        FokonyviTetelRevolution ft = default(FokonyviTetelRevolution);
+                        ft.TSzam = k.TartozikSzamla;
+                        ft.KSzam = k.KovetelSzamla;
+                        ft.Osszeg = o ?? 0;
+                        // An empty description falls back to the computed name; a null description
+                        // is kept as null, because only "" is tested.
+                        ft.Szoveg = k.Szoveg == "" ? ossz.MegnevezesLekerdez(k) : k.Szoveg;
+                        // A null result also counts as nonzero here (null != 0 is true), so it is
+                        // exported with amount 0; only an explicit zero is left out.
+                        if (o != 0)
+                            tetelek.Add(ft);
+                    }
+                }
+
+                //felosztással
+                var ktghelykodok = ossz.HasznaltKoltseghelyKodok(true);
+                var ktghelyek = Adatbazis.DB.vallalat.KTGHELY.ToList();
+                foreach (var g in ktghelykodok)
+                {
+                    // The totals are recalculated per cost-centre code before querying, so each
+                    // code's pass yields that code's share of every split posting.
+                    ossz.Szamol(true, g, null, null, true);
+                    foreach (var k in adatok)
+                    {
+                        // Only postings split by cost centre on at least one side are taken here;
+                        // the rest were already exported in the unsplit pass, so the two loops
+                        // never emit the same posting.
+                        if (k.TartozikKoltseghelyBontva != true && k.KovetelKoltseghelyBontva != true) continue;
+                        var o = ossz.AdatLekerdez(k, AktualisHonapInt);
+                        FokonyviTetelRevolution ft = default(FokonyviTetelRevolution);
+                        ft.TSzam = k.TartozikSzamla;
+                        ft.KSzam = k.KovetelSzamla;
+                        ft.Osszeg = o ?? 0;
+                        ft.Szoveg = k.Szoveg == "" ? ossz.MegnevezesLekerdez(k) : k.Szoveg;
+                        // Rows for an empty code leave the cost-centre column unset, so it is
+                        // written as null rather than an empty string.
+                        if (g.NotNullOrEmpty())
+                            ft.GyujtoKod = g;
+
+                        if (o != 0)
+                            tetelek.Add(ft);
+                    }
+                }
+
+                if (AllomanybaIr(tetelek))
+                {
+                    // The hourglass is switched off before the message box so the cursor is normal
+                    // while the user reads it.
+                    HourGlass.Enabled = false;
+                    // The count includes both the unsplit postings and every per-cost-centre
+                    // posting, one for each exported row.
+                    MsgBox.Informacio("Az " + tetelek.Count().toStringOsszeg() + " könyvelési tétel átadása elkészült!", "Információ");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Állományba írás
+        /// </summary>
+        /// <param name="Tetelek"></param>
+        private bool AllomanybaIr(List<FokonyviTetelRevolution> Tetelek)
+        {
+            try
+            {
+                List<Object> tetszleges = new List<object>();
+
+                // The header row and every data row must have the same 38 columns in the same
+                // order; the export writes them positionally, so adding or moving a field here
+                // means changing the row built below too.
+                aa<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,
+                   string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string> fejlec = new
+                   aa<string, string,string, string, string, string, string, string, string, string, string, string, string, string, string, string,
+                   string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, 
+                   string, string, string, string, string, string>
+                   ("Főkönyvi napló megnevezés", "Esdékességi dátum", "Könyvelési dátum", "Áfa dátum", "Megnevezés", "Bizonylatszám", "Iktatószám ", "Iktatószám 2",
+                   "Megjegyzés", "Típus", "Ellenőrzött", "Készült", "Létrehozó", "Tartozik számlaszám", "Követel számlaszám", "Áfa hivatkozás", "Devizanem hivatkozás", "Bruttó összeg",
+                   "Nettó összeg", "Áfa összeg", "Deviza bruttó összeg", "Deviza nettó összeg", "Deviza áfa összeg", "Egyedi ÁFA", "Költséghely kód", "Költségviselő kód", "Munkaszám kód", "Egyedi azonosító kód",
+                   "Rögzítőkód kód", "Megjegyzés", "Vonatkozási időszak kezdete", "Vonatkozási időszak vége", "Árfolyam", "Újraszámolható", "Bruttó összeg - jelentési devizanemben", "Nettó összeg - jelentési devizanemben",
+                   "Áfa összeg - jelentési devizanemben", "Pénzforgalmi szemléletű áfa");
+
+                tetszleges.Add(fejlec);
+
+                foreach (FokonyviTetelRevolution t in Tetelek)
+                {
+                    string fonaplonev = "Vegyes";
+                    // Every row is dated to the month end, and each text field carries the same
+                    // "Bérfelad" + month label so the whole batch can be found together.
+                    string esedekesseg = Segedeszkoz.HonapVege().toStringSpecHu();
+                    string konyveles = Segedeszkoz.HonapVege().toStringSpecHu();
+                    string afadat = Segedeszkoz.HonapVege().toStringSpecHu();
+                    string megnevezes = "Bérfelad" + AktualisHonap;
+                    string bizonylatszam = "Bérfelad" + AktualisHonap;
+                    string iktatoszam = "Bérfelad" + AktualisHonap;
+                    string iktatoszam2 = "";
+                    string megjegyzes = "Bérfelad" + AktualisHonap;
+                    string tipus = "N";
+                    string ek = "I";
+                    string alizonylatszam = "";
+                    string milyenok = "";
+                    string tsz = t.TSzam;
+                    string ksz = t.KSzam;
+                    string affhivatkozas = "";
+                    string deviza = "HUF";
+                    var osszeg = t.Osszeg;
+                    var osszegDeviza = t.Osszeg;
+
+                    // Column order follows the header above: the amount goes into both the gross
+                    // and net columns, VAT is "0", the cost-centre code sits in column 25 and the
+                    // posting text in column 30.
+                    aa<string, string, string,string, string, string, string, string, string, string, string, string, string, string, string, string,
+                       string, string, string, string, string, string, string, string, string, string, string, string, string, string,
+                       string, string, string, string, string, string, string, string> aaa = new
+                       aa<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string,
+                       string, string, string, string, string, string, string, string, string, string, string, string, string, string,
+                       string, string, string, string, string, string, string, string>(fonaplonev, esedekesseg, konyveles,afadat, megnevezes,
+                       bizonylatszam, iktatoszam, iktatoszam2, megjegyzes, tipus, ek, alizonylatszam,
+                       milyenok, tsz, ksz, affhivatkozas, deviza, osszeg.ToString(), osszegDeviza.ToString(),
+                       "0", "", "", "", "N", t.GyujtoKod, "", "", "", "", t.Szoveg, "", "", "", "", "", "", "", "N");
+
+                    tetszleges.Add(aaa);
+                }
+                // Returns false when the export reports failure, in which case no success message
+                // is shown.
+                return Export2ExcelClass.Export2Excel(tetszleges,
+                    Segedeszkoz.CegDatumosString(), false);
+
+            }
+            catch (Exception ex)
+            {
+                // Any error while building or exporting is shown to the user and reported as
+                // failure instead of propagating.
+                MsgBox.Hiba("Hiba a feladás közben!", ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// One exported posting: debit and credit account, amount, text, and an optional
+        /// cost-centre code.
+        /// </summary>
+        private struct FokonyviTetelRevolution
+        {
+            public string TSzam;
+            public string KSzam;
+            public decimal Osszeg;
+            public string Szoveg;
+            public string GyujtoKod;
+        }
+    }
+}

@@ -1,0 +1,828 @@
+using Ber.ClassExtensions;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Ber
+{
+    public class GridViewControl : DataGridView
+    {
+        public static readonly Color VakMezoSzin = SystemColors.ControlDark;
+        int utolsoAktivSor = 0;
+        int utolsoAktivOszlop = 0;
+        int? utolsoRendeztOszlop = null;
+        List<string> sorokUjlenyomata = null;
+        SortOrder utolsoRendezetIrany = SortOrder.None;
+        public bool NemKellCombotNyitniLegkozelebb { get; set; } = false;
+        public Button DuplaKattGomb { get; set; } = null;
+        private static readonly Color TalalatHatterSzin = Color.LightSalmon;
+        public bool CheckBoxbolKiugrik { get; set; } = true;
+        public bool AtugorjaNemolvashatoCellakat { get; set; } = false;
+        [Browsable(false)]
+        public bool KeresesAktiv { get; private set; } = false;
+        public bool KeresesEngedelyezett { get; set; } = true;
+        public bool ComboBoxLenyilik { get; set; } = false;
+        public bool UresCellabolEnterreKovetkezoCella { get; set; } = false;
+        public ErrorProvider errorProvider { get; set; } = null;
+        private List<Talalat> Talalatok = new List<Talalat>();
+        int aktualisTalaltKijelolt = -1;
+        bool dynamicBackGround = true;
+        public bool DynamicBackGround { get => dynamicBackGround; set => dynamicBackGround = value; }
+        bool csakSzamTipusuMezok = false;
+        public bool CsakSzamTipusuMezok { get => csakSzamTipusuMezok; set => csakSzamTipusuMezok = value; }
+        public List<DataGridViewCell> NemKEllEllenorizniSzamraMezo = null;
+        public List<DataGridViewColumn> NemKEllEllenorizniSzamraOszlop = null;
+        const Int32 WM_KEYDOWN = 0x100, WM_KEYUP = 0x101;
+
+        private System.ComponentModel.IContainer components = null;
+        private TextBox KeresesTextBox;
+
+        private struct Talalat
+        {
+            public Color Hatterszin;
+            public int sor;
+            public int oszlop;
+        }
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern Int32 MapVirtualKey(UInt32 uCode, UInt32 uMapType);
+        public GridViewControl()
+        {
+            AtugorjaNemolvashatoCellakat = false;
+            KeresesEngedelyezett = true;
+            KeresesAktiv = false;
+            ComboBoxLenyilik = false;
+            InitializeComponent();
+            KeresesTextBox.Parent = this;
+            KeresesTextBox.Visible = false;
+
+            NemKEllEllenorizniSzamraMezo = new List<DataGridViewCell>();
+            NemKEllEllenorizniSzamraOszlop = new List<DataGridViewColumn>();
+          
+        }
+        protected override void OnLostFocus(EventArgs e)
+        {
+            if (dynamicBackGround)
+            {
+                this.BackgroundColor = SystemColors.AppWorkspace;
+                this.AlternatingRowsDefaultCellStyle.BackColor = this.DefaultCellStyle.BackColor;
+            }
+            this.DefaultCellStyle.SelectionBackColor = SystemColors.ControlLight;
+
+            base.OnLostFocus(e);
+        }
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (dynamicBackGround)
+            {
+                this.BackgroundColor = SystemColors.ControlDarkDark;
+                Color hatterContrl = this.DefaultCellStyle.BackColor;
+                Color hatter = ColumnHeadersDefaultCellStyle.BackColor;
+                // Alternating rows are drawn 6 units darker per channel, e.g. a Window colour of
+                // (255,255,255) gives (249,249,249). A channel of 6 or less would go negative, so
+                // the shading is skipped then.
+                if (hatterContrl.R > 6 && hatterContrl.G > 6 && hatterContrl.B > 6)
+                {
+                    Color alterRow = Color.FromArgb(hatterContrl.R - 6, hatterContrl.G - 6, hatterContrl.B - 6);
+                    this.AlternatingRowsDefaultCellStyle.BackColor = alterRow;
+                }
+            }
+            this.DefaultCellStyle.SelectionBackColor = SystemColors.GradientActiveCaption;
+
+
+            base.OnGotFocus(e);
+        }
+        private void KovetkezoTalaltKijelol()
+        {
+            if (Talalatok.Count == 0) return;
+
+            aktualisTalaltKijelolt++;
+            if (Talalatok.Count <= aktualisTalaltKijelolt) aktualisTalaltKijelolt = 0;
+
+            // A match jumps to the first column of its row, not to the matching cell itself. The
+            // index wraps to 0 after the last match.
+            CurrentCell = Rows[Talalatok[aktualisTalaltKijelolt].sor].Cells[0];
+        }
+        /// <summary>
+        /// Each search first restores the colours of the previous matches. The comparison is
+        /// case-insensitive and the box only gets lower-case text. An empty string clears the
+        /// highlights and finds nothing.
+        /// </summary>
+        private void UjKereses(string szoveg)
+        {
+            KeresesVisszaAllit();
+            if (szoveg == "") return;
+
+            foreach (DataGridViewRow dr in Rows)
+            {
+                foreach (DataGridViewCell dc in dr.Cells)
+                {
+                    if (dc.FormattedValue.ToString().ToLower().IndexOf(szoveg.ToLower()) != -1)
+                    {
+                        Talalat t;
+                        // The cell's own back colour is kept so KeresesVisszaAllit can put it back
+                        // later.
+                        t.Hatterszin = dc.Style.BackColor;
+                        t.oszlop = dc.OwningColumn.Index;
+                        t.sor = dc.OwningRow.Index;
+                        Talalatok.Add(t);
+                        dc.Style.BackColor = TalalatHatterSzin;
+
+                    }
+                }
+            }
+            // Reset to -1 so the next KovetkezoTalaltKijelol call lands on match 0.
+            aktualisTalaltKijelolt = -1;
+        }
+
+        private void KeresesVisszaAllit()
+        {
+            // Stored row and column indexes are reused as they are, so restoring assumes rows and
+            // columns have not been removed or reordered since the search.
+            foreach (Talalat t in Talalatok)
+            {
+                if (Rows[t.sor] != null && Rows[t.sor].Cells[t.oszlop] != null)
+                {
+                    Rows[t.sor].Cells[t.oszlop].Style.BackColor = t.Hatterszin;
+                }
+            }
+            Talalatok.Clear();
+        }
+
+        private void KeresesVege()
+        {
+            KeresesVisszaAllit();
+            KeresesTextBox.Visible = false;
+            KeresesTextBox.SendToBack();
+            KeresesAktiv = false;
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+
+            if (KeresesAktiv)
+            {
+                if (keyData == Keys.Escape)
+                {
+                    KeresesVege();
+                    this.Focus();
+                    return true;
+                }
+                else if (keyData == Keys.Return)
+                {
+                    KovetkezoTalaltKijelol();
+                    return true;
+                }
+                else if (keyData == Keys.Back)
+                {
+
+                    // Backspace searches again with one character fewer. The key is not consumed
+                    // here, so it is not returned as handled.
+                    String szoveg = KeresesTextBox.Text;
+                    if (szoveg.Length > 0)
+                    {
+                        UjKereses(szoveg.Substring(0, szoveg.Length - 1));
+
+                        KovetkezoTalaltKijelol();
+
+                    }
+
+                }
+                else if (keyData == Keys.Delete)
+                {
+                    // Delete is consumed while searching so it does not clear the current cell.
+                    return true;
+                }
+                else if (keyData == Keys.Return)
+                {
+                    KovetkezoTalaltKijelol();
+                    return true;
+                }
+                if (msg.Msg == WM_KEYDOWN)
+                {
+                    // MapVirtualKey with map type 2 turns the virtual-key code into its unshifted
+                    // character; the mask clears the Shift bit (0x10000) so Shift+letter maps like
+                    // the plain key. Only ASCII letters and digits are taken, so accented letters
+                    // and punctuation never reach the search box.
+                    var c = Convert.ToChar(MapVirtualKey((UInt32)keyData & 0xFFFEFFFF, 2));
+                    if (c >= 'a' && c <= 'z' || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9'))
+                    {
+                        KeresesTextBox.AppendText(c.ToString().ToLower());
+                        UjKereses(KeresesTextBox.Text);
+                        KovetkezoTalaltKijelol();
+                        return true;
+                    }
+                }
+            }
+            // Delete empties an editable cell (a checkbox gets false) and commits the change at
+            // once, and the key still goes on to the base handler.
+            if (keyData == Keys.Delete)
+            {
+                if (CurrentCell != null && !CurrentCell.ReadOnly)
+                {
+                    BeginEdit(false);
+                    if (CurrentCell is DataGridViewCheckBoxCell)
+                    {
+                        CurrentCell.Value = false;
+                    }
+                    else
+                    {
+                        CurrentCell.Value = "";
+                    }
+                    EndEdit();
+                }
+                return base.ProcessCmdKey(ref msg, keyData);
+
+            }
+            else if (keyData == (Keys.K | Keys.Control) && KeresesEngedelyezett)
+            {
+                KeresesTextBox.Text = "";
+                KeresesTextBox.Visible = true;
+                KeresesTextBox.BringToFront();
+                KeresesTextBox.Focus();
+                KeresesAktiv = true;
+                return true;
+            }
+            else if (keyData == (Keys.E | Keys.Control))
+            {
+                TartalomVagolapra();
+                return true;
+            }
+            else if ((keyData == Keys.Down) && AtugorjaNemolvashatoCellakat && CurrentCell != null && !(CurrentCell is DataGridViewComboBoxCell))
+            {
+                bool megvan = false;
+                for (int j = CurrentCell.OwningRow.Index + 1; j < this.Rows.Count; j++)
+                {
+                    if (!Rows[j].Cells[CurrentCell.OwningColumn.Index].ReadOnly && this.Rows[j].Cells[CurrentCell.OwningColumn.Index].Visible)
+                    {
+                        this.CurrentCell = Rows[j].Cells[CurrentCell.OwningColumn.Index];
+                        megvan = true;
+                        break;
+                    }
+                }
+                if (!megvan)
+                {
+                    JobbraUgrik();
+                }
+
+
+
+                return true;
+
+            }
+            else if ((keyData == Keys.Up) && AtugorjaNemolvashatoCellakat && CurrentCell != null && !(CurrentCell is DataGridViewComboBoxCell))
+            {
+                // Up stays put when no editable visible cell is above.
+                for (int j = CurrentCell.OwningRow.Index - 1; j >= 0; j--)
+                {
+                    if (!Rows[j].Cells[CurrentCell.OwningColumn.Index].ReadOnly && this.Rows[j].Cells[CurrentCell.OwningColumn.Index].Visible)
+                    {
+                        this.CurrentCell = Rows[j].Cells[CurrentCell.OwningColumn.Index];
+                        break;
+                    }
+                }
+                return true;
+            }
+            else if ((keyData == Keys.Right) && AtugorjaNemolvashatoCellakat && CurrentCell != null)
+            {
+
+                JobbraUgrik();
+                return true;
+
+            }
+            else if ((keyData == Keys.Left) && AtugorjaNemolvashatoCellakat && CurrentCell != null)
+            {
+                // Left looks only within the current row and stays put at the first editable cell.
+                for (int j = CurrentCell.OwningColumn.Index - 1; j >= 0; j--)
+                {
+                    if (!Rows[CurrentCell.OwningRow.Index].Cells[j].ReadOnly && this.Rows[CurrentCell.OwningRow.Index].Cells[j].Visible)
+                    {
+                        this.CurrentCell = Rows[CurrentCell.OwningRow.Index].Cells[j];
+                        break;
+                    }
+                }
+
+                return true;
+            }
+            else if (keyData == Keys.Return || keyData == Keys.Tab)
+            {
+
+                if (CurrentCell != null && !this.ReadOnly)
+                {
+
+                    // Enter or Tab leaves the grid for the next form control when the current cell
+                    // is blank (unless UresCellabolEnterreKovetkezoCella is set) or read-only and
+                    // not being edited, or when it is a checkbox and CheckBoxbolKiugrik is set.
+                    if (((((CurrentCell.FormattedValue.ToString().Trim() == "" && !UresCellabolEnterreKovetkezoCella) || CurrentCell.ReadOnly) && !CurrentCell.IsInEditMode) ||
+                        (CurrentCell is DataGridViewCheckBoxCell && CheckBoxbolKiugrik)))
+                    {
+
+                        Form f = FindForm();
+                        f.SelectNextControl(f.ActiveControl, true, true, true, true);
+                        return true;
+                    }
+                    else
+                    {
+                        // An open combo dropdown is closed before moving, and the move may land on
+                        // read-only cells here; otherwise the next editable visible cell is
+                        // sought.
+                        if (CurrentCell.EditType == (typeof(DataGridViewComboBoxEditingControl)) && EditingControl != null)
+                        {
+                            (EditingControl as ComboBox).DroppedDown = false;
+
+                            JobbraUgrik(true);
+                        }
+                        else
+                            JobbraUgrik();
+                        return true;
+
+                    }
+                }
+
+            }
+
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+
+
+        /// <summary>
+        /// Scans right from the current column, then row by row from column 0, for the first
+        /// visible cell that is editable or, with ReadOnlyraIS, any visible cell. If none is left,
+        /// pending edits are committed and focus moves to the next control on the form.
+        /// </summary>
+        private bool JobbraUgrik(bool ReadOnlyraIS = false)
+        {
+            bool megvan = false;
+            int nextColum = CurrentCell.OwningColumn.Index + 1;
+            for (int j = CurrentCell.OwningRow.Index; j < this.Rows.Count; j++)
+            {
+                for (int i = nextColum; i < this.Columns.Count; i++)
+                {
+                    if (!Rows[j].Cells[i].ReadOnly || ReadOnlyraIS)
+                    {
+                        if (Rows[j].Cells[i].Visible)
+                        {
+                            this.CurrentCell = Rows[j].Cells[i];
+                            megvan = true;
+                            break;
+                        }
+                    }
+                }
+
+                if (megvan) break;
+                // Every row after the starting one is scanned from its first column.
+                nextColum = 0;
+            }
+
+            if (!megvan)
+            {
+                // Edits are committed before focus leaves, so the typed value is not lost when the
+                // grid gives up focus.
+                if (EditingControl != null) EndEdit();
+                Form f = FindForm();
+                f.SelectNextControl(f.ActiveControl, true, true, true, true);
+            }
+            return megvan;
+        }
+
+        public void BelsoFejlecSor(int sorSzam)
+        {
+            if (Rows.Count <= sorSzam) return;
+
+            for (int oszlop = 0; oszlop < Rows[sorSzam].Cells.Count; oszlop++)
+            {
+                DataGridViewCell cell = Rows[sorSzam].Cells[oszlop];
+                if (cell is DataGridViewCheckBoxCell)
+                {
+                    // Checkbox cells are swapped for text cells so the header row can show text;
+                    // the cell is read back after the swap because the old reference is no longer
+                    // in the row.
+                    Rows[sorSzam].Cells[oszlop] = new DataGridViewTextBoxCell();
+                    cell = Rows[sorSzam].Cells[oszlop];
+                }
+
+                cell.ReadOnly = true;
+                cell.Style.BackColor = SystemColors.Control;
+                cell.Style.WrapMode = DataGridViewTriState.True;
+                cell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+
+
+            }
+
+        }
+
+        protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
+        {
+
+            // With skipping on, a mouse click on a read-only cell is swallowed, so it never
+            // becomes the current cell.
+            if (!(e.RowIndex >= 0 && e.ColumnIndex >= 0 && AtugorjaNemolvashatoCellakat && Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly))
+            {
+                base.OnCellMouseDown(e);
+
+            }
+            else
+            {
+                return;
+            }
+
+        }
+
+
+        private void GridViewControl_Leave(object sender, EventArgs e)
+        {
+            KeresesVege();
+        }
+
+
+
+        /// <summary>
+        /// Marks the whole grid with a single error when any non-new row has a cell with error
+        /// text. The marker is cleared first so fixed errors go away.
+        /// </summary>
+        private void GridViewControl_Validating(object sender, CancelEventArgs e)
+        {
+            if (errorProvider == null) return;
+
+            errorProvider.SetError(this, "");
+            foreach (DataGridViewRow sor in Rows)
+            {
+                if (!sor.IsNewRow)
+                {
+                    foreach (DataGridViewCell cell in sor.Cells)
+                    {
+                        if (cell.ErrorText != "")
+                        {
+                            errorProvider.SetError(this, "Hibás mezők!");
+                            return;
+                        }
+
+                    }
+                }
+
+            }
+        }
+
+
+        private void GridViewControl_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (ComboBoxLenyilik && Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell &&
+               !Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly)
+            {
+                // One-shot flag: it stops the dropdown from opening once and then resets itself.
+                if (NemKellCombotNyitniLegkozelebb)
+                {
+                    NemKellCombotNyitniLegkozelebb = false;
+                    return;
+                }
+                // The dropdown opens only when the grid has focus, so setting CurrentCell from
+                // code does not pop lists open.
+                if (Focused)
+                {
+                    BeginEdit(true);
+                    (EditingControl as ComboBox).DroppedDown = true;
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Raising CellValidated directly runs the numeric check in GridViewControl_CellValidated
+        /// on every editable cell without the user having to edit it.
+        /// </summary>
+        public void ValidateAllCell()
+        {
+            for (int sor = 0; sor < Rows.Count; sor++)
+            {
+
+                var row = Rows[sor];
+                if (!row.IsNewRow)
+                {
+                    for (int oszlop = 0; oszlop < Columns.Count; oszlop++)
+                    {
+                        if (!row.Cells[oszlop].ReadOnly)
+                        {
+                            DataGridViewCellEventArgs me = new DataGridViewCellEventArgs(oszlop, sor);
+
+                            OnCellValidated(me);
+
+
+                        }
+                    }
+                }
+            }
+
+        }
+        public void ValidateRowAllCells(int sor)
+        {
+            if (sor < 0 || sor >= Rows.Count) return;
+
+            var row = Rows[sor];
+            if (row.IsNewRow) return;
+
+            for (int oszlop = 0; oszlop < Columns.Count; oszlop++)
+            {
+                if (!row.Cells[oszlop].ReadOnly)
+                {
+                    DataGridViewCellEventArgs me = new DataGridViewCellEventArgs(oszlop, sor);
+
+                    OnCellValidated(me);
+                }
+            }
+        }
+
+        public void ValidateRow(int sor)
+        {
+            if (sor < 0 || sor >= Rows.Count) return;
+
+            var row = Rows[sor];
+            if (row.IsNewRow) return;
+
+
+            DataGridViewCellEventArgs me = new DataGridViewCellEventArgs(0, sor);
+
+            OnRowValidated(me);
+
+        }
+        public void ValidateAllRows()
+        {
+            foreach (DataGridViewRow sor in Rows)
+            {
+                if (!sor.IsNewRow)
+                {
+                    DataGridViewCellEventArgs me = new DataGridViewCellEventArgs(0, sor.Index);
+
+                    OnRowValidated(me);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns false for an out-of-range index or the new row as well as for a row with errors,
+        /// so false does not always mean an error exists.
+        /// </summary>
+        public bool NincsSorHiba(int sor)
+        {
+            if (sor < 0 || sor >= Rows.Count) return false;
+
+            var row = Rows[sor];
+            if (row.IsNewRow) return false;
+
+            for (int oszlop = 0; oszlop < Columns.Count; oszlop++)
+            {
+                if (row.Cells[oszlop].ErrorText != "")
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Keeps a fingerprint of each row as its formatted values joined with no separator, plus
+        /// the current cell and sort column, so AllapotVisszatoltese can restore them after a
+        /// reload.
+        /// </summary>
+        public void AllapotElmentese()
+        {
+            sorokUjlenyomata = new List<string>(); ;
+            foreach (DataGridViewRow dr in Rows)
+            {
+                String sor = "";
+                foreach (DataGridViewCell cell in dr.Cells)
+                {
+                    sor += cell.FormattedValue.ToString();
+                }
+                sorokUjlenyomata.Add(sor);
+            }
+
+            if (CurrentCell != null)
+            {
+                utolsoAktivSor = CurrentCell.OwningRow.Index;
+                utolsoAktivOszlop = CurrentCell.OwningColumn.Index;
+
+            }
+            if (SortedColumn != null)
+            {
+                utolsoRendeztOszlop = SortedColumn?.Index;
+                utolsoRendezetIrany = SortOrder;
+            }
+        }
+
+        public void AllapotVisszatoltese(bool ujSortValaszt = true)
+        {
+            if (sorokUjlenyomata == null) return;
+            // The saved sort is applied again only if the column index still exists.
+            if (utolsoRendeztOszlop != null && utolsoRendeztOszlop < Columns.Count)
+                Sort(Columns[utolsoRendeztOszlop.Value],
+                    utolsoRendezetIrany == SortOrder.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending);
+
+
+            if (Rows.Count > 0 && Columns.Count > 0)
+            {
+                int sor = Rows.Count - 1;
+                int oszlop = 0;
+
+                if (Columns.Count > utolsoAktivOszlop)
+                {
+                    oszlop = utolsoAktivOszlop;
+                }
+
+                // When there are more rows than were saved, the current cell goes to a row whose
+                // fingerprint was not seen before, i.e. a new row. If several are new, the last
+                // visible one wins.
+                if (ujSortValaszt && Rows.Count > sorokUjlenyomata.Count)
+                {
+                    foreach (DataGridViewRow dr in Rows)
+                    {
+                        String sorElement = "";
+                        foreach (DataGridViewCell cell in dr.Cells)
+                        {
+                            sorElement += cell.FormattedValue.ToString();
+                        }
+                        if (!sorokUjlenyomata.Contains(sorElement))
+                        {
+                            if (Rows[dr.Index].Cells[oszlop].Visible)
+                                CurrentCell = Rows[dr.Index].Cells[oszlop];
+                        }
+                    }
+
+                    // With no new row found and no current cell, the last row is chosen.
+                    if (CurrentCell == null && this.RowCount > 0)
+                    {
+                        CurrentCell = Rows[this.RowCount - 1].Cells[oszlop];
+                        return;
+                    }
+                }
+                else
+                {
+
+                    // The saved row is used only when it still exists; otherwise the last row is
+                    // selected.
+                    if (Rows.Count > utolsoAktivSor)
+                    {
+                        sor = utolsoAktivSor;
+                    }
+
+                    if (Rows[sor].Cells[oszlop].Visible)
+                        CurrentCell = Rows[sor].Cells[oszlop];
+                }
+            }
+
+
+
+        }
+
+        private void GridViewControl_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (e.Control is ComboBox cb)
+            {
+                e.CellStyle.BackColor = this.DefaultCellStyle.BackColor;
+            }
+        }
+
+
+        /// <summary>
+        /// Only runs when CsakSzamTipusuMezok is on, and skips excluded columns and cells and
+        /// read-only cells. An empty text cell stays empty without error. A number is rewritten
+        /// through toStringHu; anything else gets error text and keeps its value.
+        /// </summary>
+        private void GridViewControl_CellValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!csakSzamTipusuMezok) return;
+            if (NemKEllEllenorizniSzamraOszlop.Contains(Columns[e.ColumnIndex])) return;
+
+            DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+
+            if (NemKEllEllenorizniSzamraMezo.Contains(cell)) return;
+            if (cell.ReadOnly) return;
+
+            decimal dec = 0;
+            if (cell is DataGridViewTextBoxCell)
+            {
+                if (cell.FormattedValue.ToString() == "")
+                {
+                    cell.Value = "";
+                    cell.ErrorText = "";
+
+                }
+                else if (decimal.TryParse(cell.FormattedValue.ToString(), out dec))
+                {
+                    cell.Value = dec.toStringHu(0, 0, false);
+                    cell.ErrorText = "";
+                }
+                else
+                {
+                    cell.ErrorText = "Hibás érték!";
+                }
+            }
+            // The current cell is set back to the checked cell, which keeps focus on a cell that
+            // holds an error.
+            CurrentCell = cell;
+        }
+
+        /// <summary>
+        /// Copies headers and all rows as tab-separated lines with a trailing tab on each.
+        /// Clipboard failures are ignored.
+        /// </summary>
+        private void TartalomVagolapra()
+        {
+            try
+            {
+                string kijelolt = "";
+                foreach (DataGridViewColumn dc in Columns)
+                {
+                    kijelolt += dc.HeaderText + "\t";
+                }
+
+                kijelolt += "\r\n";
+
+
+                foreach (DataGridViewRow dr in Rows)
+                {
+
+                    foreach (DataGridViewCell dc in dr.Cells)
+                    {
+
+                        if (dc.FormattedValue == null)
+                        {
+                            kijelolt += "" + "\t";
+                        }
+                        else
+                            kijelolt += dc.FormattedValue.ToString() + "\t";
+                    }
+                    kijelolt += "\r\n";
+
+
+
+                }
+
+                Clipboard.SetText(kijelolt, TextDataFormat.Text);
+
+            }
+            catch
+            {
+            }
+        }
+
+        private void GridViewControl_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (DuplaKattGomb != null)
+            {
+                DuplaKattGomb.PerformClick();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            this.KeresesTextBox = new TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // KeresesTextBox
+            // 
+            this.KeresesTextBox.BackColor = SystemColors.Info;
+            this.KeresesTextBox.Font = new Font("Verdana", 9.75F);
+            this.KeresesTextBox.Location = new Point(0, 0);
+            this.KeresesTextBox.Name = "KeresesTextBox";
+            this.KeresesTextBox.Size = new Size(200, 23);
+            this.KeresesTextBox.TabIndex = 0;
+            this.KeresesTextBox.Visible = false;
+            // 
+            // GridViewControl
+            // 
+            this.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            this.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = SystemColors.Window;
+            dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            dataGridViewCellStyle1.ForeColor = SystemColors.ControlText;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.ControlLight;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.ControlText;
+            dataGridViewCellStyle1.WrapMode = DataGridViewTriState.False;
+            this.DefaultCellStyle = dataGridViewCellStyle1;
+            this.CellDoubleClick += new DataGridViewCellEventHandler(this.GridViewControl_CellDoubleClick);
+            this.CellEnter += new DataGridViewCellEventHandler(this.GridViewControl_CellEnter);
+            this.CellValidated += new DataGridViewCellEventHandler(this.GridViewControl_CellValidated);
+            this.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.GridViewControl_EditingControlShowing);
+            this.Leave += new EventHandler(this.GridViewControl_Leave);
+            this.Validating += new CancelEventHandler(this.GridViewControl_Validating);
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
