@@ -1,4 +1,3 @@
-using Adatbazis;
 using ClassExtensions;
 using Ionic.Zip;
 using System;

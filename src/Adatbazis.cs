@@ -32,6 +32,7 @@ namespace Ber
         }
 
         public PellaLorBerEntities PellaLorBer;
+        public PellaLorBerEntities DbGalnoDor { get { return PellaLorBer; } }
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType); 
         /// <summary>
         /// A DB-hez tartozó válllalat

@@ -6,6 +6,7 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -10,7 +10,6 @@ using Microsoft.Win32.TaskScheduler;
 
 using Adatbazis = Ber.Adatbazis;
 using ELTARTOTT = Ber.ELTARTOTT;
-using EGBiztJarulekOk2Ev = Ber.EGBiztJarulekOk2Ev;
 using Atutalas = Ber.Atutalas;
 namespace Ber
 {

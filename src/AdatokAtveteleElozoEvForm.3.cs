@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ClassExtensions;
-using Adatbazis;
 using System.Windows.Forms;
 
 namespace Ber

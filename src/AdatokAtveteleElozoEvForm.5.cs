@@ -4,7 +4,6 @@ using System.Data.Objects.DataClasses;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Riportok;
 using Application = System.Windows.Forms.Application;
 using ClassExtensions;
 using Color = System.Drawing.Color;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Entity.Infrastructure;
 using System.Windows.Forms;
 
 namespace Ber
@@ -496,49 +495,21 @@ namespace Ber
         }
 
         #endregion
-        private System.Windows.Forms.Label labelFH56;
-        private System.Windows.Forms.CheckBox cegTorzsadatChBox;
-        private System.Windows.Forms.Button megseButton;
-        private System.Windows.Forms.Button OKButton;
-        private System.Windows.Forms.Label label1;
-        private GroupBoxControl groupBoxControl1;
-        private GroupBoxControl groupBoxControl2;
-        private GridViewControl GridView;
-        private System.Windows.Forms.CheckBox SzamfejtesAdatokChBox;
-        private GroupBoxControl groupBoxControl3;
-        private System.Windows.Forms.CheckBox TorzsadatokTolreseChBox;
-        private System.Windows.Forms.CheckBox TorzsadatokChBox;
-        private System.Windows.Forms.Label infoLabel2;
-        private System.Windows.Forms.Label label3;
         /// <summary>
         /// Starts disabled, so the takeover report cannot be printed straight after the form opens.
         /// </summary>
-        private System.Windows.Forms.Button HibaListaButton;
         /// <summary>
         /// Starts hidden and sits at the same spot inside groupBoxControl1 as GridView, so the
         /// problem list and the company list share one area of the form.
         /// </summary>
-        private GridViewControl HibaGridView;
-        private System.Windows.Forms.DataGridViewTextBoxColumn UZENET;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn KIVALASZT;
-        private System.Windows.Forms.DataGridViewTextBoxColumn KOD;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NEV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CIM;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ALAKULAS;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOSZAM;
-        private ListaUserControl AtveendoSzemelyekLista;
-        private System.Windows.Forms.Label label4;
         /// <summary>
         /// Starts hidden together with berLevonasKodLabel. Unlike AtveendoSzemelyekLista, it is
         /// allowed to be left empty.
         /// </summary>
-        private ListaUserControl berLevonasKodLista;
-        private System.Windows.Forms.Label berLevonasKodLabel;
 
         /// <summary>
         /// DeclaringType resolves to this form's type, so log entries are named after
         /// AdatokAtveteleElozoEvForm.
         /// </summary>
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
     }
 }

@@ -1,21 +1,15 @@
-using VonalKodKezelő;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Concurrent;
-using VCChart;
 using System.Drawing.Printing;
 using Ber.ElozoEviDB;
 using Newtonsoft.Json.Linq;
-using System.Data.Entity.Migrations;
 using System.Data.Entity;
-using Ber.Modellek;
-using Ber.BetoltesRendbenFormok;
 using System.Security.Permissions;
 using System.Net.Http;
 using ClassExtensions;
-using SQLitelehetok;
 
 namespace Ber
 {

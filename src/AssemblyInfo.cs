@@ -3,3 +3,4 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 
 [assembly: AssemblyVersion("25.2.0.0")]
+[assembly: InternalsVisibleTo("Ber.Tests")]

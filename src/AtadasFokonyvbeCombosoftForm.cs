@@ -1,8 +1,5 @@
-using BerSegedOsztaly;
 using ClassExtensions;
 using log4net;
-using Semmi;
-using Szamfejtes;
 
 using System;
 using System.Collections.Generic;

@@ -12,10 +12,8 @@ using log4net;
 using Ionic.Zip;
 
 
-using Ber.Adatbazis;
-using Ber.Rendszer;
+using static Ber.Adatbazis;
 using ClassExtensions;
-using Ber.Kozos.Allando;
 using System.Reflection;
 
 namespace Ber

@@ -8,6 +8,7 @@ using System.IO;
 using System.Windows.Forms;
 using Ber.Properties;
 using log4net;
+using ClassExtensions;
 
 namespace Ber
 {

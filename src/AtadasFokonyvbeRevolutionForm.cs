@@ -165,16 +165,16 @@ namespace Ber
                 // The header row and every data row must have the same 38 columns in the same
                 // order; the export writes them positionally, so adding or moving a field here
                 // means changing the row built below too.
-                aa<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,
-                   string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string> fejlec = new
-                   aa<string, string,string, string, string, string, string, string, string, string, string, string, string, string, string, string,
-                   string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, 
-                   string, string, string, string, string, string>
-                   ("Főkönyvi napló megnevezés", "Esdékességi dátum", "Könyvelési dátum", "Áfa dátum", "Megnevezés", "Bizonylatszám", "Iktatószám ", "Iktatószám 2",
-                   "Megjegyzés", "Típus", "Ellenőrzött", "Készült", "Létrehozó", "Tartozik számlaszám", "Követel számlaszám", "Áfa hivatkozás", "Devizanem hivatkozás", "Bruttó összeg",
-                   "Nettó összeg", "Áfa összeg", "Deviza bruttó összeg", "Deviza nettó összeg", "Deviza áfa összeg", "Egyedi ÁFA", "Költséghely kód", "Költségviselő kód", "Munkaszám kód", "Egyedi azonosító kód",
-                   "Rögzítőkód kód", "Megjegyzés", "Vonatkozási időszak kezdete", "Vonatkozási időszak vége", "Árfolyam", "Újraszámolható", "Bruttó összeg - jelentési devizanemben", "Nettó összeg - jelentési devizanemben",
-                   "Áfa összeg - jelentési devizanemben", "Pénzforgalmi szemléletű áfa");
+                var fejlec = new { Oszlop1 = "Főkönyvi napló megnevezés", Oszlop2 = "Esdékességi dátum", Oszlop3 = "Könyvelési dátum", Oszlop4 = "Áfa dátum",
+                    Oszlop5 = "Megnevezés", Oszlop6 = "Bizonylatszám", Oszlop7 = "Iktatószám ", Oszlop8 = "Iktatószám 2",
+                    Oszlop9 = "Megjegyzés", Oszlop10 = "Típus", Oszlop11 = "Ellenőrzött", Oszlop12 = "Készült",
+                    Oszlop13 = "Létrehozó", Oszlop14 = "Tartozik számlaszám", Oszlop15 = "Követel számlaszám", Oszlop16 = "Áfa hivatkozás",
+                    Oszlop17 = "Devizanem hivatkozás", Oszlop18 = "Bruttó összeg", Oszlop19 = "Nettó összeg", Oszlop20 = "Áfa összeg",
+                    Oszlop21 = "Deviza bruttó összeg", Oszlop22 = "Deviza nettó összeg", Oszlop23 = "Deviza áfa összeg", Oszlop24 = "Egyedi ÁFA",
+                    Oszlop25 = "Költséghely kód", Oszlop26 = "Költségviselő kód", Oszlop27 = "Munkaszám kód", Oszlop28 = "Egyedi azonosító kód",
+                    Oszlop29 = "Rögzítőkód kód", Oszlop30 = "Megjegyzés", Oszlop31 = "Vonatkozási időszak kezdete", Oszlop32 = "Vonatkozási időszak vége",
+                    Oszlop33 = "Árfolyam", Oszlop34 = "Újraszámolható", Oszlop35 = "Bruttó összeg - jelentési devizanemben", Oszlop36 = "Nettó összeg - jelentési devizanemben",
+                    Oszlop37 = "Áfa összeg - jelentési devizanemben", Oszlop38 = "Pénzforgalmi szemléletű áfa" };
 
                 tetszleges.Add(fejlec);
 
@@ -205,15 +205,16 @@ namespace Ber
                     // Column order follows the header above: the amount goes into both the gross
                     // and net columns, VAT is "0", the cost-centre code sits in column 25 and the
                     // posting text in column 30.
-                    aa<string, string, string,string, string, string, string, string, string, string, string, string, string, string, string, string,
-                       string, string, string, string, string, string, string, string, string, string, string, string, string, string,
-                       string, string, string, string, string, string, string, string> aaa = new
-                       aa<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string,
-                       string, string, string, string, string, string, string, string, string, string, string, string, string, string,
-                       string, string, string, string, string, string, string, string>(fonaplonev, esedekesseg, konyveles,afadat, megnevezes,
-                       bizonylatszam, iktatoszam, iktatoszam2, megjegyzes, tipus, ek, alizonylatszam,
-                       milyenok, tsz, ksz, affhivatkozas, deviza, osszeg.ToString(), osszegDeviza.ToString(),
-                       "0", "", "", "", "N", t.GyujtoKod, "", "", "", "", t.Szoveg, "", "", "", "", "", "", "", "N");
+                    var aaa = new { Oszlop1 = fonaplonev, Oszlop2 = esedekesseg, Oszlop3 = konyveles, Oszlop4 = afadat,
+                        Oszlop5 = megnevezes, Oszlop6 = bizonylatszam, Oszlop7 = iktatoszam, Oszlop8 = iktatoszam2,
+                        Oszlop9 = megjegyzes, Oszlop10 = tipus, Oszlop11 = ek, Oszlop12 = alizonylatszam,
+                        Oszlop13 = milyenok, Oszlop14 = tsz, Oszlop15 = ksz, Oszlop16 = affhivatkozas,
+                        Oszlop17 = deviza, Oszlop18 = osszeg.ToString(), Oszlop19 = osszegDeviza.ToString(), Oszlop20 = "0",
+                        Oszlop21 = "", Oszlop22 = "", Oszlop23 = "", Oszlop24 = "N",
+                        Oszlop25 = t.GyujtoKod, Oszlop26 = "", Oszlop27 = "", Oszlop28 = "",
+                        Oszlop29 = "", Oszlop30 = t.Szoveg, Oszlop31 = "", Oszlop32 = "",
+                        Oszlop33 = "", Oszlop34 = "", Oszlop35 = "", Oszlop36 = "",
+                        Oszlop37 = "", Oszlop38 = "N" };
 
                     tetszleges.Add(aaa);
                 }

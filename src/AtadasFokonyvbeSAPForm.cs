@@ -8,10 +8,6 @@ using System.Reflection;
 using ClassExtensions;
 using log4net;
 
-using MsgBox = Ber.Segedeszkoz.MsgBox;
-using MsgButtons = Ber.Segedeszkoz.MsgButtons;
-using MsgBoxIcon = Ber.Segedeszkoz.MsgBoxIcon;
-using MsgBoxAnimateStyle = Ber.Segedeszkoz.MsgBoxAnimateStyle;
 
 namespace Ber
 {

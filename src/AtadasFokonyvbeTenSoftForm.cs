@@ -1,5 +1,4 @@
 using ClassExtensions;
-using KonstansOsszegTartalom;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

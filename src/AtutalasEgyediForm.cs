@@ -1,5 +1,4 @@
 using Ber.CustomControls;
-using Ber.GlobalData;
 using ClassExtensions;
 using System;
 using System.Collections.Generic;

@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Allando;
-using Adatbazis;
+using static Ber.Allando;
+using static Ber.Adatbazis;
 using log4net;
 using System.Reflection;
 

@@ -1,6 +1,5 @@
 using Ber.Segedeszkozok;
 using ClassExtensions;
-using FSzamlaWSClient.szamla_agent_api;
 using Ionic.Zip;
 using log4net;
 using Microsoft.Win32.TaskScheduler;

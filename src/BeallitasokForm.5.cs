@@ -1,6 +1,5 @@
 using log4net;
 using System.Windows.Forms;
-using Ber.Rutinok;
 using Microsoft.Win32.TaskScheduler;
 using System.Reflection;
 using Microsoft.Win32;

@@ -1,7 +1,7 @@
 using System.Linq;
 using ClassExtensions;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

@@ -1,4 +1,3 @@
-using Ber.Rutinok;
 using log4net;
 using Newtonsoft.Json;
 using System;

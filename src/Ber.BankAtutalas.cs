@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
-using Ber.ExceptionHandling;
 using ClassExtensions;
 
 namespace Ber

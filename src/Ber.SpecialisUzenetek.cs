@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using Ber.CustomControls;
 using System.Windows.Forms;
 using log4net;
 using ClassExtensions;
 using System.Data.Common;
-using Ber.ExceptionHandling;
 
 namespace Ber
 {

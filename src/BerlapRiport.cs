@@ -1,5 +1,4 @@
 using Ber;
-using Ber.Forms;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
 using System;

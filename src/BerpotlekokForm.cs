@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Ber.Lekerdezesek;
 using System.Data.Objects;
 using System.ComponentModel;
 using System.Linq;

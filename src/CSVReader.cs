@@ -1,5 +1,5 @@
 using Ber.Konstans;
-using ClassExtensions.MyExtensions;
+using static ClassExtensions.MyExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

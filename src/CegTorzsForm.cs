@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ClassExtensions;
-using Kozos;
 
 namespace Ber {
     public class CegTorzsForm : OsForm

@@ -7,7 +7,7 @@ namespace Ber
 
     using ClassExtensions;
 
-    using Ber.CustomControls.AtutalasiMegbizasControl;
+    using static Ber.CustomControls.AtutalasiMegbizasControl;
 
     /// <summary>
     /// Builds one fixed-width upload file: a single header record followed by one record per

@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.CustomControls.AtutalasiMegbizasControl;
+using static Ber.CustomControls.AtutalasiMegbizasControl;
 using ClassExtensions;
 
 namespace Ber

@@ -5,6 +5,7 @@ using System.Net;
 using System.Windows.Forms;
 using System.Xml;
 using www.mnb.hu.webservices;
+using ClassExtensions;
 
 namespace Ber
 {

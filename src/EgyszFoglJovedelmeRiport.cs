@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Ber.CustomControls;
 using Microsoft.Reporting.WinForms;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -1,7 +1,6 @@
 using Ber.CustomControls;
 using Ber.Properties;
 using Ber.Segedeszkozok;
-using Ber.SerializeClasses;
 using ClassExtensions;
 using log4net;
 using System;

@@ -8,7 +8,7 @@ namespace Ber
 
     using ClassExtensions;
 
-    using Ber.CustomControls.AtutalasiMegbizasControl;
+    using static Ber.CustomControls.AtutalasiMegbizasControl;
 
     /// <summary>
     /// Fixed-width upload file with header, detail and footer records, each ended by CR LF; it can

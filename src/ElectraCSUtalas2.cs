@@ -8,7 +8,7 @@ namespace Ber
 
     using ClassExtensions;
 
-    using Ber.CustomControls.AtutalasiMegbizasControl;
+    using static Ber.CustomControls.AtutalasiMegbizasControl;
     
     /// <summary>
     /// Electrás csv-s kiiratás

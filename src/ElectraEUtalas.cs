@@ -2,7 +2,7 @@ using ClassExtensions;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Ber.CustomControls.AtutalasiMegbizasControl;
+using static Ber.CustomControls.AtutalasiMegbizasControl;
 
 namespace Ber
 {

@@ -7,7 +7,6 @@ using System.IO;
 using Ber.Segedeszkozok;
 using System.Net.Mail;
 using System.Drawing;
-using Adatbazis;
 using Microsoft.Reporting.WinForms;
 using ClassExtensions;
 using Ber.Properties;

@@ -1,5 +1,4 @@
 using Ber.Konstans;
-using Ber.WcfServiceReferenceFsKozos;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -10,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
+using ClassExtensions;
 
 namespace Ber
 {

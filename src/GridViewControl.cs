@@ -1,4 +1,4 @@
-using Ber.ClassExtensions;
+using ClassExtensions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

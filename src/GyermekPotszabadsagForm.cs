@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClassExtensions;
-using Datas;
 using log4net;
 using Microsoft.Reporting.WinForms;
 

@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Allando;
-using Adatbazis;
+using static Ber.Allando;
 using log4net;
 using System.Reflection;
-using VagoHullamter;
 
 namespace Ber
 {

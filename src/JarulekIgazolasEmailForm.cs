@@ -5,12 +5,11 @@ using System.Net.Mail;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using Ber.Properties;
 using Ber.Segedeszkozok;
 using ClassExtensions;
 using log4net;
-using static Ber.Nyomtatas.NyomtatasiTipusok;
 
 namespace Ber
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using Ber.CustomControls;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -73,7 +73,7 @@ namespace Ber
                     // jogviszonyok. Only those people get lines, sorted by surname.
                     if (Jogazonok.Contains(s.JOGAZON))
                     {
-                        List<cl<Int16, Int16, string, bool?>> SzTavol = s.SZTAVOL.OrderBy(t => t.TOL).Select(t => new cl<Int16, Int16, string, bool?>(t.TOL ?? 0, t.IG ?? 0, t.TAVOK.NEV, t.FIZETETT)).ToList();
+                        var SzTavol = s.SZTAVOL.OrderBy(t => t.TOL).Select(t => new { tol = t.TOL ?? 0, ig = t.IG ?? 0, ok = t.TAVOK.NEV, FIZETETT = t.FIZETETT }).ToList();
 
                         // One line is produced for every calendar day, so each person gets 28–31
                         // rows. The year always comes from Globalis.SzamfejtesiEvInt.
@@ -147,7 +147,7 @@ namespace Ber
                                 }
                             }
 
-                            cm<string, string, string, string, string, bool>  AktRiport = new cm<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(s), s.Adoazonosito, Nap, Munkaido, TavolletOk, Ures);
+                            var AktRiport = new { SzemelyNev = Segedeszkoz.TeljesNev(s), Adoazonosito = s.Adoazonosito, Nap = Nap, Munkaido = Munkaido, TavolletOk = TavolletOk, Ures = Ures };
                             jelenletiIvRiport.Add(AktRiport);
                         }
                     }
@@ -203,7 +203,7 @@ namespace Ber
                         // In this branch the working hours go in the fourth field and the absence
                         // field stays empty. The tax ID, a run of spaces and the employment type
                         // are packed into one string for the report.
-                        object AktRiport2 = new cm<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(s.SZEMELY, Segedeszkoz.NevTipus.Mostani), s.SZEMELY.ADOAZON + "            " + s.FoglalkozasJellege + s.FOGMOD, Nap, TavolletOk, "", Ures);                           
+                        object AktRiport2 = new { SzemelyNev = Segedeszkoz.TeljesNev(s.SZEMELY, Segedeszkoz.NevTipus.Mostani), Adoazonosito = s.SZEMELY.ADOAZON + "            " + s.FoglalkozasJellege + s.FOGMOD, Nap = Nap, Munkaido = TavolletOk, TavolletOk = "", Ures = Ures };                           
                         jelenletiIvRiport.Add(AktRiport2);                        
                     }                 
                 }                

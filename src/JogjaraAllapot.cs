@@ -1,4 +1,3 @@
-using Adatbazis;
 using ClassExtensions;
 using Newtonsoft.Json;
 using System;

@@ -1,7 +1,6 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
-using Szamfejtes;
 using System.Collections.Generic;
 using System.Linq;
 

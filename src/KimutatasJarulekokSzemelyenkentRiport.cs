@@ -1,4 +1,4 @@
-using Allando;
+using static Ber.Allando;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Objects.DataClasses;

@@ -61,7 +61,7 @@ namespace Ber
         {
             Adatbazis.DB.Ujratolt(Adatbazis.DB.PellaLorBer.KTGHELY);
             ktghelyekDataGridView.DataSource = Adatbazis.DB.PellaLorBer.KTGHELY.Where(k => k.VAzon == Globalis.AktualisVAzon).OrderBy(k => k.Kod).
-                   Select(k => new fv<int, string, string>(k.KTGHELYAZON, k.Kod, k.KTGNEV));
+                   Select(k => new { Azon = k.KTGHELYAZON, Kód = k.Kod, Megnevezés = k.KTGNEV });
             ktghelyekDataGridView.Columns["Azon"].Visible = false;
             ktghelyekDataGridView.Columns["Kód"].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
             ktghelyekDataGridView.Focus();

@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
 using ClassExtensions;
-using Adatbazis;
-using Szamfejtes;
+using static Ber.Adatbazis;
 using System.Windows.Forms;
 
 namespace Ber

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Ber;
-using Ber.Licensz;
 using log4net;
 
 namespace Ber

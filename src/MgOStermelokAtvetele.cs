@@ -1,4 +1,3 @@
-using Ber.Adatbazis;
 using ClassExtensions;
 using System;
 using System.Collections.Generic;

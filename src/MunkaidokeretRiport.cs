@@ -1,7 +1,7 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
-using Szamfejtes;
+using static Ber.Szamfejtes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,9 +1,7 @@
 using ClassExtensions;
-using ClassLibrary;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dal = Adatbazis.DB;
 
 namespace Ber
 {
@@ -55,7 +53,7 @@ namespace Ber
         {
             // The base tables are refreshed before the query so that the report reads the latest
             // payroll figures.
-            Dal.AlaptablakSzamfejtesekFrissitese(false);
+            Adatbazis.DB.AlaptablakSzamfejtesekFrissitese(false);
             Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource();
             rds.Name = AdatForrasNev;
             List<object> adatok = new List<object>();
@@ -64,7 +62,7 @@ namespace Ber
             // are included. The first grouping runs in the database and produces one row per
             // employment and benefit type. Manually entered amounts (Kezi...) take precedence over
             // calculated ones, and a null sum becomes 0.
-            var query = Dal.PellaLorBer.SZEJUT
+            var query = Adatbazis.DB.PellaLorBer.SZEJUT
                 .Where(s => s.SZAMFEJT.GyorsVAzon == Globalis.AktualisVAzon &&
                     s.SZAMFEJT.HOKOZI == false &&
                     s.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemPenzbeli3)

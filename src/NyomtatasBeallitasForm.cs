@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Ber.CustomControls;
 using ClassExtensions;
 using static Ber.Allando;
-using static Ber.FelhasznaloInterfaces;
 
 namespace Ber
 {

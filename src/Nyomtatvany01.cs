@@ -1,6 +1,4 @@
 using ClassExtensions;
-using ClassTools;
-using ExcelTools;
 using log4net;
 using System;
 using System.Collections.Generic;

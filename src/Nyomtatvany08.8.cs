@@ -3,7 +3,6 @@ namespace Ber
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Ber.Nyomtatvanyok;
     using ClassExtensions;
     using Ionic.Zip;
     using Newtonsoft.Json;
@@ -12,18 +11,12 @@ namespace Ber
     using PdfSharp.Pdf.AcroForms;
     using PdfSharp.Pdf.Security;
     using TXTextControl;
-    using static Ber.Nyomtatvanyok.MgOStermelokAtvetele;
 
-    internal class Nyomtatvany08 : NyomtatvanyAlap
+    internal partial class Nyomtatvany08 : NyomtatvanyAlap
     {
-        private VALLAL vallalat;
 
-        private SZEMELY aktualisSzemely;
 
-        private List<Ostermelo> AtvettMgOstermelok;
 
-        private bool TJeloles;
-        private List<SZAMFEJT> haviOsszesSzamfejtesCache;
         private void Lap08M_11_Ismetlodo(SZAMFEJT sz, NyomtatvanyElemDictionary szem, int jogviszonySzama, DateTime kezdet, DateTime veg, decimal arany)
         {
             // Each call takes the next free sheet-11 page for this person.

@@ -1,6 +1,4 @@
 using ClassExtensions;
-using Entitas;
-using MetaLib;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

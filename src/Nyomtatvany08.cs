@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Data.Entity;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -1,5 +1,4 @@
 using Ber.Konstans;
-using Ber.Nyomtatvanyok;
 using ClassExtensions;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,11 @@
 using Newtonsoft.Json;
-using Szamfejtes;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using ClassExtensions;
 
 namespace Ber
 {

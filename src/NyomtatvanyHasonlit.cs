@@ -1,4 +1,3 @@
-using Ber.Adatbazis;
 
 namespace Ber {
     using System;

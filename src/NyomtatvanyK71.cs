@@ -1,4 +1,3 @@
-using Ber.Eszkozok;
 using log4net;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
-using ClassExtensions.MyExtensions;
 using Ber.Konstans;
 using System;
 using System.Windows.Forms;
-using Ber.Létrehozás;
 
 namespace Ber
 {

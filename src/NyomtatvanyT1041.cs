@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using Ber;
 using Ber.Konstans;
 using System.Reflection;

@@ -117,22 +117,22 @@ namespace Ber
         {
             combo.ValueMember = "Azon";
             combo.DisplayMember = "Szoveg";
-            combo.Items.Add(new w<Int32, string>(0, " - nem használt - "));
+            combo.Items.Add(new { Azon = 0, Szoveg = " - nem használt - " });
             // Codes defined for the current company and codes with no company (VAzon null) are
             // both offered.
             foreach (POTLEK p in Adatbazis.DB.PellaLorBer.POTLEK.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null).OrderBy(p => p.POTAZON))
             {
-                combo.Items.Add(new w<Int32, string>(p.POTAZON, p.POTAZON.ToString("D2") + "-" + p.POTNEV));
+                combo.Items.Add(new { Azon = p.POTAZON, Szoveg = p.POTAZON.ToString("D2") + "-" + p.POTNEV });
             }
         }
         private void GridComboBetolteseEgyebjuttatas(ref DataGridViewComboBoxCell combo)
         {
             combo.ValueMember = "Azon";
             combo.DisplayMember = "Szoveg";
-            combo.Items.Add(new w<Int32, string>(0, " - nem használt - "));
+            combo.Items.Add(new { Azon = 0, Szoveg = " - nem használt - " });
             foreach (EGYEBJUT p in Adatbazis.DB.PellaLorBer.EGYEBJUT.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null).OrderBy(p => p.EGYEBAZ))
             {
-                combo.Items.Add(new w<Int32, string>(p.EGYEBAZ, p.EGYEBAZ.ToString("D2") + "-" + p.EGYEBNEV));
+                combo.Items.Add(new { Azon = p.EGYEBAZ, Szoveg = p.EGYEBAZ.ToString("D2") + "-" + p.EGYEBNEV });
             }
         }
 
@@ -140,10 +140,10 @@ namespace Ber
         {
             combo.ValueMember = "Azon";
             combo.DisplayMember = "Szoveg";
-            combo.Items.Add(new w<Int32, string>(0, " - nem használt - "));
+            combo.Items.Add(new { Azon = 0, Szoveg = " - nem használt - " });
             foreach (NemRend p in Adatbazis.DB.PellaLorBer.NemRend.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null).OrderBy(p => p.NEMRAZ))
             {
-                combo.Items.Add(new w<Int32, string>(p.NEMRAZ, p.NEMRAZ.ToString("D2") + "-" + p.NEMRNEV));
+                combo.Items.Add(new { Azon = p.NEMRAZ, Szoveg = p.NEMRAZ.ToString("D2") + "-" + p.NEMRNEV });
             }
         }
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ClassExtensions;
 using log4net;
-using Szamfejtes;
 
 namespace Ber
 {

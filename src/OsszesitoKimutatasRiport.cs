@@ -1,4 +1,4 @@
-using Ber.ClassExtensions;
+using ClassExtensions;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;

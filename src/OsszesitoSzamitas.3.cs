@@ -278,7 +278,6 @@ namespace Ber
 
         }
         //--------------------------------------------------------------------------------
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
         //--------------------------------------------------------------------------------
         private void EzerreKerekit(decimal? ertek, ref OsszesitoAdatDictionary ossz, string Azonosito, int? honap = null, bool negyedevElejetol = false)
         {

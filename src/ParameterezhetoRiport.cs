@@ -4,10 +4,10 @@ using System.Linq;
 using System.Data.Common;
 using System.Reflection;
 
-using Ber.Adatbazis;
-using Ber.SzemelyLogOlvasas;
+using static Ber.Adatbazis;
 
 using log4net;
+using ClassExtensions;
 
 namespace Ber
 {

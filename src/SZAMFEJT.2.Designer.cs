@@ -455,7 +455,6 @@ namespace Ber
                 }
             }
         }
-        private int _SZAMFAZON;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -472,7 +471,6 @@ namespace Ber
                 this.ReportPropertyChanged("JOGAZON");
             }
         }
-        private int _JOGAZON;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -489,7 +487,6 @@ namespace Ber
                 this.ReportPropertyChanged("AKTUALIS");
             }
         }
-        private bool _AKTUALIS;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -506,7 +503,6 @@ namespace Ber
                 this.ReportPropertyChanged("ONELL");
             }
         }
-        private bool _ONELL;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -523,7 +519,6 @@ namespace Ber
                 this.ReportPropertyChanged("ONELLSZAMF");
             }
         }
-        private global::System.Nullable<int> _ONELLSZAMF;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -540,7 +535,6 @@ namespace Ber
                 this.ReportPropertyChanged("HOKOZI");
             }
         }
-        private bool _HOKOZI;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -557,7 +551,6 @@ namespace Ber
                 this.ReportPropertyChanged("NAPTAR");
             }
         }
-        private string _NAPTAR;
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -574,7 +567,6 @@ namespace Ber
                 this.ReportPropertyChanged("IDOSZAK");
             }
         }
-        private short _IDOSZAK;
 
         #endregion
     }

@@ -22,7 +22,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EKHOEGTOsszeg");
         }
     }
-    private decimal _EKHOEGTOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -39,7 +38,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EKHONyugdijasOssszeg");
         }
     }
-    private decimal _EKHONyugdijasOssszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -56,7 +54,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EKHOSZJAMaganszemelyOszeg");
         }
     }
-    private decimal _EKHOSZJAMaganszemelyOszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -73,7 +70,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EKHOsJovedelem");
         }
     }
-    private decimal _EKHOsJovedelem;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -90,7 +86,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("IskolaszovetkezetiTag");
         }
     }
-    private bool _IskolaszovetkezetiTag;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -107,7 +102,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("OsztonDijas");
         }
     }
-    private bool _OsztonDijas;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -124,7 +118,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyhaziSzemely");
         }
     }
-    private bool _EgyhaziSzemely;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -141,7 +134,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KulfoldonDolgozik");
         }
     }
-    private bool _KulfoldonDolgozik;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -158,7 +150,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KulfoldonDolgozikKezdet");
         }
     }
-    private Nullable<global::System.DateTime> _KulfoldonDolgozikKezdet;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -175,7 +166,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KulfoldonDolgozikVeg");
         }
     }
-    private Nullable<global::System.DateTime> _KulfoldonDolgozikVeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -192,7 +182,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("OsztondijasAdomentesOsszeg");
         }
     }
-    private decimal _OsztondijasAdomentesOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -209,7 +198,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KulfoldonDolgozikAdomentesOsszeg");
         }
     }
-    private Nullable<decimal> _KulfoldonDolgozikAdomentesOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -226,7 +214,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KulfoldonDolgozikAdokotelesOsszeg");
         }
     }
-    private Nullable<decimal> _KulfoldonDolgozikAdokotelesOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -243,7 +230,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("SZJALenemvonhatoOsszeg");
         }
     }
-    private decimal _SZJALenemvonhatoOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -260,7 +246,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyebJogviszonyMegnevezese");
         }
     }
-    private string _EgyebJogviszonyMegnevezese;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -277,7 +262,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyebSzerzodesTipusa");
         }
     }
-    private Nullable<int> _EgyebSzerzodesTipusa;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -294,7 +278,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("FelhasznalioSzerzodesDatum");
         }
     }
-    private Nullable<global::System.DateTime> _FelhasznalioSzerzodesDatum;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -311,7 +294,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("FelhasznalioSzerzodesDijarany");
         }
     }
-    private decimal _FelhasznalioSzerzodesDijarany;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -328,7 +310,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("FelhasznalioSzerzodesTevekenyseg");
         }
     }
-    private string _FelhasznalioSzerzodesTevekenyseg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -345,7 +326,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyebOsztalekElolegAdoja");
         }
     }
-    private decimal _EgyebOsztalekElolegAdoja;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -362,7 +342,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyebLeszeMasJovedelmeKerdes");
         }
     }
-    private Nullable<bool> _EgyebLeszeMasJovedelmeKerdes;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -379,7 +358,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("OnalloTevKoltseghanyad");
         }
     }
-    private decimal _OnalloTevKoltseghanyad;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -396,7 +374,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoAdoalap");
         }
     }
-    private decimal _NemOsszevonandoAdoalap;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -413,7 +390,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoSZJA_");
         }
     }
-    private decimal _NemOsszevonandoSZJA_;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -430,7 +406,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoOsztalekElolegOsszeg");
         }
     }
-    private decimal _NemOsszevonandoOsztalekElolegOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -447,7 +422,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoOsztalekElolegSZJA");
         }
     }
-    private decimal _NemOsszevonandoOsztalekElolegSZJA;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -464,7 +438,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("AltalanyAdoHalmozottArbevetel");
         }
     }
-    private decimal _AltalanyAdoHalmozottArbevetel;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -481,7 +454,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("AltalanyAdoKoltseghanyad");
         }
     }
-    private decimal _AltalanyAdoKoltseghanyad;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -498,7 +470,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MegvaltozottMunkakepesseg");
         }
     }
-    private bool _MegvaltozottMunkakepesseg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -515,7 +486,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MegvaltozottMunkakepessegDatumtol");
         }
     }
-    private Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumtol;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -532,7 +502,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MegvaltozottMunkakepessegDatumig");
         }
     }
-    private Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumig;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -549,7 +518,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MegvaltozottMunkakepessegKedvOsszeg");
         }
     }
-    private Nullable<decimal> _MegvaltozottMunkakepessegKedvOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -566,7 +534,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoLevontEgyeniJarulekok");
         }
     }
-    private decimal _VallalkozoLevontEgyeniJarulekok;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -583,7 +550,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoiSZJAEloleg");
         }
     }
-    private decimal _VallalkozoiSZJAEloleg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -600,7 +566,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoiSZJAArbevetel");
         }
     }
-    private decimal _VallalkozoiSZJAArbevetel;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -617,7 +582,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoiSZJAKoltseg");
         }
     }
-    private decimal _VallalkozoiSZJAKoltseg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -634,7 +598,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoiSZJAAthozottVeszteseg");
         }
     }
-    private decimal _VallalkozoiSZJAAthozottVeszteseg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -651,7 +614,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalkozoiSZJAErtekcsokkenes");
         }
     }
-    private decimal _VallalkozoiSZJAErtekcsokkenes;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -668,7 +630,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("KATAOsszeg");
         }
     }
-    private decimal _KATAOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -685,7 +646,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalatAdofizetesModja");
         }
     }
-    private int _VallalatAdofizetesModja;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -702,7 +662,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MinimumJarulekAlap");
         }
     }
-    private string _MinimumJarulekAlap;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -719,7 +678,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("VallalatTipus");
         }
     }
-    private string _VallalatTipus;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -736,7 +694,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EgyeniVallalkozoSZJASzamitasiMod");
         }
     }
-    private string _EgyeniVallalkozoSZJASzamitasiMod;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -753,7 +710,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("Mashol36orasJogviszony");
         }
     }
-    private bool _Mashol36orasJogviszony;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -770,7 +726,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("MasVallalkozasbanTag");
         }
     }
-    private bool _MasVallalkozasbanTag;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -787,7 +742,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("Diak");
         }
     }
-    private bool _Diak;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -804,7 +758,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EUSzolgaltatasiJarulekOsszeg");
         }
     }
-    private Nullable<decimal> _EUSzolgaltatasiJarulekOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -821,7 +774,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoOsztalekOsszeg");
         }
     }
-    private decimal _NemOsszevonandoOsztalekOsszeg;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -838,7 +790,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("NemOsszevonandoOsztalekSZJA");
         }
     }
-    private decimal _NemOsszevonandoOsztalekSZJA;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -855,7 +806,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("EKHOSzerintAdozik");
         }
     }
-    private bool _EKHOSzerintAdozik;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [DataMemberAttribute()]
@@ -872,7 +822,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("SzakmunkasTanuloAdomentesOsszegSZJA");
         }
     }
-    private decimal _SzakmunkasTanuloAdomentesOsszegSZJA;
 
     [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     [DataMemberAttribute()]
@@ -889,7 +838,6 @@ public partial class SZAMFEJT : EntityObject
             this.ReportPropertyChanged("SzakmTanJarulekFizMod");
         }
     }
-    private string _SzakmTanJarulekFizMod;
 
     #endregion
 

@@ -32,7 +32,6 @@ namespace Ber
                 this.ReportPropertyChanged("FelmentesiIdoreEsoUnnepnapOrakOraberesnek");
             }
         }
-        private global::System.Decimal _FelmentesiIdoreEsoUnnepnapOrakOraberesnek;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -52,7 +51,6 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaeroPiacraGyerKedvKerelemDatum");
             }
         }
-        private Nullable<global::System.DateTime> _MunkaeroPiacraGyerKedvKerelemDatum;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -72,7 +70,6 @@ namespace Ber
                 this.ReportPropertyChanged("KoronaAlkalmazottNovEgyenilegNemErvenyesit");
             }
         }
-        private Nullable<global::System.Boolean> _KoronaAlkalmazottNovEgyenilegNemErvenyesit;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -92,7 +89,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzochjBerenKivuliAlap");
             }
         }
-        private global::System.Decimal _SzochjBerenKivuliAlap;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -112,7 +108,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzochjNEMBerenKivuliAlap");
             }
         }
-        private global::System.Decimal _SzochjNEMBerenKivuliAlap;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -132,7 +127,6 @@ namespace Ber
                 this.ReportPropertyChanged("MIdo08Arany1");
             }
         }
-        private Nullable<global::System.Decimal> _MIdo08Arany1;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -152,7 +146,6 @@ namespace Ber
                 this.ReportPropertyChanged("MIdo08Arany2");
             }
         }
-        private Nullable<global::System.Decimal> _MIdo08Arany2;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -172,7 +165,6 @@ namespace Ber
                 this.ReportPropertyChanged("MIdo08Arany3");
             }
         }
-        private Nullable<global::System.Decimal> _MIdo08Arany3;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -192,7 +184,6 @@ namespace Ber
                 this.ReportPropertyChanged("FiatalKedvezmenySZJAKedvOsszeg");
             }
         }
-        private global::System.Decimal _FiatalKedvezmenySZJAKedvOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -212,7 +203,6 @@ namespace Ber
                 this.ReportPropertyChanged("FiatalKedvezmenyEnged");
             }
         }
-        private global::System.Boolean _FiatalKedvezmenyEnged;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -232,7 +222,6 @@ namespace Ber
                 this.ReportPropertyChanged("FiatalKedvezmenyKezdete");
             }
         }
-        private Nullable<global::System.DateTime> _FiatalKedvezmenyKezdete;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -252,7 +241,6 @@ namespace Ber
                 this.ReportPropertyChanged("FiatalKedvezmenyVege");
             }
         }
-        private Nullable<global::System.DateTime> _FiatalKedvezmenyVege;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -272,7 +260,6 @@ namespace Ber
                 this.ReportPropertyChanged("FiatalKedvezmenyMaxOsszeg");
             }
         }
-        private global::System.Decimal _FiatalKedvezmenyMaxOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -292,7 +279,6 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebOsztalekElolegAlapja");
             }
         }
-        private global::System.Decimal _EgyebOsztalekElolegAlapja;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -312,7 +298,6 @@ namespace Ber
                 this.ReportPropertyChanged("AtalanyadozoTargyhaviAdomentesAlap");
             }
         }
-        private global::System.Decimal _AtalanyadozoTargyhaviAdomentesAlap;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -332,7 +317,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoTvCsokkKedv");
             }
         }
-        private global::System.String _SzochoTvCsokkKedv;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -352,7 +336,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesMtSzerint");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesMtSzerint;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -372,7 +355,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesMtSzerintBere");
             }
         }
-        private Nullable<global::System.Decimal> _SzakkepzesiSzerzodesMtSzerintBere;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -392,7 +374,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesMtSzerintBereKezi");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesMtSzerintBereKezi;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -412,7 +393,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesNemDualis");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesNemDualis;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -432,7 +412,6 @@ namespace Ber
                 this.ReportPropertyChanged("Anya30KedvezmenySZJAKedvOsszeg");
             }
         }
-        private global::System.Decimal _Anya30KedvezmenySZJAKedvOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -452,7 +431,6 @@ namespace Ber
                 this.ReportPropertyChanged("Anya30KedvezmenyEnged");
             }
         }
-        private global::System.Boolean _Anya30KedvezmenyEnged;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -472,7 +450,6 @@ namespace Ber
                 this.ReportPropertyChanged("Anya30KedvezmenyKezdete");
             }
         }
-        private Nullable<global::System.DateTime> _Anya30KedvezmenyKezdete;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -492,7 +469,6 @@ namespace Ber
                 this.ReportPropertyChanged("Anya30KedvezmenyVege");
             }
         }
-        private Nullable<global::System.DateTime> _Anya30KedvezmenyVege;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -512,7 +488,6 @@ namespace Ber
                 this.ReportPropertyChanged("Anya30KedvezmenyMaxOsszeg");
             }
         }
-        private global::System.Decimal _Anya30KedvezmenyMaxOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -532,7 +507,6 @@ namespace Ber
                 this.ReportPropertyChanged("KedvezBetegEltartottakSzama");
             }
         }
-        private global::System.Decimal _KedvezBetegEltartottakSzama;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -552,7 +526,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesMtSzerintSzochomentes");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesMtSzerintSzochomentes;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -572,7 +545,6 @@ namespace Ber
                 this.ReportPropertyChanged("VallSZJAOsszegEloleg");
             }
         }
-        private Nullable<global::System.Decimal> _VallSZJAOsszegEloleg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -592,7 +564,6 @@ namespace Ber
                 this.ReportPropertyChanged("VallSzocHoOsszegEloleg");
             }
         }
-        private Nullable<global::System.Decimal> _VallSzocHoOsszegEloleg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -612,7 +583,6 @@ namespace Ber
                 this.ReportPropertyChanged("VallTbJarulekOsszegEloleg");
             }
         }
-        private Nullable<global::System.Decimal> _VallTbJarulekOsszegEloleg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -632,7 +602,6 @@ namespace Ber
                 this.ReportPropertyChanged("VallAdoElolegHavonta");
             }
         }
-        private Nullable<global::System.Boolean> _VallAdoElolegHavonta;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -652,7 +621,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesTipus");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesTipus;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -672,7 +640,6 @@ namespace Ber
                 this.ReportPropertyChanged("AtalanyadozoGonygyolitettJarulekAlap");
             }
         }
-        private Nullable<global::System.Decimal> _AtalanyadozoGonygyolitettJarulekAlap;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -692,7 +659,6 @@ namespace Ber
                 this.ReportPropertyChanged("SZJAMunkaltatoNemBerenkivuliHatarFelett");
             }
         }
-        private global::System.Decimal _SZJAMunkaltatoNemBerenkivuliHatarFelett;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -712,7 +678,6 @@ namespace Ber
                 this.ReportPropertyChanged("KIVAMunkaltatoNEMBerenKivuliHatarFelettOsszeg");
             }
         }
-        private global::System.Decimal _KIVAMunkaltatoNEMBerenKivuliHatarFelettOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -732,7 +697,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzochjNEMBerenKivuliHatarFelettAlap");
             }
         }
-        private global::System.Decimal _SzochjNEMBerenKivuliHatarFelettAlap;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -752,7 +716,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzochjMunkaltatoNEMBerenKivuliHatarFelettOsszeg");
             }
         }
-        private global::System.Decimal _SzochjMunkaltatoNEMBerenKivuliHatarFelettOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -772,7 +735,6 @@ namespace Ber
                 this.ReportPropertyChanged("Pedagogus");
             }
         }
-        private Nullable<global::System.Boolean> _Pedagogus;
 
         #endregion
         #region Navigation Properties

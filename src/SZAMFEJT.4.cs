@@ -42,7 +42,6 @@ namespace Ber
         /// A new entity starts with null here, and that null is saved as a null column value
         /// because the mapping allows null.
         /// </summary>
-        private Nullable<Decimal> _KIVADoktorjeloltUtaniKedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -67,7 +66,6 @@ namespace Ber
         /// <summary>
         /// A null in this field persists as null and is not turned into zero.
         /// </summary>
-        private Nullable<Decimal> _KIVASzakkepzNemIgenyloMunkKedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -91,7 +89,6 @@ namespace Ber
         /// Each relief amount has its own field, and nothing here makes any of them add up to the
         /// others.
         /// </summary>
-        private Nullable<Decimal> _KIVAMunkaeroPiacraKedv1Osszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -114,7 +111,6 @@ namespace Ber
         /// <summary>
         /// Null is allowed for this amount, the same as for the other relief amounts above it.
         /// </summary>
-        private Nullable<Decimal> _KIVAMunkaeroPiacraKedv2Osszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -137,7 +133,6 @@ namespace Ber
         /// <summary>
         /// This field is nullable like the rest of the relief amounts, so readers must handle null.
         /// </summary>
-        private Nullable<Decimal> _KIVAMunkaeroPiacra3Gyer1KedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -160,7 +155,6 @@ namespace Ber
         /// <summary>
         /// Null is allowed here as well.
         /// </summary>
-        private Nullable<Decimal> _KIVAMunkaeroPiacra3Gyer2KedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -188,7 +182,6 @@ namespace Ber
         /// The mapping marks this column non-null, so an unset value is saved as 0 and never as
         /// null. Callers cannot tell "not calculated" apart from zero.
         /// </summary>
-        private global::System.Decimal _KIVAMunkaltatoBerenKivuliOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -212,7 +205,6 @@ namespace Ber
         /// This is also non-null and defaults to 0. It is stored separately from the value above
         /// it, and the code here does not check that the two are consistent with each other.
         /// </summary>
-        private global::System.Decimal _KIVAMunkaltatoNEMBerenKivuliOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -237,7 +229,6 @@ namespace Ber
         /// <summary>
         /// A new entity starts with null here, not false.
         /// </summary>
-        private Nullable<global::System.Boolean> _MgOstJarulekfizNemKotelezett;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -260,7 +251,6 @@ namespace Ber
         /// <summary>
         /// This flag can also be null, so null, false and true are three distinct stored states.
         /// </summary>
-        private Nullable<global::System.Boolean> _FEOR9esKedvezmeny;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -284,7 +274,6 @@ namespace Ber
         /// Null is stored and kept as null. Code that branches on this flag has to decide what null
         /// means.
         /// </summary>
-        private Nullable<global::System.Boolean> _TbjszerintNemBiztositott;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -307,7 +296,6 @@ namespace Ber
         /// <summary>
         /// This flag can be null, and null is not the same as false.
         /// </summary>
-        private Nullable<global::System.Boolean> _JarAnya4GyermekKedvezmeny;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -333,7 +321,6 @@ namespace Ber
         /// The date is kept exactly as given, with no time-of-day stripping and no time zone
         /// handling.
         /// </summary>
-        private Nullable<global::System.DateTime> _Anya4GyermekKedvKezdete;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -357,7 +344,6 @@ namespace Ber
         /// A null end date is stored as null. This code gives it no meaning of its own, such as an
         /// open-ended period.
         /// </summary>
-        private Nullable<global::System.DateTime> _Anya4GyermekKedvVege;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -383,7 +369,6 @@ namespace Ber
         /// Nothing here ties this amount to the date range or the flag above. Any consistency
         /// between them has to be kept by the code that sets them.
         /// </summary>
-        private global::System.Decimal _Anya4GyermekSZJAKedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -406,7 +391,6 @@ namespace Ber
         /// <summary>
         /// This column is non-null, so an unset value is saved as 0.
         /// </summary>
-        private decimal _NemRendszereJovedelemDijaAnyak4GyerErv;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -429,7 +413,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0 on a new entity.
         /// </summary>
-        private decimal _EgyebJuttatasokDijaAnyak4GyerErv;
     
         /// <summary>
         /// AZ OSZTALÉKELŐLEG ADÓJA TÁRGYÉVES SZÁMÍTÁSA SZERINT
@@ -451,7 +434,6 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebOsztalekElolegAdojaTargyevi");
             }
         }
-        private Nullable<decimal> _EgyebOsztalekElolegAdojaTargyevi;
     
         /// <summary>
         /// AZ ELŐLEG ALAPJA TÁRGYÉVES SZÁMÍTÁS SZERINT
@@ -477,7 +459,6 @@ namespace Ber
         /// Null is allowed, so a record can hold a tax figure with no base figure, or the other way
         /// round.
         /// </summary>
-        private Nullable<decimal> _EgyebOsztalekElolegAlapjaTargyevi;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -499,7 +480,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodes");
             }
         }
-        private global::System.Boolean _SzakkepzesiSzerzodes;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -521,7 +501,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesAdomentesOsszegSZJA");
             }
         }
-        private global::System.Decimal _SzakkepzesiSzerzodesAdomentesOsszegSZJA;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -546,7 +525,6 @@ namespace Ber
         /// <summary>
         /// This is non-null, so a new record holds 0 until it is assigned.
         /// </summary>
-        private global::System.Decimal _TbJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -569,7 +547,6 @@ namespace Ber
         /// <summary>
         /// Reads 0 until it is set.
         /// </summary>
-        private global::System.Decimal _TbJarulekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -592,7 +569,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0.
         /// </summary>
-        private decimal _NemRendszeresJovedelemDijaTbJarKoteles;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -616,7 +592,6 @@ namespace Ber
         /// This is stored separately from the general figure above it. Nothing here makes one a
         /// part of the other.
         /// </summary>
-        private decimal _NemRendszeresJovedelemDijaTbJarKotelesJutalom;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -640,7 +615,6 @@ namespace Ber
         /// The base and the amount for this relief are independent fields, and neither is derived
         /// from the other here.
         /// </summary>
-        private decimal _CsaladiKedvTbJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -663,7 +637,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0.
         /// </summary>
-        private decimal _CsaladiKedvTbJarulekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -686,7 +659,6 @@ namespace Ber
         /// <summary>
         /// The base and the amount are stored separately. No rate is applied here.
         /// </summary>
-        private decimal _TbJarulekAlapFelszDij;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -709,7 +681,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0.
         /// </summary>
-        private decimal _TbJarulekOsszegFelszDij;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -732,7 +703,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0.
         /// </summary>
-        private decimal _EKHOTbJarulekMaganszemelyOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -756,7 +726,6 @@ namespace Ber
         /// The employer-side base is kept apart from the employee base in TbJarulekAlap. Neither
         /// one limits the other.
         /// </summary>
-        private decimal _CegetTerheloTbJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -779,7 +748,6 @@ namespace Ber
         /// <summary>
         /// This is non-null and defaults to 0.
         /// </summary>
-        private decimal _SzocHoAdoAlapMinJarNelkul;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -801,7 +769,6 @@ namespace Ber
                 this.ReportPropertyChanged("RegiTbjSzerint");
             }
         }
-        private global::System.Boolean _RegiTbjSzerint;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -824,7 +791,6 @@ namespace Ber
         /// <summary>
         /// This amount is not recomputed from CegetTerheloTbJarulekAlap when that base changes.
         /// </summary>
-        private global::System.Decimal _CegetTerheloTbJarulekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -850,7 +816,6 @@ namespace Ber
         /// This stored base and the "Eredeti" value below are kept side by side. Assigning one
         /// never touches the other.
         /// </summary>
-        private Nullable<global::System.Decimal> _KulfoldonDolgozikJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -873,7 +838,6 @@ namespace Ber
         /// <summary>
         /// Null is allowed and is kept as null.
         /// </summary>
-        private Nullable<global::System.Decimal> _KulfoldonDolgozikEredetiJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -895,7 +859,6 @@ namespace Ber
                 this.ReportPropertyChanged("INTCegetTerheloTbJarulekAlap");
             }
         }
-        private Nullable<global::System.Decimal> _INTCegetTerheloTbJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -918,7 +881,6 @@ namespace Ber
         /// <summary>
         /// Null here is not the same as a recorded 0.
         /// </summary>
-        private Nullable<global::System.Decimal> _INTCegetTerheloTbJarulekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -940,7 +902,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiSzerzodesAdomentesOsszegSZJAKezi");
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzesiSzerzodesAdomentesOsszegSZJAKezi;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -962,7 +923,6 @@ namespace Ber
                 this.ReportPropertyChanged("KeziKulfoldonDolgozikJarulekAlap");
             }
         }
-        private Nullable<global::System.Decimal> _KeziKulfoldonDolgozikJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -985,7 +945,6 @@ namespace Ber
         /// <summary>
         /// Null is allowed here.
         /// </summary>
-        private Nullable<global::System.Decimal> _KulfoldiIdoszakJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1006,7 +965,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzemelyiKedvErteke");
             }
         }
-        private decimal _SzemelyiKedvErteke;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1028,7 +986,6 @@ namespace Ber
                 this.ReportPropertyChanged("ElozoekbolFelNEMhasnzaltSzemelyiKedv");
             }
         }
-        private decimal _ElozoekbolFelNEMhasnzaltSzemelyiKedv;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1050,7 +1007,6 @@ namespace Ber
                 this.ReportPropertyChanged("ElozoekbolFelhasnzaltSzemelyiKedv");
             }
         }
-        private decimal _ElozoekbolFelhasnzaltSzemelyiKedv;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1071,7 +1027,6 @@ namespace Ber
                 this.ReportPropertyChanged("SzemelyiKedvIgenybeNemVettErteke");
             }
         }
-        private decimal _SzemelyiKedvIgenybeNemVettErteke;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1092,7 +1047,6 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegIgenybeNemVettSzemelyiKedv");
             }
         }
-        private decimal _ElozolegIgenybeNemVettSzemelyiKedv;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1113,7 +1067,6 @@ namespace Ber
                 this.ReportPropertyChanged("NemFizTavOrakAmiMunkanapSzemelyesNaptarban");
             }
         }
-        private decimal _NemFizTavOrakAmiMunkanapSzemelyesNaptarban;
 
         #endregion
 

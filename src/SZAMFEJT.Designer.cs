@@ -10,9 +10,6 @@ namespace Ber
     /// <summary>
     /// Számfejtés fejrekordok, melyek számfejtésenként 1 rekordot jelentenek
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerModel", Name="SZAMFEJT")]
-    [Serializable()]
-    [DataContractAttribute(IsReference=true)]
     [System.Diagnostics.DebuggerDisplay("AZON = {SZAMFAZON} NEV = {NevVezeteknev + ' ' + NevUtonev} JOGAZON = {JOGAZON} Jelleg = {FOGJEL} Mod = {FOGMOD} Honap = {IDOSZAK} VAzon = {GyorsVAzon} ")]
     public partial class SZAMFEJT : EntityObject
     {

@@ -5,11 +5,11 @@ using Ionic.Zip;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Entity.Validation;
 using System.Net.Mail;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using ClassExtensions;
 
 namespace Ber
 {

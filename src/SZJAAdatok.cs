@@ -3,8 +3,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Adatbazis.DbFormIc;
-using Adatbazis;
 using Ber;
 using System.Data;
 

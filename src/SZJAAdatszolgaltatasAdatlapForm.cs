@@ -98,11 +98,11 @@ namespace Ber
             kellekomboB.DisplayMember = "Szoveg";
             // An empty first item lets a row have no follow-up value, both on load and when the
             // user clears it.
-            kellekomboB.Items.Add(new w<string, string>("", ""));
+            kellekomboB.Items.Add(new { Azon = "", Szoveg = "" });
             foreach (var item in (new Allando.SZJAK71()).ToList())
             {
                 // The stored value is the code alone, while the list shows "code-text".
-                kellekomboB.Items.Add(new w<string, string>(item.Azon, item.Azon + "-" + item.Szoveg));
+                kellekomboB.Items.Add(new { Azon = item.Azon, Szoveg = item.Azon + "-" + item.Szoveg });
             }
             K71_KOVETOEN.CellTemplate = kellekomboB;
 

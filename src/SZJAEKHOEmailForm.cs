@@ -3,7 +3,7 @@ using System.Data;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using System.Text;
 using System.Reflection;
 using Ber.Properties;
@@ -11,8 +11,7 @@ using System.Net.Mail;
 using Ber.Segedeszkozok;
 using System.Threading;
 using System.IO;
-using SzemelyesAdatok = Ber.SZJA.SzemelyesAdatok;
-using Allando = Ber.Adatbazis.Allando;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -1,9 +1,4 @@
-using BerData.JovairasLenyomat;
-using BerData.Lgmap.Migration;
-using BerData.Riportok;
-using BerData.SZJANavigalas;
 using Ber.CustomControls;
-using BerGlobalization;
 using log4net;
 using Microsoft.Win32;
 using Newtonsoft.Json;

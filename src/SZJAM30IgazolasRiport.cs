@@ -1,8 +1,7 @@
+using ClassExtensions;
 namespace Ber
 {
-    using ClassCsatoltFile;
 
-    using DAL;
     using System;
     using System.Linq;
 

@@ -106,7 +106,7 @@ namespace Ber
             public decimal MunkaOrakSzama;
         }
 
-        public static bool JoEmailFormatum(string email)
+        public static bool JoEmailFormatum(this string email)
         {
             try
             {
@@ -315,9 +315,9 @@ namespace Ber
             var result = new List<OsszefuzottHistory>();
             var munkidok = jogviszony.EMUNKAIDO
                 .Where(e => e.MEDDIG >= kezdet)
-                .Select(e => new fs<decimal, string, DateTime>(e.HETIMIDO, e.MUNKATR, e.MEDDIG)).ToList();
+                .Select(e => new { Ertek = e.HETIMIDO, Kod = e.MUNKATR, Meddig = e.MEDDIG }).ToList();
 
-            munkidok.Add(new fs<decimal, string, DateTime>(jogviszony.HETIMIDO, jogviszony.MUNKATR, TavoliJovo));
+            munkidok.Add(new { Ertek = jogviszony.HETIMIDO, Kod = jogviszony.MUNKATR, Meddig = TavoliJovo });
 
             var list = (munkidok.Distinct().OrderBy(e => e.Meddig)).ToList();
             var tol = kezdet;
@@ -370,7 +370,7 @@ namespace Ber
             // is no open-ended current row here, so the list ends with the last stored period.
             var jegybankiKamatok = Adatbazis.DB.PellaLorBer.JegybankiAlapKamat.Where(e => e.Datumig >= kezdet);
 
-            var list = (jegybankiKamatok.Select(e => new ft<decimal, DateTime>(e.Kamat, e.Datumig))
+            var list = (jegybankiKamatok.Select(e => new { Ertek = e.Kamat, Meddig = e.Datumig })
                 .ToList().Distinct().OrderBy(e => e.Meddig)).ToList();
             var tol = kezdet;
             var result1 = new OsszefuzottHistory
@@ -421,16 +421,16 @@ namespace Ber
             var result = new List<OsszefuzottHistory>();
             // Wage history rows are valid up to DATUM. The current hourly or monthly wage is added
             // with an open end, and a missing current wage counts as 0.
-            var berek = jogviszony.EHAVIBER.Where(e => e.DATUM >= kezdet).Select(e => new ft<decimal, DateTime>(e.EBER, e.DATUM))
+            var berek = jogviszony.EHAVIBER.Where(e => e.DATUM >= kezdet).Select(e => new { Ertek = e.EBER, Meddig = e.DATUM })
                 .ToList();
 
             if (Oraber)
             {
-                berek.Add(new ft<decimal, DateTime>(jogviszony.ORABER.GetValueOrDefault(), TavoliJovo));
+                berek.Add(new { Ertek = jogviszony.ORABER.GetValueOrDefault(), Meddig = TavoliJovo });
             }
             else
             {
-                berek.Add(new ft<decimal, DateTime>(jogviszony.HAVIBER.GetValueOrDefault(), TavoliJovo));
+                berek.Add(new { Ertek = jogviszony.HAVIBER.GetValueOrDefault(), Meddig = TavoliJovo });
             }
 
             var list = (berek.Distinct().OrderBy(e => e.Meddig)).ToList();
@@ -477,12 +477,11 @@ namespace Ber
             // open end only if it is non-empty. The first row is never merged into the empty start
             // code.
             var foorok = jogviszony.EMUNKAKOR.Where(e => e.MEDDIG >= kezdet && e.FEORSZAM != "")
-                .Select(e => new fu<string, DateTime, string>(e.FEORSZAM, e.MEDDIG, e.MUNKAKOR)).ToList();
+                .Select(e => new { Kod = e.FEORSZAM, Meddig = e.MEDDIG, ErtekS = e.MUNKAKOR }).ToList();
 
             if (AktualisFEOR(jogviszony) != "")
             {
-                foorok.Add(new fu<string, DateTime, string>(AktualisFEOR(jogviszony), TavoliJovo,
-                    jogviszony.MUNKAKOR));
+                foorok.Add(new { Kod = AktualisFEOR(jogviszony), Meddig = TavoliJovo, ErtekS = jogviszony.MUNKAKOR });
             }
 
             var list = (foorok.Distinct().OrderBy(e => e.Meddig)).ToList();
@@ -604,7 +603,7 @@ namespace Ber
         }
 
 
-        public static string KoltseghelyKodbol(string Kod)
+        public static string KoltseghelyKodbol(this string Kod)
         {
             string result = "";
             var kt = Adatbazis.DB.vallalat.KTGHELY.FirstOrDefault(k => k.Kod == Kod);
@@ -1352,7 +1351,7 @@ namespace Ber
             return TeljesCim(sz);
         }
 
-        public static string TAJFormazas(string TAJ)
+        public static string TAJFormazas(this string TAJ)
         {
             // Numbers shorter than 9 characters, or null, are returned unchanged; only the first 9
             // characters are grouped by three.
@@ -1704,7 +1703,7 @@ namespace Ber
             }
         }
 
-        public static decimal toDecimal(string ertek)
+        public static decimal toDecimal(this string ertek)
         {
             decimal szam = 0;
             // A point is turned into a comma so that both separators are read as decimal marks
@@ -1715,7 +1714,7 @@ namespace Ber
             return szam;
         }
 
-        public static decimal? toDecimalNull(string ertek)
+        public static decimal? toDecimalNull(this string ertek)
         {
             // A blank string gives null, but text that fails to parse still gives 0.
             if (ertek.Trim().NullOrEmpty())
@@ -1728,14 +1727,14 @@ namespace Ber
             return szam;
         }
 
-        public static bool tryToDecimal(string ertek)
+        public static bool tryToDecimal(this string ertek)
         {
             decimal szam = 0;
             return decimal.TryParse(ertek.Replace(".", ","), NumberStyles.Any,
                 new CultureInfo("hu-HU", false).NumberFormat, out szam);
         }
 
-        public static int toInt(string ertek)
+        public static int toInt(this string ertek)
         {
             int szam = 0;
             int.TryParse(ertek, NumberStyles.Any,
@@ -1763,7 +1762,7 @@ namespace Ber
                 new CultureInfo("hu-HU", false).NumberFormat, out szam);
         }
 
-        public static bool tryToDecimal(string ertek, out decimal szam)
+        public static bool tryToDecimal(this string ertek, out decimal szam)
         {
             szam = 0;
             if (ertek == null)
@@ -2031,7 +2030,7 @@ namespace Ber
             return result;
         }
 
-        public static bool DatumEllenorzes(string datum, bool LehetUres = true)
+        public static bool DatumEllenorzes(this string datum, bool LehetUres = true)
         {
             // An eight-character input is read as yyyyMMdd and rewritten as yyyy.MM.dd before
             // parsing, for example 19991231 becomes 1999.12.31.
@@ -2050,7 +2049,7 @@ namespace Ber
                 CultureInfo.CreateSpecificCulture("hu-Hu"), DateTimeStyles.None, out dKezd);
         }
 
-        public static DateTime? DatumStringbol(string szDatum)
+        public static DateTime? DatumStringbol(this string szDatum)
         {
             if (szDatum.Length == 8)
             {
@@ -2074,7 +2073,7 @@ namespace Ber
         /// non-empty. The same weights 9, 7, 3, 1 are used on every eight-digit block. A non-digit
         /// in a checked position makes int.Parse throw; nothing catches it here.
         /// </summary>
-        public static bool BankszamlaEllenorzes(string bankSzamlaSzam, bool lehetUres, bool kulfoldi)
+        public static bool BankszamlaEllenorzes(this string bankSzamlaSzam, bool lehetUres, bool kulfoldi)
         {
             if (bankSzamlaSzam == "" & lehetUres)
             {
@@ -2176,7 +2175,7 @@ namespace Ber
             return false;
         }
 
-        public static string AdoszamFormazasa(string adoszam)
+        public static string AdoszamFormazasa(this string adoszam)
         {
             string ujAdo = "";
             if (adoszam == null)
@@ -2212,7 +2211,7 @@ namespace Ber
             return VAzon.Substring(VAzon.Length - 4, 4);
         }
 
-        public static string VAzonMegjelenitFormara(string VAzon)
+        public static string VAzonMegjelenitFormara(this string VAzon)
         {
             if (VAzon == "")
             {
@@ -2530,7 +2529,7 @@ namespace Ber
             return false;
         }
 
-        public static DateTime Korabbi(DateTime datum1, DateTime datum2)
+        public static DateTime Korabbi(this DateTime datum1, DateTime datum2)
         {
             // Returns the earlier of the two dates; Kesobbi below returns the later one.
             if (datum1 > datum2)
@@ -2541,7 +2540,7 @@ namespace Ber
             return datum1;
         }
 
-        public static DateTime Kesobbi(DateTime datum1, DateTime datum2)
+        public static DateTime Kesobbi(this DateTime datum1, DateTime datum2)
         {
             if (datum1 > datum2)
             {

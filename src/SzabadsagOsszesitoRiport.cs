@@ -3,7 +3,7 @@ namespace Ber
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using Allando;
+    using static Ber.Allando;
     using Microsoft.Reporting.WinForms;
 
     public class SzabadsagOsszesitoRiport : RiportAlap
@@ -107,10 +107,8 @@ namespace Ber
                 // and the balance is entitlement minus taken minus paid out plus over-taken.
                 // Example: entitlement 20, taken 15, paid out 3, over-taken 1 gives paid-out
                 // column 2 and balance 3.
-                eu<string,string, string, string, decimal, short, short, int, short, decimal, decimal, decimal, decimal> forras = 
-                    new eu<string, string, string,string, decimal, short, short, int, short, decimal , decimal, decimal, decimal>( 
-                        szem, ke, kn, ad, el, al, gy, eg, eo, idoaranyos, 
-                        kivett, penzMeg - tulv, idoaranyos - kivett - penzMeg + tulv);
+                var forras = 
+                    new { SzemelyNev = szem, KoltseghelyKod = ke, KoltseghelyNev = kn, Adoazonosito = ad, ElozoEvrol = el, Alap = al, GyermekUtan = gy, Tanulmanyi = eg, Egyeb = eo, Idoaranyos = idoaranyos, Kivet = kivett, PenzbenMegvaltott = penzMeg - tulv, Maradek = idoaranyos - kivett - penzMeg + tulv };
                 forrasok.Add(forras);
             }
 

@@ -1,4 +1,4 @@
-using Allando;
+using static Ber.Allando;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,5 +1,4 @@
 using ClassExtensions;
-using Segedeszkoz;
 using System;
 using System.Collections.Generic;
 using System.Linq;

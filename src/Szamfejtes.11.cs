@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Adatbazis;
 using System.Reflection;
 using System.Data.Common;
-using Allando;
+using static Ber.Allando;
 using System.Data.Entity;
 using ClassExtensions;
 

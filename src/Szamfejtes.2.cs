@@ -3,23 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using ProcessData.AdatLeker;
 
 namespace Ber
 {
-    public abstract class Szamfejtes
+    public abstract partial class Szamfejtes
     {
-        public SZAMFEJT szDB { get; }
-
-        protected short honap { get; }
-
-        protected IQueryable<SZAMFEJT> elozoSzamfejtesek { get; }
-
-        public DateTime SzamfejtesKezdet { get; set; }
-
-        public DateTime SzamfejtesVeg { get; set; }
-
-
         /// <summary>
         /// Copies contract, personal and tax-allowance data from JOGVISZONY and its SZEMELY and
         /// VALLAL into the monthly record, clears all computed amounts, loads the calendar and

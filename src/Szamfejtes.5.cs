@@ -1,6 +1,4 @@
-using Ber.Adatbazis;
-using Ber.ClassExtensions;
-using Ber.Gepek;
+using ClassExtensions;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

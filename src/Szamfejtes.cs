@@ -1,6 +1,5 @@
 namespace Ber
 {
-    using Adatbazis.DLL;
     using Newtonsoft.Json;
     using System;
     using System.Collections.Generic;

@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using static Ber.Allando;
-using static Ber.Jarulekok;
 using static Ber.Szamfejtes;
 
 namespace Ber

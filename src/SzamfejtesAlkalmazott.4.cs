@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Segedeszkoz;
-using Allando;
-using Adatbazis;
 using ClassExtensions;
 using System.Windows.Forms;
 

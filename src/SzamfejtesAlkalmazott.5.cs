@@ -1,12 +1,9 @@
 using ClassExtensions;
-using Segedletek;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using static Ber.Allando;
 using static Ber.Segedeszkoz;
-using Adatbazis = Ber.SzamfejtesHelper.Adatbazis;
-using szDB = Ber.SzamfejtesHelper.SzamfejtesDB;
 
 namespace Ber
 {
@@ -76,7 +73,7 @@ namespace Ber
             decimal count = default;
             // Only paid absences with a start day set are counted. A null Azonosito counts every
             // type.
-            foreach (Adatbazis.SZTAVOL szt in szDB.SZTAVOL.Where(t => t.FIZETETT.GetValueOrDefault() && t.TOL != 0))
+            foreach (SZTAVOL szt in szDB.SZTAVOL.Where(t => t.FIZETETT.GetValueOrDefault() && t.TOL != 0))
             {
                 if (Azonosito != null)
                 {
@@ -106,7 +103,7 @@ namespace Ber
         /// </summary>
         public void FizetettTavolletOsszegekSzamitasa()
         {
-            foreach (Adatbazis.SZTAVOL szt in szDB.SZTAVOL.Where(t => t.FIZETETT.GetValueOrDefault()))
+            foreach (SZTAVOL szt in szDB.SZTAVOL.Where(t => t.FIZETETT.GetValueOrDefault()))
             {
                 TavolletNapOraDijSzamitas(szt);
             }
@@ -225,7 +222,7 @@ namespace Ber
             return TavolletiDijEgyNapra(szDB.SzamfejtesVeg, 17) * napokSzama;
         }
 
-        public virtual void TavolletNapOraDijSzamitas(Adatbazis.SZTAVOL tavollet)
+        public virtual void TavolletNapOraDijSzamitas(SZTAVOL tavollet)
         {
             // For type 20, nothing is recalculated when UTMUNKNAP is set or when the absence has
             // no start day. The stored values are left as they are.
@@ -280,7 +277,7 @@ namespace Ber
                 // then the amounts already given to them are subtracted. Rounding errors therefore
                 // never build up. For example, unrounded amounts 100.4 and 100.4 round to 100 for
                 // the first and 201 - 100 = 101 for the second.
-                foreach (Adatbazis.SZTAVOL szt in szDB.SZTAVOL.Where(szt => szt.TOL < tavollet.TOL).OrderBy(szt => szt.TOL))
+                foreach (SZTAVOL szt in szDB.SZTAVOL.Where(szt => szt.TOL < tavollet.TOL).OrderBy(szt => szt.TOL))
                 {
                     keziOsszegTav += szt.KerekitesNelkuliOsszeg ?? 0;
                     keziOsszegTot += szt.Osszeg ?? 0;

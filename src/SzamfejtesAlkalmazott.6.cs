@@ -1,4 +1,3 @@
-using Ber.Adatszerkezet;
 using ClassExtensions;
 using System;
 using System.Collections.Generic;

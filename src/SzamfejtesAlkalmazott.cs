@@ -1,7 +1,4 @@
-using Ber.Enumerables;
 using ClassExtensions;
-using Hatarozat.Enumerables;
-using Hatarozat.Szamfejtesek;
 using System.Collections.Generic;
 
 namespace Ber

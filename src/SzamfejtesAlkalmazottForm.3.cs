@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data.Entity;
 
-using Ber.Interfaces;
 using ClassExtensions;
-using ClassHandler;
-using MenuSzuro;
 using static Ber.Adatbazis;
-using static Ber.OsForm;
-using static Ber.TxtForm;
 
 namespace Ber
 {

@@ -133,7 +133,7 @@ namespace Ber
                 comboBoxColumn.Items.Clear();
                 comboBoxColumn.ValueMember = "Azon";
                 comboBoxColumn.DisplayMember = "Szoveg";
-                comboBoxColumn.Items.Add(new w<int, string>(0, ""));
+                comboBoxColumn.Items.Add(new { Azon = 0, Szoveg = "" });
                 var q = from p in Adatbazis.DB.PellaLorBer.POTLEK where p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null select p;
                 if (RendezesABCTextBox.Text == "I")
                 {
@@ -145,7 +145,7 @@ namespace Ber
                 }
                 foreach (POTLEK pot in q)
                 {
-                    comboBoxColumn.Items.Add(new w<int, string>(pot.POTAZON, pot.POTNEV));
+                    comboBoxColumn.Items.Add(new { Azon = pot.POTAZON, Szoveg = pot.POTNEV });
                 }
             }
             catch (Exception e)

@@ -183,7 +183,7 @@ namespace Ber
                 nev.DisplayMember = "Szoveg";
 
                 // Minden rendszerben legyenek üres kihagyhatóak
-                nev.Items.Add(new w<int, string>(0, ""));
+                nev.Items.Add(new { Azon = 0, Szoveg = "" });
 
                 // The list holds this company's items plus shared items, which have a null VAzon.
                 var nemRendek = Adatbazis.DB.PellaLorBer.NemRend.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null);
@@ -197,7 +197,7 @@ namespace Ber
                 }
                 foreach (NemRend nemRend in nemRendek)
                 {
-                    nev.Items.Add(new w<int, string>(nemRend.NEMRAZ, nemRend.NEMRNEV));
+                    nev.Items.Add(new { Azon = nemRend.NEMRAZ, Szoveg = nemRend.NEMRNEV });
                 }
             }
             catch (Exception ex)

@@ -136,14 +136,14 @@ namespace Ber
                 combo.DisplayMember = "Szoveg";
                 // Item 0 with empty text gives the combo a blank choice. A blank cell fails the
                 // "Nem lehet üres" check.
-                combo.Items.Add(new w<int, string>(0, ""));
+                combo.Items.Add(new { Azon = 0, Szoveg = "" });
                 foreach (var tavok in Adatbazis.DB.PellaLorBer.TAVOK.Where(t => t.FIZETETT==true))
                 {
                     var szoveg = tavok.NEV;
                     // This type gets a note in its text because its days are not shown on the pay
                     // slip.
                     if (tavok.TAVOKAZ == (int)TavollétTipus.KesoOrvosigLogozott) szoveg += " (a bérlapon nem látszanak a napok)";
-                    combo.Items.Add(new w<int, string>(tavok.TAVOKAZ, szoveg + " (" + tavok.RNEV + ")"));
+                    combo.Items.Add(new { Azon = tavok.TAVOKAZ, Szoveg = szoveg + " (" + tavok.RNEV + ")" });
                 }
             }
             catch (Exception ex)

@@ -1,4 +1,3 @@
-using Allando;
 using Ber.Konstans;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
@@ -8,12 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Ber;
-using Ber.Fájlműveletek;
-using Ber.Globalizáció;
-using Ber.OSFS;
-using Ber.Automatizálás;
-using Ber.Előkészítés;
-using Ber.Vezérlés;
 
 namespace Ber
 {
@@ -25,9 +18,5 @@ namespace Ber
         /// </summary>
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
-        /// <summary>
-        /// Parameterless callback signature for close notifications raised by this form.
-        /// </summary>
-        public delegate void BezarEventHandler();
     }
 }

@@ -1,7 +1,5 @@
-using Ber.ClassExtensions;
+using ClassExtensions;
 using Ber.Konstans;
-using Ber.SzamfejtesSzamitasok.EgyebJuttatasok;
-using Ber25;
 using System;
 using System.ComponentModel;
 using System.Linq;

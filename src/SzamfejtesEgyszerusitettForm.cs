@@ -5,8 +5,6 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 
-using Allando;
-using Adatbazis;
 using ClassExtensions;
 
 namespace Ber

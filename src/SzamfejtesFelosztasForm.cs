@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using log4net;
 using System.Reflection;
+using ClassExtensions;
 
 namespace Ber
 {
@@ -56,11 +57,11 @@ namespace Ber
 
 				// Item 0 with empty text lets a row have no cost centre; the duplicate check then
 				// treats two such rows as equal.
-				gridCombo.Items.Add(new w<int, string>(0, ""));
+				gridCombo.Items.Add(new { Azon = 0, Szoveg = "" });
 
 				foreach (KTGHELY k in Adatbazis.DB.vallalat.KTGHELY.OrderBy(k => k.Kod))
 				{
-					gridCombo.Items.Add(new w<int, string>(k.KTGHELYAZON, k.Kod + " " + k.KTGNEV));
+					gridCombo.Items.Add(new { Azon = k.KTGHELYAZON, Szoveg = k.Kod + " " + k.KTGNEV });
 				}
 			}
 			catch (Exception ex)

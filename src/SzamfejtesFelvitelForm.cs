@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using ClassExtensions;
-using Allando;
-using Adatbazis;
-using Iratok;
+using static Ber.Allando;
 
 namespace Ber
 {

@@ -1,4 +1,4 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using System;
 using System.Collections.Generic;
@@ -159,7 +159,7 @@ namespace Ber
                 combCol.DisplayMember = "Szoveg";
                 // The first entry has key 0 and an empty text. A value of 0 means "no benefit
                 // chosen" everywhere else in the form.
-                combCol.Items.Add(new w<int, string>(0, ""));
+                combCol.Items.Add(new { Azon = 0, Szoveg = "" });
                 // Lists the company's own benefits together with the shared ones that have no
                 // company.
                 IQueryable<EGYEBJUT> ejList = DB.PellaLorBer.EGYEBJUT.Where(p => p.VAzon == DB.vallalat.VAzon || p.VAzon == null);
@@ -189,7 +189,7 @@ namespace Ber
                             continue;
                         }
                     }
-                    combCol.Items.Add(new w<int, string>(ej.EGYEBAZ, ej.EGYEBNEV));
+                    combCol.Items.Add(new { Azon = ej.EGYEBAZ, Szoveg = ej.EGYEBNEV });
                 }
             }
             catch (System.Exception ex)

@@ -157,7 +157,7 @@ namespace Ber
 
                 // This blank first item gives rows a "no selection" value of 0, which
                 // CellValidated treats as no data.
-                NEV.Items.Add(new w<int, string>(0, ""));
+                NEV.Items.Add(new { Azon = 0, Szoveg = "" });
 
                 //ha a fejtésben van vállalatitól eltérő kódú levonás akkor a fejtésben lévőket minden vállalatra meg kell jeleníteni
                 bool VanVallalatTolEltero = szamfejtes.szDB.SZLEVON.Any(l => l.Levonas.VAzon != Globalis.AktualisVAzon);
@@ -177,7 +177,7 @@ namespace Ber
 
                 foreach (Levonas lev in levL)
                 {
-                    NEV.Items.Add(new w<int, string>(lev.LEVAZON, lev.LEVNEV));
+                    NEV.Items.Add(new { Azon = lev.LEVAZON, Szoveg = lev.LEVNEV });
                 }
             }
             catch (Exception ex)

@@ -119,12 +119,12 @@ namespace Ber
                 tavokCol.DisplayMember = "Szoveg";
                 // Entry 0 with empty text lets the combo show no reason; validation treats it as
                 // missing.
-                tavokCol.Items.Add(new w<int, string>(0, ""));
+                tavokCol.Items.Add(new { Azon = 0, Szoveg = "" });
                 foreach (var sz in Adatbazis.DB.PellaLorBer.TAVOK.Where(t => t.FIZETETT == false))
                 {
                     // Code 1000 is listed only when EgyeniVallalkozoSajatmaga returns true.
                     if (this.szamfejtes.EgyeniVallalkozoSajatmaga() || sz.TAVOKAZ != 1000)
-                        tavokCol.Items.Add(new w<int, string>(sz.TAVOKAZ, sz.NEV + " (" + sz.RNEV + ")"));
+                        tavokCol.Items.Add(new { Azon = sz.TAVOKAZ, Szoveg = sz.NEV + " (" + sz.RNEV + ")" });
                 }
             }
             catch (Exception ex)

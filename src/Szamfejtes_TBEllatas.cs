@@ -135,7 +135,7 @@ namespace Ber
                 NevColumn.DisplayMember = "Szoveg";
                 // The blank item with value 0 lets a cell hold no selection; rows loaded from the
                 // database rely on it for 0.
-                NevColumn.Items.Add(new Ber.w<int, string>(0, ""));
+                NevColumn.Items.Add(new { Azon = 0, Szoveg = "" });
                 List<TBELLATAS> TBE = Adatbazis.DB.PellaLorBer.TBELLATAS.ToList();
                 if (RendezesABCTextBox.Text == "I")
                 {
@@ -147,18 +147,18 @@ namespace Ber
 				}
                 foreach (TBELLATAS tbe in TBE)
                 {
-                    NevColumn.Items.Add(new Ber.w<int, string>(tbe.ELLAZON,tbe.ELLNEV));
+                    NevColumn.Items.Add(new { Azon = tbe.ELLAZON, Szoveg = tbe.ELLNEV });
                 }
 
                 DataGridViewComboBoxColumn EltartottColumn = (DataGridViewComboBoxColumn)GridView.Columns["GYTAJ"];
                 EltartottColumn.Items.Clear();
                 EltartottColumn.ValueMember = "Azon";
                 EltartottColumn.DisplayMember = "Szoveg";
-                EltartottColumn.Items.Add(new Ber.w<int, string>(0, ""));
+                EltartottColumn.Items.Add(new { Azon = 0, Szoveg = "" });
                 foreach (ELTARTOTT eltartott in szamfejtes.szDB.JOGVISZONY.SZEMELY.ELTARTOTT)
                 {
                     // An empty TAJ gets visible text so the dependant can still be picked.
-                    EltartottColumn.Items.Add(new Ber.w<int, string>(eltartott.ELTARTAZ, eltartott.TAJ == "" ? "nincs kitöltve" : eltartott.TAJ));
+                    EltartottColumn.Items.Add(new { Azon = eltartott.ELTARTAZ, Szoveg = eltartott.TAJ == "" ? "nincs kitöltve" : eltartott.TAJ });
                 }
             }
             catch (Exception ex)

@@ -1,4 +1,5 @@
 using System.Linq;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -1,4 +1,4 @@
-using Allando;
+using static Ber.Allando;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
 using System;

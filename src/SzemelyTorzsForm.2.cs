@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using Microsoft.Win32;
-using RefEdit;
-using TB = TextBoxList.TextBoxList;
 
 namespace Ber
 {

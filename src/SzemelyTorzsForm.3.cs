@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using log4net;
 using System.Reflection;
-using Adatbazis;
 using System.Data.Objects;
 
 namespace Ber

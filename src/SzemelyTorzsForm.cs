@@ -1,15 +1,9 @@
-using Adatbazis;
 using Ber.CustomControls;
 using ClassExtensions;
-using FormClassLibrary;
-using FormKezelo;
-using ListClassLibrary;
-using NorthwindKozos;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VirtualJoin;
 
 namespace Ber
 {

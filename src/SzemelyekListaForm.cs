@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Riportok;
 using Ber.CustomControls;
-using Ber.AdatBazis;
-using Szamfejtes;
+using ClassExtensions;
 
 namespace Ber 
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DAL;
-using ClassCsatoltFile;
 using System.Windows;
 using Microsoft.Reporting.WinForms;
 

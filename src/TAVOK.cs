@@ -10,16 +10,16 @@ namespace Ber
     /// can record modified columns.
     /// </summary>
     [Serializable]
-    [EdmEntityType(NamespaceName = "DBGalnoDorModel", Name = "TAVOK")]
+    [EdmEntityType(NamespaceName = "PellaLorBerModel", Name = "TAVOK")]
     [DataContract(IsReference = true)]
     public class TAVOK : EntityObject
     {
         /// <summary>
-        /// Both names must match the association names in the DBGalnoDorModel metadata. A typo only
+        /// Both names must match the association names in the PellaLorBerModel metadata. A typo only
         /// fails at runtime, when a navigation property is first touched.
         /// </summary>
-        private const string ElozoTavolletRelationship = "DBGalnoDorModel.FK_ELOZOTAVOLLET_TAVOK";
-        private const string SztavolRelationship = "DBGalnoDorModel.FK__SZTAVOL__0000000000005394";
+        private const string ElozoTavolletRelationship = "PellaLorBerModel.FK_ELOZOTAVOLLET_TAVOK";
+        private const string SztavolRelationship = "PellaLorBerModel.FK__SZTAVOL__0000000000005394";
     
         private int _TAVOKAZ;
         private string _NEV;
@@ -188,7 +188,7 @@ namespace Ber
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]
-        [EdmRelationshipNavigationProperty("DBGalnoDorModel", "FK_ELOZOTAVOLLET_TAVOK", "ElozoTavollet")]
+        [EdmRelationshipNavigationProperty("PellaLorBerModel", "FK_ELOZOTAVOLLET_TAVOK", "ElozoTavollet")]
         public EntityCollection<ElozoTavollet> ElozoTavollet
         {
             get
@@ -211,7 +211,7 @@ namespace Ber
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]
-        [EdmRelationshipNavigationProperty("DBGalnoDorModel", "FK__SZTAVOL__0000000000005394", "SZTAVOL")]
+        [EdmRelationshipNavigationProperty("PellaLorBerModel", "FK__SZTAVOL__0000000000005394", "SZTAVOL")]
         public EntityCollection<SZTAVOL> SZTAVOL
         {
             get

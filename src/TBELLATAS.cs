@@ -9,16 +9,16 @@ namespace Ber
     /// Tracked entity. All setters report to the context. Only ELLAZON is required.
     /// </summary>
     [Serializable]
-    [EdmEntityType(NamespaceName = "DBGalnoDorModel", Name = "TBELLATAS")]
+    [EdmEntityType(NamespaceName = "PellaLorBerModel", Name = "TBELLATAS")]
     [DataContract(IsReference = true)]
     public class TBELLATAS : EntityObject
     {
         /// <summary>
-        /// Association names must match the DBGalnoDorModel metadata exactly. They are resolved
+        /// Association names must match the PellaLorBerModel metadata exactly. They are resolved
         /// only at runtime.
         /// </summary>
-        private const string JogtbellRelationship = "DBGalnoDorModel.FK_JOGTBELL_TBELLATAS";
-        private const string SztbelRelationship = "DBGalnoDorModel.FK_SZTBELL_TBELLATAS";
+        private const string JogtbellRelationship = "PellaLorBerModel.FK_JOGTBELL_TBELLATAS";
+        private const string SztbelRelationship = "PellaLorBerModel.FK_SZTBELL_TBELLATAS";
     
         private int _ELLAZON;
         private string _ELLNEV;
@@ -246,7 +246,7 @@ namespace Ber
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]
-        [EdmRelationshipNavigationProperty("DBGalnoDorModel", "FK_JOGTBELL_TBELLATAS", "JOGTBELL")]
+        [EdmRelationshipNavigationProperty("PellaLorBerModel", "FK_JOGTBELL_TBELLATAS", "JOGTBELL")]
         public EntityCollection<JOGTBELL> JOGTBELL
         {
             // A live related collection. It is empty until loaded or until items are attached.
@@ -270,7 +270,7 @@ namespace Ber
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]
-        [EdmRelationshipNavigationProperty("DBGalnoDorModel", "FK_SZTBELL_TBELLATAS", "SZTBEL")]
+        [EdmRelationshipNavigationProperty("PellaLorBerModel", "FK_SZTBELL_TBELLATAS", "SZTBEL")]
         public EntityCollection<SZTBEL> SZTBEL
         {
             get

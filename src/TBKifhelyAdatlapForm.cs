@@ -13,7 +13,6 @@ using System.Data.Entity;
 using System.Xml.Serialization;
 
 
-using Bit.Data.EF6WinSafe;
 
 namespace Ber
 {

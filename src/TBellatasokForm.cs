@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.Objects;
 
 using log4net;
-using Adatbazis;
 
 namespace Ber
 {

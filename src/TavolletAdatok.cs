@@ -11,7 +11,7 @@ namespace Ber
     /// the Nap field holds days.
     /// </summary>
     [Serializable]
-    [EdmEntityType(NamespaceName = "DBGalnoDorModel", Name = "TavolletAdatok")]
+    [EdmEntityType(NamespaceName = "PellaLorBerModel", Name = "TavolletAdatok")]
     [DataContract(IsReference = true)]
     public class TavolletAdatok : EntityObject
     {
@@ -19,7 +19,7 @@ namespace Ber
         /// Must match the FK association name in the model. It is used by both JOGVISZONY
         /// accessors.
         /// </summary>
-        private const string JogviszonyRelationship = "DBGalnoDorModel.FK_TAVOLLETADATOK_JOGVISZONY";
+        private const string JogviszonyRelationship = "PellaLorBerModel.FK_TAVOLLETADATOK_JOGVISZONY";
     
         private int _ID;
         private int _JOGAZON;
@@ -292,7 +292,7 @@ namespace Ber
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]
-        [EdmRelationshipNavigationProperty("DBGalnoDorModel", "FK_TAVOLLETADATOK_JOGVISZONY", "JOGVISZONY")]
+        [EdmRelationshipNavigationProperty("PellaLorBerModel", "FK_TAVOLLETADATOK_JOGVISZONY", "JOGVISZONY")]
         public JOGVISZONY JOGVISZONY
         {
             // Goes through EntityReference.Value. It returns null when the related row is not

@@ -1,6 +1,6 @@
 using System.Linq;
 using ClassExtensions;
-using Adatbazis;
+using static Ber.Adatbazis;
 using Microsoft.Reporting.WinForms;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using ClassExtensions;
-using ClassMegjelenito.LapVizsgalo;
 using System;
 using System.Linq;
 

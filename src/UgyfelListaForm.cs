@@ -262,7 +262,7 @@ namespace Ber
                                           orderby v.VAzon
                                           select v)
             {
-                vallalatok.Add(new fz<string, string, string, string, string>(Segedeszkoz.VAzonMegjelenitFormara(vallalat.VAzon), vallalat.VNEV, Segedeszkoz.AdoszamFormazasa(vallalat.ADOSZAM), vallalat.KSHSZAM, vallalat.TELEFON));
+                vallalatok.Add(new { VAzon = Segedeszkoz.VAzonMegjelenitFormara(vallalat.VAzon), VNEV = vallalat.VNEV, ADOSZAM = Segedeszkoz.AdoszamFormazasa(vallalat.ADOSZAM), KSHSZAM = vallalat.KSHSZAM, TELEFON = vallalat.TELEFON });
             }
             ReportForm reportForm = new ReportForm(new RiportEgyszeru("DataSet", "UgyfelListaReport.rdlc", vallalatok.AsQueryable()), null);
             reportForm.BezarEvent += this.ReportBezar;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Entity.Validation;
 using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,7 +1,4 @@
-using andor;
-using Bertsz;
 using ClassExtensions;
-using CsDante26;
 using System;
 using System.Collections.Generic;
 using System.Data;

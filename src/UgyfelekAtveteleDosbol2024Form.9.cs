@@ -522,7 +522,5 @@ namespace Ber
             public string Adoazon { get; set; }
             public string Uzenet { get; set; }
         }
-
-        public delegate void BezarEventHandler();
     }
 }

@@ -1,4 +1,3 @@
-using Figyelmeztetes;
 using Microsoft.SqlServer.Server;
 using Microsoft.Win32;
 using Newtonsoft.Json;
@@ -6,7 +5,6 @@ using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using Ionic.Zip;
-using SqlCeScripting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using ClassExtensions;
-using Ber.CustomControls.AtutalasiMegbizasControl;
+using static Ber.CustomControls.AtutalasiMegbizasControl;
 
 namespace Ber
 {

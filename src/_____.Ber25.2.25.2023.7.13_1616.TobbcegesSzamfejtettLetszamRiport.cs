@@ -1,4 +1,3 @@
-using Adatbazis;
 using Microsoft.Reporting.WinForms;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,11 +1,10 @@
 using Ber.CustomControls;
-using Ber.DBTabla;
 using ClassExtensions;
 using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

@@ -29,7 +29,7 @@ namespace ClassExtensions
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        public static string GetFullPathEx(string path)
+        public static string GetFullPathEx(this string path)
         {
             // Any exception from Path.GetFullPath, such as an invalid, empty or null path, makes
             // this method return "".
@@ -43,7 +43,7 @@ namespace ClassExtensions
             }
         }
 
-        public static string GetDirectoryNameEx(string path)
+        public static string GetDirectoryNameEx(this string path)
         {
             try
             {

@@ -6,10 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using BERDb;
-using Ber.Riportok;
 using ClassExtensions;
-using Ber.BerAlap;
 
 namespace Ber.CustomControls
 {

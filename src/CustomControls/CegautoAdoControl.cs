@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using log4net;
 
 namespace Ber.CustomControls

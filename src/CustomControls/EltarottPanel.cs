@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using Ber.Properties;
-using Ber.Database;
 using ClassExtensions;
 using System.Data;
 

@@ -7,12 +7,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using log4net;
-using Segedlet;
-using Ber.Segedletek;
 using ClassExtensions;
 using System.Data.Common;
 using System.Reflection;
-using Allando;
+using static Ber.Allando;
 
 namespace Ber.CustomControls
 {

@@ -285,7 +285,7 @@ namespace Ber.CustomControls
                 TavokColumn.DisplayMember = "Szoveg";
                 foreach (var item in Adatbazis.DB.PellaLorBer.TAVOK.Where(t => t.FIZETETT == false))
                 {
-                    TavokColumn.Items.Add(new w<int, string>(item.TAVOKAZ, item.NEV));
+                    TavokColumn.Items.Add(new { Azon = item.TAVOKAZ, Szoveg = item.NEV });
                 }
             }
             Adatbazis.DB.Ujratolt(Adatbazis.DB.PellaLorBer.ElozoTavollet);

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using ClassExtensions;
 
 namespace Ber.CustomControls
 {
@@ -133,13 +134,13 @@ namespace Ber.CustomControls
                 cb.Items.Clear();
                 cb.ValueMember = "Azon";
                 cb.DisplayMember = "Szoveg";
-                cb.Items.Add(new AzonSzoveg<int, string>(0, String.Empty));
+                cb.Items.Add(new { Azon = 0, Szoveg = String.Empty });
                 foreach (var item in Adatbazis.DB.PellaLorBer.NemRend.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null))
                 {
-                    cb.Items.Add(new AzonSzoveg<int, string>(item.NEMRAZ, item.NEMRNEV));
+                    cb.Items.Add(new { Azon = item.NEMRAZ, Szoveg = item.NEMRNEV });
                 }
             }
-            cb.Items.Add(new AzonSzoveg<int, string>(Tulora_Azon, Tulora_OEP_Nev));
+            cb.Items.Add(new { Azon = Tulora_Azon, Szoveg = Tulora_OEP_Nev });
 
             // Reloading these entities makes the grid reflect the current database state rather
             // than values cached from an earlier load.

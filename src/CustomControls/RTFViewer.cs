@@ -12,7 +12,6 @@ using TXTextControl;
 using System.Xml.Serialization;
 using System.Drawing.Printing;
 using System.Xml.Linq;
-using Ber.Riportok;
 
 namespace Ber.CustomControls
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using System.Diagnostics;
 using System.Linq;
 using System.Data.Entity;

@@ -51,7 +51,7 @@ namespace Ber.CustomControls
         // and must stay in step.
         foreach (var a in Adatbazis.DB.PellaLorBer.TAVOK.Where(t => t.TAVOKAZ == 21 || t.TAVOKAZ == 52 || t.TAVOKAZ == 51))
         {
-          o.Items.Add(new w<int, string>(a.TAVOKAZ, a.NEV));
+          o.Items.Add(new { Azon = a.TAVOKAZ, Szoveg = a.NEV });
         }
       }
 

@@ -10,7 +10,7 @@ namespace Ber.ElozoEviDB
     /// Entity for one kind of other benefit. The type and namespace names must match the conceptual
     /// model, or Entity Framework cannot map the class to the entity type.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="EGYEBJUT")]
+    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="EGYEBJUT")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class EGYEBJUT : EntityObject
@@ -580,18 +580,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EGYEBJUT_BIZTOSITO", "Biztosito")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EGYEBJUT_BIZTOSITO", "Biztosito")]
         public Biztosito Biztosito1
         {
             get
             {
                 // Value is null until the related insurer is loaded or attached to the context. A
                 // null here does not prove that no insurer is linked.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("DBGalnoDorElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("PellaLorBerElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("DBGalnoDorElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("PellaLorBerElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito").Value = value;
             }
         }
         /// <summary>
@@ -604,7 +604,7 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("DBGalnoDorElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Biztosito>("PellaLorBerElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito");
             }
             set
             {
@@ -612,7 +612,7 @@ namespace Ber.ElozoEviDB
                 // Biztosito1 to null to unlink it.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Biztosito>("DBGalnoDorElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Biztosito>("PellaLorBerElozoEvModel.FK_EGYEBJUT_BIZTOSITO", "Biztosito", value);
                 }
             }
         }
@@ -623,16 +623,16 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EGYEBAZ_VALLAL", "VALLAL")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EGYEBAZ_VALLAL", "VALLAL")]
         public VALLAL VALLAL
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -641,13 +641,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_EGYEBAZ_VALLAL", "VALLAL", value);
                 }
             }
         }
@@ -658,12 +658,12 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT")]
         public EntityCollection<JOGEJUT> JOGEJUT
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEJUT>("DBGalnoDorElozoEvModel.FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEJUT>("PellaLorBerElozoEvModel.FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT");
             }
             set
             {
@@ -671,7 +671,7 @@ namespace Ber.ElozoEviDB
                 // collections not yet tied to another owner, such as during deserialization.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEJUT>("DBGalnoDorElozoEvModel.FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEJUT>("PellaLorBerElozoEvModel.FK_JOEGYEBJUT_EGYEBJUT", "JOGEJUT", value);
                 }
             }
         }
@@ -683,18 +683,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT")]
         public EntityCollection<SZEJUT> SZEJUT
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZEJUT>("DBGalnoDorElozoEvModel.FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZEJUT>("PellaLorBerElozoEvModel.FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZEJUT>("DBGalnoDorElozoEvModel.FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZEJUT>("PellaLorBerElozoEvModel.FK_JUTTATAS_EGYEBJUTTATASOK", "SZEJUT", value);
                 }
             }
         }
@@ -707,7 +707,7 @@ namespace Ber.ElozoEviDB
     /// Definition of a user-defined printed list. Its name and file name are required, while the
     /// note and copy count are optional.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="EgyediListak")]
+    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="EgyediListak")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class EgyediListak : EntityObject

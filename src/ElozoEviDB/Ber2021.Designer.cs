@@ -150,16 +150,16 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZJAADATLAPADAT_SZEMELY", "SZEMELY")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__SZJAAdatlapAdat__00000000000010B2", "SZEMELY")]
         public SZEMELY SZEMELY
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZEMELY").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZEMELY").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZEMELY").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZEMELY").Value = value;
             }
         }
         /// <summary>
@@ -171,13 +171,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZEMELY");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZEMELY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZEMELY", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZEMELY", value);
                 }
             }
         }

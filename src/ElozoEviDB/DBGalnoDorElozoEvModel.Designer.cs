@@ -5,7 +5,7 @@ namespace Ber.ElozoEviDB
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="KTGHELY")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="KTGHELY")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public class KTGHELY : global::System.Data.Objects.DataClasses.EntityObject
@@ -194,18 +194,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.JOGVISZONY> JOGVISZONY
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "JOGVISZONY", value);
                 }
             }
         }
@@ -215,18 +215,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.KontirElemAdatErtek> KontirElemAdatErtek
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.KontirElemAdatErtek>("DBGalnoDorElozoEvModel.FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.KontirElemAdatErtek>("PellaLorBerElozoEvModel.FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.KontirElemAdatErtek>("DBGalnoDorElozoEvModel.FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.KontirElemAdatErtek>("PellaLorBerElozoEvModel.FK_KontirElemAdatErtek_Koltseghely", "KontirElemAdatErtek", value);
                 }
             }
         }
@@ -236,18 +236,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__SZTAVOL__0000000000005390", "SZTAVOL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__SZTAVOL__0000000000005390", "SZTAVOL")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZTAVOL> SZTAVOL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZTAVOL>("DBGalnoDorElozoEvModel.FK__SZTAVOL__0000000000005390", "SZTAVOL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZTAVOL>("PellaLorBerElozoEvModel.FK__SZTAVOL__0000000000005390", "SZTAVOL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZTAVOL>("DBGalnoDorElozoEvModel.FK__SZTAVOL__0000000000005390", "SZTAVOL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZTAVOL>("PellaLorBerElozoEvModel.FK__SZTAVOL__0000000000005390", "SZTAVOL", value);
                 }
             }
         }
@@ -257,16 +257,16 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_KOLTSEGHELY_VALLALAT", "VALLAL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_KOLTSEGHELY_VALLALAT", "VALLAL")]
         public global::Ber.ElozoEviDB.VALLAL VALLAL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL").Value = value;
             }
         }
         /// <summary>
@@ -278,13 +278,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_KOLTSEGHELY_VALLALAT", "VALLAL", value);
                 }
             }
         }
@@ -294,18 +294,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZAMFEJT_KTGHELY", "SZAMFEJT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZAMFEJT_KTGHELY", "SZAMFEJT")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZAMFEJT> SZAMFEJT
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_KTGHELY", "SZAMFEJT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_KTGHELY", "SZAMFEJT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_KTGHELY", "SZAMFEJT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_KTGHELY", "SZAMFEJT", value);
                 }
             }
         }
@@ -315,18 +315,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SzamfejtFelosztas> SzamfejtFelosztas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SzamfejtFelosztas>("DBGalnoDorElozoEvModel.FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SzamfejtFelosztas>("PellaLorBerElozoEvModel.FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SzamfejtFelosztas>("DBGalnoDorElozoEvModel.FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SzamfejtFelosztas>("PellaLorBerElozoEvModel.FK_SzamfejtFelosztas_KTGHELY", "SzamfejtFelosztas", value);
                 }
             }
         }
@@ -336,18 +336,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZEJUT_KTGHELY", "SZEJUT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZEJUT_KTGHELY", "SZEJUT")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZEJUT> SZEJUT
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZEJUT>("DBGalnoDorElozoEvModel.FK_SZEJUT_KTGHELY", "SZEJUT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZEJUT>("PellaLorBerElozoEvModel.FK_SZEJUT_KTGHELY", "SZEJUT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZEJUT>("DBGalnoDorElozoEvModel.FK_SZEJUT_KTGHELY", "SZEJUT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZEJUT>("PellaLorBerElozoEvModel.FK_SZEJUT_KTGHELY", "SZEJUT", value);
                 }
             }
         }
@@ -357,18 +357,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZNEMREND_KTGHELY", "SZNEMREND")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZNEMREND_KTGHELY", "SZNEMREND")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZNEMREND> SZNEMREND
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZNEMREND>("DBGalnoDorElozoEvModel.FK_SZNEMREND_KTGHELY", "SZNEMREND");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZNEMREND>("PellaLorBerElozoEvModel.FK_SZNEMREND_KTGHELY", "SZNEMREND");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZNEMREND>("DBGalnoDorElozoEvModel.FK_SZNEMREND_KTGHELY", "SZNEMREND", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZNEMREND>("PellaLorBerElozoEvModel.FK_SZNEMREND_KTGHELY", "SZNEMREND", value);
                 }
             }
         }
@@ -378,18 +378,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZTBELL_KTGHELY", "SZTBEL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZTBELL_KTGHELY", "SZTBEL")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZTBEL> SZTBEL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZTBEL>("DBGalnoDorElozoEvModel.FK_SZTBELL_KTGHELY", "SZTBEL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZTBEL>("PellaLorBerElozoEvModel.FK_SZTBELL_KTGHELY", "SZTBEL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZTBEL>("DBGalnoDorElozoEvModel.FK_SZTBELL_KTGHELY", "SZTBEL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZTBEL>("PellaLorBerElozoEvModel.FK_SZTBELL_KTGHELY", "SZTBEL", value);
                 }
             }
         }
@@ -399,18 +399,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.TeljBerFelosztas> TeljBerFelosztas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.TeljBerFelosztas>("DBGalnoDorElozoEvModel.FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.TeljBerFelosztas>("PellaLorBerElozoEvModel.FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.TeljBerFelosztas>("DBGalnoDorElozoEvModel.FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.TeljBerFelosztas>("PellaLorBerElozoEvModel.FK_TeljBerFelosztas_KTGHELY", "TeljBerFelosztas", value);
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace Ber.ElozoEviDB
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="Levonas")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="Levonas")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     public class Levonas : global::System.Data.Objects.DataClasses.EntityObject
@@ -722,18 +722,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGLEVON_LEVONAS", "JOGLEVON")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGLEVON_LEVONAS", "JOGLEVON")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.JOGLEVON> JOGLEVON
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.JOGLEVON>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "JOGLEVON");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.JOGLEVON>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "JOGLEVON");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.JOGLEVON>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "JOGLEVON", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.JOGLEVON>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "JOGLEVON", value);
                 }
             }
         }
@@ -743,16 +743,16 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_Levonas_VALLAL", "VALLAL")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_Levonas_VALLAL", "VALLAL")]
         public global::Ber.ElozoEviDB.VALLAL VALLAL
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_Levonas_VALLAL", "VALLAL").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_Levonas_VALLAL", "VALLAL").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_Levonas_VALLAL", "VALLAL").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_Levonas_VALLAL", "VALLAL").Value = value;
             }
         }
         /// <summary>
@@ -764,13 +764,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_Levonas_VALLAL", "VALLAL");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_Levonas_VALLAL", "VALLAL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Ber.ElozoEviDB.VALLAL>("DBGalnoDorElozoEvModel.FK_Levonas_VALLAL", "VALLAL", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Ber.ElozoEviDB.VALLAL>("PellaLorBerElozoEvModel.FK_Levonas_VALLAL", "VALLAL", value);
                 }
             }
         }
@@ -780,18 +780,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZAMFEJT_LEVONAS", "SZAMFEJT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZAMFEJT_LEVONAS", "SZAMFEJT")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZAMFEJT> SZAMFEJT
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_LEVONAS", "SZAMFEJT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_LEVONAS", "SZAMFEJT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_LEVONAS", "SZAMFEJT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_LEVONAS", "SZAMFEJT", value);
                 }
             }
         }
@@ -801,18 +801,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZLEVONAS_LEVONAS", "SZLEVON")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZLEVONAS_LEVONAS", "SZLEVON")]
         public global::System.Data.Objects.DataClasses.EntityCollection<global::Ber.ElozoEviDB.SZLEVON> SZLEVON
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZLEVON>("DBGalnoDorElozoEvModel.FK_SZLEVONAS_LEVONAS", "SZLEVON");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Ber.ElozoEviDB.SZLEVON>("PellaLorBerElozoEvModel.FK_SZLEVONAS_LEVONAS", "SZLEVON");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZLEVON>("DBGalnoDorElozoEvModel.FK_SZLEVONAS_LEVONAS", "SZLEVON", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Ber.ElozoEviDB.SZLEVON>("PellaLorBerElozoEvModel.FK_SZLEVONAS_LEVONAS", "SZLEVON", value);
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace Ber.ElozoEviDB
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="JOGLEVON")]
+    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="JOGLEVON")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class JOGLEVON : EntityObject
@@ -497,16 +497,16 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGLEVON_JOGVISZONY", "JOGVISZONY")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGLEVON_JOGVISZONY", "JOGVISZONY")]
         public JOGVISZONY JOGVISZONY
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -515,7 +515,7 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY");
             }
             set
             {
@@ -524,7 +524,7 @@ namespace Ber.ElozoEviDB
                 // JOGVISZONY property to change the link.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGVISZONY", value);
                 }
             }
         }
@@ -532,16 +532,16 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGLEVON_LEVONAS", "Levonas")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGLEVON_LEVONAS", "Levonas")]
         public Levonas Levonas
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -550,13 +550,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Levonas>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Levonas>("DBGalnoDorElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Levonas>("PellaLorBerElozoEvModel.FK_JOGLEVON_LEVONAS", "Levonas", value);
                 }
             }
         }
@@ -564,12 +564,12 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet")]
         public EntityCollection<JOGLevonasReszlet> JOGLevonasReszlet
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGLevonasReszlet>("DBGalnoDorElozoEvModel.FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGLevonasReszlet>("PellaLorBerElozoEvModel.FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet");
             }
             set
             {
@@ -578,7 +578,7 @@ namespace Ber.ElozoEviDB
                 // replacing it.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGLevonasReszlet>("DBGalnoDorElozoEvModel.FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGLevonasReszlet>("PellaLorBerElozoEvModel.FK_JOGLevonasReszlet_JOGLEVON", "JOGLevonasReszlet", value);
                 }
             }
         }
@@ -586,18 +586,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZLEVON_JOGLEVON", "SZLEVON")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZLEVON_JOGLEVON", "SZLEVON")]
         public EntityCollection<SZLEVON> SZLEVON
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZLEVON>("DBGalnoDorElozoEvModel.FK_SZLEVON_JOGLEVON", "SZLEVON");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZLEVON>("PellaLorBerElozoEvModel.FK_SZLEVON_JOGLEVON", "SZLEVON");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZLEVON>("DBGalnoDorElozoEvModel.FK_SZLEVON_JOGLEVON", "SZLEVON", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZLEVON>("PellaLorBerElozoEvModel.FK_SZLEVON_JOGLEVON", "SZLEVON", value);
                 }
             }
         }

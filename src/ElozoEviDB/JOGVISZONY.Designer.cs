@@ -11,7 +11,7 @@ namespace Ber.ElozoEviDB
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="JOGVISZONY")]
+    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="JOGVISZONY")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class JOGVISZONY : EntityObject
@@ -4415,18 +4415,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv")]
         public EntityCollection<EGBiztJarulekElozoEv> EGBiztJarulekElozoEv
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EGBiztJarulekElozoEv>("DBGalnoDorElozoEvModel.FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EGBiztJarulekElozoEv>("PellaLorBerElozoEvModel.FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EGBiztJarulekElozoEv>("DBGalnoDorElozoEvModel.FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EGBiztJarulekElozoEv>("PellaLorBerElozoEvModel.FK_EGBIZTJARULEK_JOGVISZONY", "EGBiztJarulekElozoEv", value);
                 }
             }
         }
@@ -4437,18 +4437,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER")]
         public EntityCollection<EHAVIBER> EHAVIBER
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EHAVIBER>("DBGalnoDorElozoEvModel.FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EHAVIBER>("PellaLorBerElozoEvModel.FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EHAVIBER>("DBGalnoDorElozoEvModel.FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EHAVIBER>("PellaLorBerElozoEvModel.FK_ELOZOHAVIBER_JOGVISZONY", "EHAVIBER", value);
                 }
             }
         }
@@ -4459,18 +4459,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend")]
         public EntityCollection<ElozoEvNemRend> ElozoEvNemRend
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElozoEvNemRend>("DBGalnoDorElozoEvModel.FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElozoEvNemRend>("PellaLorBerElozoEvModel.FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElozoEvNemRend>("DBGalnoDorElozoEvModel.FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElozoEvNemRend>("PellaLorBerElozoEvModel.FK_ElozoEvNemRend_JOGVISZONY", "ElozoEvNemRend", value);
                 }
             }
         }
@@ -4481,18 +4481,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet")]
         public EntityCollection<ElozoTavollet> ElozoTavollet
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElozoTavollet>("DBGalnoDorElozoEvModel.FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElozoTavollet>("PellaLorBerElozoEvModel.FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElozoTavollet>("DBGalnoDorElozoEvModel.FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElozoTavollet>("PellaLorBerElozoEvModel.FK_ELOZOTAVOLLET_JOGVISZONY", "ElozoTavollet", value);
                 }
             }
         }
@@ -4503,18 +4503,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO")]
         public EntityCollection<EMUNKAIDO> EMUNKAIDO
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMUNKAIDO>("DBGalnoDorElozoEvModel.FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMUNKAIDO>("PellaLorBerElozoEvModel.FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMUNKAIDO>("DBGalnoDorElozoEvModel.FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMUNKAIDO>("PellaLorBerElozoEvModel.FK_EMUNKAIDO_JOGVISZONY", "EMUNKAIDO", value);
                 }
             }
         }
@@ -4525,18 +4525,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR")]
         public EntityCollection<EMUNKAKOR> EMUNKAKOR
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMUNKAKOR>("DBGalnoDorElozoEvModel.FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMUNKAKOR>("PellaLorBerElozoEvModel.FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMUNKAKOR>("DBGalnoDorElozoEvModel.FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMUNKAKOR>("PellaLorBerElozoEvModel.FK_EMUNKAKOR_JOGVISZONY", "EMUNKAKOR", value);
                 }
             }
         }
@@ -4547,18 +4547,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet")]
         public EntityCollection<HuzamosTavollet> HuzamosTavollet
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HuzamosTavollet>("DBGalnoDorElozoEvModel.FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HuzamosTavollet>("PellaLorBerElozoEvModel.FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HuzamosTavollet>("DBGalnoDorElozoEvModel.FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HuzamosTavollet>("PellaLorBerElozoEvModel.FK_HuzamosTavollet_JOGVISZONY", "HuzamosTavollet", value);
                 }
             }
         }
@@ -4569,18 +4569,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGEJUT_JOGVISZONY", "JOGEJUT")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGEJUT_JOGVISZONY", "JOGEJUT")]
         public EntityCollection<JOGEJUT> JOGEJUT
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEJUT>("DBGalnoDorElozoEvModel.FK_JOGEJUT_JOGVISZONY", "JOGEJUT");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEJUT>("PellaLorBerElozoEvModel.FK_JOGEJUT_JOGVISZONY", "JOGEJUT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEJUT>("DBGalnoDorElozoEvModel.FK_JOGEJUT_JOGVISZONY", "JOGEJUT", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEJUT>("PellaLorBerElozoEvModel.FK_JOGEJUT_JOGVISZONY", "JOGEJUT", value);
                 }
             }
         }
@@ -4591,18 +4591,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__JOGEltartott__0000000000001598", "JOGEltartott")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__JOGEltartott__0000000000001598", "JOGEltartott")]
         public EntityCollection<JOGEltartott> JOGEltartott
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEltartott>("DBGalnoDorElozoEvModel.FK__JOGEltartott__0000000000001598", "JOGEltartott");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEltartott>("PellaLorBerElozoEvModel.FK__JOGEltartott__0000000000001598", "JOGEltartott");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEltartott>("DBGalnoDorElozoEvModel.FK__JOGEltartott__0000000000001598", "JOGEltartott", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEltartott>("PellaLorBerElozoEvModel.FK__JOGEltartott__0000000000001598", "JOGEltartott", value);
                 }
             }
         }
@@ -4613,18 +4613,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny")]
         public EntityCollection<JOGEltartottKedvezmeny> JOGEltartottKedvezmeny
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEltartottKedvezmeny>("DBGalnoDorElozoEvModel.FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGEltartottKedvezmeny>("PellaLorBerElozoEvModel.FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEltartottKedvezmeny>("DBGalnoDorElozoEvModel.FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGEltartottKedvezmeny>("PellaLorBerElozoEvModel.FK__JOGEltartottKedvezmeny__000000000000157D", "JOGEltartottKedvezmeny", value);
                 }
             }
         }
@@ -4635,18 +4635,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGLEVON_JOGVISZONY", "JOGLEVON")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGLEVON_JOGVISZONY", "JOGLEVON")]
         public EntityCollection<JOGLEVON> JOGLEVON
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGLEVON>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGLEVON");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGLEVON>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGLEVON");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGLEVON>("DBGalnoDorElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGLEVON", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGLEVON>("PellaLorBerElozoEvModel.FK_JOGLEVON_JOGVISZONY", "JOGLEVON", value);
                 }
             }
         }
@@ -4657,18 +4657,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK")]
         public EntityCollection<JOGPOTLEK> JOGPOTLEK
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGPOTLEK>("DBGalnoDorElozoEvModel.FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGPOTLEK>("PellaLorBerElozoEvModel.FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGPOTLEK>("DBGalnoDorElozoEvModel.FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGPOTLEK>("PellaLorBerElozoEvModel.FK_JOGPOTLEK_JOGVISZONY", "JOGPOTLEK", value);
                 }
             }
         }
@@ -4679,18 +4679,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_TBELLATAS_JOGVISZONY", "JOGTBELL")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_TBELLATAS_JOGVISZONY", "JOGTBELL")]
         public EntityCollection<JOGTBELL> JOGTBELL
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGTBELL>("DBGalnoDorElozoEvModel.FK_TBELLATAS_JOGVISZONY", "JOGTBELL");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGTBELL>("PellaLorBerElozoEvModel.FK_TBELLATAS_JOGVISZONY", "JOGTBELL");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGTBELL>("DBGalnoDorElozoEvModel.FK_TBELLATAS_JOGVISZONY", "JOGTBELL", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGTBELL>("PellaLorBerElozoEvModel.FK_TBELLATAS_JOGVISZONY", "JOGTBELL", value);
                 }
             }
         }
@@ -4701,18 +4701,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat")]
         public EntityCollection<TBKifhelyReszletAdat> TBKifhelyReszletAdat
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBKifhelyReszletAdat>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TBKifhelyReszletAdat>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBKifhelyReszletAdat>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TBKifhelyReszletAdat>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "TBKifhelyReszletAdat", value);
                 }
             }
         }
@@ -4723,16 +4723,16 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY")]
         public KTGHELY KTGHELY1
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY").Value = value;
             }
         }
 
@@ -4745,13 +4745,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KTGHELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<KTGHELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<KTGHELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_KOLTSEGHELY", "KTGHELY", value);
                 }
             }
         }
@@ -4762,16 +4762,16 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGVISZONY_SZEMELY", "SZEMELY")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGVISZONY_SZEMELY", "SZEMELY")]
         public SZEMELY SZEMELY
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY").Value = value;
             }
         }
 
@@ -4784,13 +4784,13 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SZEMELY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SZEMELY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "SZEMELY", value);
                 }
             }
         }
@@ -4801,18 +4801,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat")]
         public EntityCollection<KilepoAdatlapAdat> KilepoAdatlapAdat
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KilepoAdatlapAdat>("DBGalnoDorElozoEvModel.FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KilepoAdatlapAdat>("PellaLorBerElozoEvModel.FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KilepoAdatlapAdat>("DBGalnoDorElozoEvModel.FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KilepoAdatlapAdat>("PellaLorBerElozoEvModel.FK_KILEPOADATLAPADAT_JOGVISZONY", "KilepoAdatlapAdat", value);
                 }
             }
         }
@@ -4823,18 +4823,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek")]
         public EntityCollection<MunkPJarulekNegyedevek> MunkPJarulekNegyedevek
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MunkPJarulekNegyedevek>("DBGalnoDorElozoEvModel.FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MunkPJarulekNegyedevek>("PellaLorBerElozoEvModel.FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MunkPJarulekNegyedevek>("DBGalnoDorElozoEvModel.FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MunkPJarulekNegyedevek>("PellaLorBerElozoEvModel.FK_MunkPJarulekNegyedevek_JOGVISZONY", "MunkPJarulekNegyedevek", value);
                 }
             }
         }
@@ -4845,18 +4845,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT")]
         public EntityCollection<SZAMFEJT> SZAMFEJT
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZAMFEJT>("DBGalnoDorElozoEvModel.FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZAMFEJT>("PellaLorBerElozoEvModel.FK_SZAMFEJT_JOGVISZONY", "SZAMFEJT", value);
                 }
             }
         }
@@ -4867,18 +4867,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok")]
         public EntityCollection<TavolletAdatok> TavolletAdatok
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TavolletAdatok>("DBGalnoDorElozoEvModel.FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TavolletAdatok>("PellaLorBerElozoEvModel.FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TavolletAdatok>("DBGalnoDorElozoEvModel.FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TavolletAdatok>("PellaLorBerElozoEvModel.FK_TAVOLLETADATOK_JOGVISZONY", "TavolletAdatok", value);
                 }
             }
         }

@@ -5,20 +5,20 @@ namespace Ber.ElozoEviDB
     
     /// <summary>
     /// Context over the prior-year payroll database. Every entity set name used below must match an
-    /// EntitySet in the "DBGalnoDorElozoEvEntities" container of the model. A mismatched name is
+    /// EntitySet in the "PellaLorBerElozoEvEntities" container of the model. A mismatched name is
     /// not caught at compile time; it fails only when that set is first used. The context tracks
     /// every entity it loads or adds and is not safe to share across threads, so each unit of work
     /// or form should use its own instance and dispose it afterwards.
     /// </summary>
-    public class DBGalnoDorElozoEvEntities : ObjectContext
+    public class PellaLorBerElozoEvEntities : ObjectContext
     {
         /// <summary>
         /// The "name=" form makes Entity Framework read the connection string of that name from the
         /// application configuration file. If the entry is missing or has no valid metadata, the
         /// constructor throws before any query runs.
         /// </summary>
-        public DBGalnoDorElozoEvEntities()
-            : base("name=DBGalnoDorElozoEvEntities", "DBGalnoDorElozoEvEntities")
+        public PellaLorBerElozoEvEntities()
+            : base("name=PellaLorBerElozoEvEntities", "PellaLorBerElozoEvEntities")
         {
             // With lazy loading on, reading a navigation property sends its own query when the
             // property is first accessed. The context must still be open at that moment; touching
@@ -33,8 +33,8 @@ namespace Ber.ElozoEviDB
         /// constructor does. The second argument sets the default container, so the bare set names
         /// used below resolve against it.
         /// </summary>
-        public DBGalnoDorElozoEvEntities(string connectionString)
-            : base(connectionString, "DBGalnoDorElozoEvEntities")
+        public PellaLorBerElozoEvEntities(string connectionString)
+            : base(connectionString, "PellaLorBerElozoEvEntities")
         {
             // Set in each constructor so that lazy loading behaves the same whichever constructor
             // is used. Changing one without the others would make loading behaviour depend on how
@@ -47,8 +47,8 @@ namespace Ber.ElozoEviDB
         /// contexts or one whose connection string is assembled at run time. The connection's
         /// metadata must describe the same model, or later set lookups fail.
         /// </summary>
-        public DBGalnoDorElozoEvEntities(EntityConnection connection)
-            : base(connection, "DBGalnoDorElozoEvEntities")
+        public PellaLorBerElozoEvEntities(EntityConnection connection)
+            : base(connection, "PellaLorBerElozoEvEntities")
         {
             // Applied after the base constructor because ContextOptions exists only once the base
             // object is set up.

@@ -29,7 +29,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EKHOEGTOsszeg");
             }
         }
-        private decimal _EKHOEGTOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -49,7 +48,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EKHONyugdijasOssszeg");
             }
         }
-        private decimal _EKHONyugdijasOssszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -69,7 +67,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EKHOSZJAMaganszemelyOszeg");
             }
         }
-        private decimal _EKHOSZJAMaganszemelyOszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -89,7 +86,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EKHOsJovedelem");
             }
         }
-        private decimal _EKHOsJovedelem;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -109,7 +105,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("IskolaszovetkezetiTag");
             }
         }
-        private bool _IskolaszovetkezetiTag;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -129,7 +124,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OsztonDijas");
             }
         }
-        private bool _OsztonDijas;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -149,7 +143,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyhaziSzemely");
             }
         }
-        private bool _EgyhaziSzemely;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -169,7 +162,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KulfoldonDolgozik");
             }
         }
-        private bool _KulfoldonDolgozik;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -189,7 +181,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KulfoldonDolgozikKezdet");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _KulfoldonDolgozikKezdet;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -209,7 +200,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KulfoldonDolgozikVeg");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _KulfoldonDolgozikVeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -229,7 +219,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OsztondijasAdomentesOsszeg");
             }
         }
-        private decimal _OsztondijasAdomentesOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -249,7 +238,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KulfoldonDolgozikAdomentesOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KulfoldonDolgozikAdomentesOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -269,7 +257,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KulfoldonDolgozikAdokotelesOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KulfoldonDolgozikAdokotelesOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -289,7 +276,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SZJALenemvonhatoOsszeg");
             }
         }
-        private decimal _SZJALenemvonhatoOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -309,7 +295,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebJogviszonyMegnevezese");
             }
         }
-        private string _EgyebJogviszonyMegnevezese;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -329,7 +314,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebSzerzodesTipusa");
             }
         }
-        private global::System.Nullable<int> _EgyebSzerzodesTipusa;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -349,7 +333,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FelhasznalioSzerzodesDatum");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _FelhasznalioSzerzodesDatum;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -369,7 +352,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FelhasznalioSzerzodesDijarany");
             }
         }
-        private decimal _FelhasznalioSzerzodesDijarany;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -389,7 +371,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FelhasznalioSzerzodesTevekenyseg");
             }
         }
-        private string _FelhasznalioSzerzodesTevekenyseg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -409,7 +390,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebOsztalekElolegAdoja");
             }
         }
-        private decimal _EgyebOsztalekElolegAdoja;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -429,7 +409,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebLeszeMasJovedelmeKerdes");
             }
         }
-        private global::System.Nullable<bool> _EgyebLeszeMasJovedelmeKerdes;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -449,7 +428,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OnalloTevKoltseghanyad");
             }
         }
-        private decimal _OnalloTevKoltseghanyad;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -469,7 +447,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoAdoalap");
             }
         }
-        private decimal _NemOsszevonandoAdoalap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -489,7 +466,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoSZJA_");
             }
         }
-        private decimal _NemOsszevonandoSZJA_;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -509,7 +485,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoOsztalekElolegOsszeg");
             }
         }
-        private decimal _NemOsszevonandoOsztalekElolegOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -529,7 +504,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoOsztalekElolegSZJA");
             }
         }
-        private decimal _NemOsszevonandoOsztalekElolegSZJA;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -549,7 +523,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("AltalanyAdoHalmozottArbevetel");
             }
         }
-        private decimal _AltalanyAdoHalmozottArbevetel;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -569,7 +542,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("AltalanyAdoKoltseghanyad");
             }
         }
-        private decimal _AltalanyAdoKoltseghanyad;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -589,7 +561,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MegvaltozottMunkakepesseg");
             }
         }
-        private bool _MegvaltozottMunkakepesseg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -609,7 +580,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MegvaltozottMunkakepessegDatumtol");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumtol;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -629,7 +599,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MegvaltozottMunkakepessegDatumig");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumig;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -649,7 +618,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MegvaltozottMunkakepessegKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _MegvaltozottMunkakepessegKedvOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -669,7 +637,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoLevontEgyeniJarulekok");
             }
         }
-        private decimal _VallalkozoLevontEgyeniJarulekok;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -689,7 +656,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoiSZJAEloleg");
             }
         }
-        private decimal _VallalkozoiSZJAEloleg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -709,7 +675,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoiSZJAArbevetel");
             }
         }
-        private decimal _VallalkozoiSZJAArbevetel;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -729,7 +694,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoiSZJAKoltseg");
             }
         }
-        private decimal _VallalkozoiSZJAKoltseg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -749,7 +713,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoiSZJAAthozottVeszteseg");
             }
         }
-        private decimal _VallalkozoiSZJAAthozottVeszteseg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -769,7 +732,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalkozoiSZJAErtekcsokkenes");
             }
         }
-        private decimal _VallalkozoiSZJAErtekcsokkenes;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -789,7 +751,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KATAOsszeg");
             }
         }
-        private decimal _KATAOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -809,7 +770,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalatAdofizetesModja");
             }
         }
-        private int _VallalatAdofizetesModja;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -829,7 +789,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MinimumJarulekAlap");
             }
         }
-        private string _MinimumJarulekAlap;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -849,7 +808,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("VallalatTipus");
             }
         }
-        private string _VallalatTipus;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -869,7 +827,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyeniVallalkozoSZJASzamitasiMod");
             }
         }
-        private string _EgyeniVallalkozoSZJASzamitasiMod;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -889,7 +846,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Mashol36orasJogviszony");
             }
         }
-        private bool _Mashol36orasJogviszony;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -909,7 +865,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MasVallalkozasbanTag");
             }
         }
-        private bool _MasVallalkozasbanTag;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -929,7 +884,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Diak");
             }
         }
-        private bool _Diak;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -949,7 +903,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EUSzolgaltatasiJarulekOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _EUSzolgaltatasiJarulekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -969,7 +922,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoOsztalekOsszeg");
             }
         }
-        private decimal _NemOsszevonandoOsztalekOsszeg;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -989,7 +941,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemOsszevonandoOsztalekSZJA");
             }
         }
-        private decimal _NemOsszevonandoOsztalekSZJA;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1009,7 +960,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EKHOSzerintAdozik");
             }
         }
-        private bool _EKHOSzerintAdozik;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1029,7 +979,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakmunkasTanuloAdomentesOsszegSZJA");
             }
         }
-        private decimal _SzakmunkasTanuloAdomentesOsszegSZJA;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1049,7 +998,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakmTanJarulekFizMod");
             }
         }
-        private string _SzakmTanJarulekFizMod;
 
     }
 }

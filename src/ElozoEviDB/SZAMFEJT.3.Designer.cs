@@ -24,7 +24,6 @@ namespace Ber.ElozoEviDB
                 OniskolaiVegzettsegChanged();
             }
         }
-        private global::System.String _IskolaiVegzettseg;
         partial void OniskolaiVegzettsegChanging(global::System.String value);
         partial void OniskolaiVegzettsegChanged();
 
@@ -45,7 +44,6 @@ namespace Ber.ElozoEviDB
                 OnFEORSzamChanged();
             }
         }
-        private global::System.String _FEORSzam;
         partial void OnFEORSzamChanging(global::System.String value);
         partial void OnFEORSzamChanged();
 
@@ -66,7 +64,6 @@ namespace Ber.ElozoEviDB
                 OnFEORSzamRegiChanged();
             }
         }
-        private global::System.String _FEORSzamRegi;
         partial void OnFEORSzamRegiChanging(global::System.String value);
         partial void OnFEORSzamRegiChanged();
 
@@ -87,7 +84,6 @@ namespace Ber.ElozoEviDB
                 OnSzakmunkasTanuloKepzseiIdejeChanged();
             }
         }
-        private global::System.String _SzakmunkasTanuloKepzseiIdeje;
         partial void OnSzakmunkasTanuloKepzseiIdejeChanging(global::System.String value);
         partial void OnSzakmunkasTanuloKepzseiIdejeChanged();
 
@@ -108,7 +104,6 @@ namespace Ber.ElozoEviDB
                 OnOstermeloHaviJarulekAlapChanged();
             }
         }
-        private global::System.Decimal _OstermeloHaviJarulekAlap;
         partial void OnOstermeloHaviJarulekAlapChanging(global::System.Decimal value);
         partial void OnOstermeloHaviJarulekAlapChanged();
 
@@ -129,7 +124,6 @@ namespace Ber.ElozoEviDB
                 OnEgyszerusitettKoztehereChanged();
             }
         }
-        private global::System.Decimal _EgyszerusitettKozteher;
         partial void OnEgyszerusitettKoztehereChanging(global::System.Decimal value);
         partial void OnEgyszerusitettKoztehereChanged();
 
@@ -150,7 +144,6 @@ namespace Ber.ElozoEviDB
                 OnMasikTagallambanBiztositottChanged();
             }
         }
-        private Nullable<global::System.Boolean> _MasikTagallambanBiztositott;
         partial void OnMasikTagallambanBiztositottChanging(Nullable<global::System.Boolean> value);
         partial void OnMasikTagallambanBiztositottChanged();
 
@@ -171,7 +164,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoKedvezmenyChanged();
             }
         }
-        private global::System.Decimal _SzocHoKedvezmeny;
         partial void OnSzocHoKedvezmenyChanging(global::System.Decimal value);
         partial void OnSzocHoKedvezmenyChanged();
 
@@ -192,7 +184,6 @@ namespace Ber.ElozoEviDB
                 OnElozoekbolFelhasnzaltEltartottKedvChanged();
             }
         }
-        private global::System.Decimal _ElozoekbolFelhasnzaltEltartottKedv;
         partial void OnElozoekbolFelhasnzaltEltartottKedvChanging(global::System.Decimal value);
         partial void OnElozoekbolFelhasnzaltEltartottKedvChanged();
 
@@ -213,7 +204,6 @@ namespace Ber.ElozoEviDB
                 OnElozoekbolFelNEMhasnzaltEltartottKedvChanged();
             }
         }
-        private global::System.Decimal _ElozoekbolFelNEMhasnzaltEltartottKedv;
         partial void OnElozoekbolFelNEMhasnzaltEltartottKedvChanging(global::System.Decimal value);
         partial void OnElozoekbolFelNEMhasnzaltEltartottKedvChanged();
 
@@ -234,7 +224,6 @@ namespace Ber.ElozoEviDB
                 OnKozfoglalkoztatasiKedvChanged();
             }
         }
-        private global::System.Boolean _KozfoglalkoztatasiKedv;
         partial void OnKozfoglalkoztatasiKedvChanging(global::System.Boolean value);
         partial void OnKozfoglalkoztatasiKedvChanged();
 
@@ -255,7 +244,6 @@ namespace Ber.ElozoEviDB
                 OnSzochoKedv_KozfoglalkoztatasiKedvOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _SzochoKedv_KozfoglalkoztatasiKedvOsszeg;
         partial void OnSzochoKedv_KozfoglalkoztatasiKedvOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnSzochoKedv_KozfoglalkoztatasiKedvOsszegChanged();
 
@@ -276,7 +264,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAAlapChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KIVAAlap;
         partial void OnKIVAAlapChanging(Nullable<global::System.Decimal> value);
         partial void OnKIVAAlapChanged();
 
@@ -297,7 +284,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAKedvAlapChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KIVAKedvAlap;
         partial void OnKIVAKedvAlapChanging(Nullable<global::System.Decimal> value);
         partial void OnKIVAKedvAlapChanged();
 
@@ -318,7 +304,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAAdoOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KIVAAdoOsszeg;
         partial void OnKIVAAdoOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnKIVAAdoOsszegChanged();
 
@@ -339,7 +324,6 @@ namespace Ber.ElozoEviDB
                 OnSZJAAlapChanged();
             }
         }
-        private global::System.Decimal _SZJAAlap;
         partial void OnSZJAAlapChanging(global::System.Decimal value);
         partial void OnSZJAAlapChanged();
 
@@ -360,7 +344,6 @@ namespace Ber.ElozoEviDB
                 OnegyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeresChanged();
             }
         }
-        private global::System.Decimal _egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres;
         partial void OnegyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeresChanging(global::System.Decimal value);
         partial void OnegyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeresChanged();
 
@@ -381,7 +364,6 @@ namespace Ber.ElozoEviDB
                 OnKoltsegHelyChanged();
             }
         }
-        private Nullable<global::System.Int32> _KoltsegHely;
         partial void OnKoltsegHelyChanging(Nullable<global::System.Int32> value);
         partial void OnKoltsegHelyChanged();
 
@@ -402,7 +384,6 @@ namespace Ber.ElozoEviDB
                 OnSZJAElolegLevonasModjaChanged();
             }
         }
-        private global::System.String _SZJAElolegLevonasModja;
         partial void OnSZJAElolegLevonasModjaChanging(global::System.String value);
         partial void OnSZJAElolegLevonasModjaChanged();
 
@@ -423,7 +404,6 @@ namespace Ber.ElozoEviDB
                 OnHozottEKHOChanged();
             }
         }
-        private global::System.Decimal _HozottEKHO;
         partial void OnHozottEKHOChanging(global::System.Decimal value);
         partial void OnHozottEKHOChanged();
 
@@ -444,7 +424,6 @@ namespace Ber.ElozoEviDB
                 OnHallgatoiMunkaszerzodesChanged();
             }
         }
-        private global::System.Boolean _HallgatoiMunkaszerzodes;
         partial void OnHallgatoiMunkaszerzodesChanging(global::System.Boolean value);
         partial void OnHallgatoiMunkaszerzodesChanged();
 
@@ -465,7 +444,6 @@ namespace Ber.ElozoEviDB
                 OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanged();
             }
         }
-        private global::System.Decimal _HallgatoiMunkSzerzAdomentesOsszegSZJA;
         partial void OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanging(global::System.Decimal value);
         partial void OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanged();
 
@@ -486,7 +464,6 @@ namespace Ber.ElozoEviDB
                 OnMunkanapokSzamaSzemelyesChanged();
             }
         }
-        private global::System.Decimal _MunkanapokSzamaSzemelyes;
         partial void OnMunkanapokSzamaSzemelyesChanging(global::System.Decimal value);
         partial void OnMunkanapokSzamaSzemelyesChanged();
 
@@ -507,7 +484,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaEsUnnepnapokSzamaCegesChanged();
             }
         }
-        private global::System.Decimal _MunkaEsUnnepnapokSzamaCeges;
         partial void OnMunkaEsUnnepnapokSzamaCegesChanging(global::System.Decimal value);
         partial void OnMunkaEsUnnepnapokSzamaCegesChanged();
 
@@ -528,7 +504,6 @@ namespace Ber.ElozoEviDB
                 OnMunkanapokSzamaCegesChanged();
             }
         }
-        private global::System.Decimal _MunkanapokSzamaCeges;
         partial void OnMunkanapokSzamaCegesChanging(global::System.Decimal value);
         partial void OnMunkanapokSzamaCegesChanged();
 
@@ -549,7 +524,6 @@ namespace Ber.ElozoEviDB
                 OnSzocSzovetkezetTagjaChanged();
             }
         }
-        private global::System.Boolean _SzocSzovetkezetTagja;
         partial void OnSzocSzovetkezetTagjaChanging(global::System.Boolean value);
         partial void OnSzocSzovetkezetTagjaChanged();
 
@@ -570,7 +544,6 @@ namespace Ber.ElozoEviDB
                 OnSzocSzovetkezetTagjaDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _SzocSzovetkezetTagjaDatumtol;
         partial void OnSzocSzovetkezetTagjaDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnSzocSzovetkezetTagjaDatumtolChanged();
 
@@ -591,7 +564,6 @@ namespace Ber.ElozoEviDB
                 OnEUSzolgaltatasiJarulekKedvezmenyChanged();
             }
         }
-        private Nullable<global::System.Decimal> _EUSzolgaltatasiJarulekKedvezmeny;
         partial void OnEUSzolgaltatasiJarulekKedvezmenyChanging(Nullable<global::System.Decimal> value);
         partial void OnEUSzolgaltatasiJarulekKedvezmenyChanged();
 
@@ -612,7 +584,6 @@ namespace Ber.ElozoEviDB
                 OnTBJA56BiztFoglJarulekAlapChanged();
             }
         }
-        private Nullable<global::System.Decimal> _TBJA56BiztFoglJarulekAlap;
         partial void OnTBJA56BiztFoglJarulekAlapChanging(Nullable<global::System.Decimal> value);
         partial void OnTBJA56BiztFoglJarulekAlapChanged();
 
@@ -633,7 +604,6 @@ namespace Ber.ElozoEviDB
                 OnTBJA56BiztFoglJarulekOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _TBJA56BiztFoglJarulekOsszeg;
         partial void OnTBJA56BiztFoglJarulekOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnTBJA56BiztFoglJarulekOsszegChanged();
 
@@ -654,7 +624,6 @@ namespace Ber.ElozoEviDB
                 OnAlapBerChanged();
             }
         }
-        private global::System.Decimal _AlapBer;
         partial void OnAlapBerChanging(global::System.Decimal value);
         partial void OnAlapBerChanged();
 
@@ -675,7 +644,6 @@ namespace Ber.ElozoEviDB
                 OnKeziAlapBerChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KeziAlapBer;
         partial void OnKeziAlapBerChanging(Nullable<global::System.Decimal> value);
         partial void OnKeziAlapBerChanged();
 
@@ -696,7 +664,6 @@ namespace Ber.ElozoEviDB
                 OnBeosztasNelkOrakKezeleseChanged();
             }
         }
-        private global::System.Boolean _BeosztasNelkOrakKezelese;
         partial void OnBeosztasNelkOrakKezeleseChanging(global::System.Boolean value);
         partial void OnBeosztasNelkOrakKezeleseChanged();
 
@@ -717,7 +684,6 @@ namespace Ber.ElozoEviDB
                 OnElteroBeosztasKulonbozetChanged();
             }
         }
-        private Nullable<global::System.Decimal> _ElteroBeosztasKulonbozet;
         partial void OnElteroBeosztasKulonbozetChanging(Nullable<global::System.Decimal> value);
         partial void OnElteroBeosztasKulonbozetChanged();
 
@@ -738,7 +704,6 @@ namespace Ber.ElozoEviDB
                 OnAtalanyAdoTargyhaviAdoalapChanged();
             }
         }
-        private global::System.Decimal _AtalanyAdoTargyhaviAdoalap;
         partial void OnAtalanyAdoTargyhaviAdoalapChanging(global::System.Decimal value);
         partial void OnAtalanyAdoTargyhaviAdoalapChanged();
 
@@ -759,7 +724,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvChanged();
             }
         }
-        private global::System.Boolean _DoktorjeloltUtaniKedv;
         partial void OnDoktorjeloltUtaniKedvChanging(global::System.Boolean value);
         partial void OnDoktorjeloltUtaniKedvChanged();
 
@@ -780,7 +744,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _DoktorjeloltUtaniKedvDatumtol;
         partial void OnDoktorjeloltUtaniKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnDoktorjeloltUtaniKedvDatumtolChanged();
 
@@ -801,7 +764,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _DoktorjeloltUtaniKedvOsszeg;
         partial void OnDoktorjeloltUtaniKedvOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnDoktorjeloltUtaniKedvOsszegChanged();
 
@@ -822,7 +784,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvJarulekokbolChanged();
             }
         }
-        private global::System.Boolean _CsaladiKedvJarulekokbol;
         partial void OnCsaladiKedvJarulekokbolChanging(global::System.Boolean value);
         partial void OnCsaladiKedvJarulekokbolChanged();
 
@@ -843,7 +804,6 @@ namespace Ber.ElozoEviDB
                 OnEKHOsKozteherTeljesitesChanged();
             }
         }
-        private global::System.Boolean _EKHOsKozteherTeljesites;
         partial void OnEKHOsKozteherTeljesitesChanging(global::System.Boolean value);
         partial void OnEKHOsKozteherTeljesitesChanged();
 
@@ -864,7 +824,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvNyugdijjarAlapChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvNyugdijjarAlap;
         partial void OnCsaladiKedvNyugdijjarAlapChanging(global::System.Decimal value);
         partial void OnCsaladiKedvNyugdijjarAlapChanged();
 
@@ -885,7 +844,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvNyugdijjarOsszegChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvNyugdijjarOsszeg;
         partial void OnCsaladiKedvNyugdijjarOsszegChanging(global::System.Decimal value);
         partial void OnCsaladiKedvNyugdijjarOsszegChanged();
 
@@ -906,7 +864,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvPenzbenijarAlapChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvPenzbenijarAlap;
         partial void OnCsaladiKedvPenzbenijarAlapChanging(global::System.Decimal value);
         partial void OnCsaladiKedvPenzbenijarAlapChanged();
 
@@ -927,7 +884,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvPenzbenijarOsszegChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvPenzbenijarOsszeg;
         partial void OnCsaladiKedvPenzbenijarOsszegChanging(global::System.Decimal value);
         partial void OnCsaladiKedvPenzbenijarOsszegChanged();
 
@@ -948,7 +904,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvTermbenijarAlapChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvTermbenijarAlap;
         partial void OnCsaladiKedvTermbenijarAlapChanging(global::System.Decimal value);
         partial void OnCsaladiKedvTermbenijarAlapChanged();
 
@@ -969,7 +924,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvTermbenijarOsszegChanged();
             }
         }
-        private global::System.Decimal _CsaladiKedvTermbenijarOsszeg;
         partial void OnCsaladiKedvTermbenijarOsszegChanging(global::System.Decimal value);
         partial void OnCsaladiKedvTermbenijarOsszegChanged();
 
@@ -990,7 +944,6 @@ namespace Ber.ElozoEviDB
                 OnTBEllatas_TGYESSZJAElolegChanged();
             }
         }
-        private global::System.Decimal _TBEllatas_TGYESSZJAEloleg;
         partial void OnTBEllatas_TGYESSZJAElolegChanging(global::System.Decimal value);
         partial void OnTBEllatas_TGYESSZJAElolegChanged();
 
@@ -1011,7 +964,6 @@ namespace Ber.ElozoEviDB
                 OnTBEllatas_TappenzSZJAElolegChanged();
             }
         }
-        private global::System.Decimal _TBEllatas_TappenzSZJAEloleg;
         partial void OnTBEllatas_TappenzSZJAElolegChanging(global::System.Decimal value);
         partial void OnTBEllatas_TappenzSZJAElolegChanged();
 
@@ -1032,7 +984,6 @@ namespace Ber.ElozoEviDB
                 OnTBEllatas_BTappenzSZJAElolegChanged();
             }
         }
-        private global::System.Decimal _TBEllatas_BTappenzSZJAEloleg;
         partial void OnTBEllatas_BTappenzSZJAElolegChanging(global::System.Decimal value);
         partial void OnTBEllatas_BTappenzSZJAElolegChanged();
 
@@ -1053,7 +1004,6 @@ namespace Ber.ElozoEviDB
                 OnTBEllatas_GYEDSZJAElolegChanged();
             }
         }
-        private global::System.Decimal _TBEllatas_GYEDSZJAEloleg;
         partial void OnTBEllatas_GYEDSZJAElolegChanging(global::System.Decimal value);
         partial void OnTBEllatas_GYEDSZJAElolegChanged();
 
@@ -1074,7 +1024,6 @@ namespace Ber.ElozoEviDB
                 OnTBEllatas_GYEDNyugdijjarulekOsszegChanged();
             }
         }
-        private global::System.Decimal _TBEllatas_GYEDNyugdijjarulekOsszeg;
         partial void OnTBEllatas_GYEDNyugdijjarulekOsszegChanging(global::System.Decimal value);
         partial void OnTBEllatas_GYEDNyugdijjarulekOsszegChanged();
 

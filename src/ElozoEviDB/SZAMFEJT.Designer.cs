@@ -21,7 +21,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KIFNAP");
             }
         }
-        private System.Nullable<System.DateTime> _KIFNAP;
     
         /// <summary>
         /// There are no comments for HETIMIDO in the schema.
@@ -38,7 +37,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("HETIMIDO");
             }
         }
-        private decimal _HETIMIDO;
     
         /// <summary>
         /// There are no comments for ELTEROMUNK in the schema.
@@ -55,7 +53,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("ELTEROMUNK");
             }
         }
-        private Nullable<bool> _ELTEROMUNK;
     
         /// <summary>
         /// There are no comments for KERETHO in the schema.
@@ -72,7 +69,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KERETHO");
             }
         }
-        private Nullable<short> _KERETHO;
     
         /// <summary>
         /// There are no comments for FOGJEL in the schema.
@@ -89,7 +85,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("FOGJEL");
             }
         }
-        private string _FOGJEL;
     
         /// <summary>
         /// There are no comments for FOGMOD in the schema.
@@ -106,7 +101,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("FOGMOD");
             }
         }
-        private string _FOGMOD;
     
         /// <summary>
         /// There are no comments for BERFIZMOD in the schema.
@@ -123,7 +117,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BERFIZMOD");
             }
         }
-        private string _BERFIZMOD;
     
         /// <summary>
         /// There are no comments for MODDATE in the schema.
@@ -140,7 +133,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("MODDATE");
             }
         }
-        private System.Nullable<System.DateTime> _MODDATE;
     
         /// <summary>
         /// There are no comments for MODNEV in the schema.
@@ -157,7 +149,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("MODNEV");
             }
         }
-        private string _MODNEV;
     
         /// <summary>
         /// There are no comments for TBEllEBLevontSZJA in the schema.
@@ -174,7 +165,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("TBEllEBLevontSZJA");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontSZJA;
     
         /// <summary>
         /// There are no comments for TBEllEBLevontNyugdijJar in the schema.
@@ -191,7 +181,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("TBEllEBLevontNyugdijJar");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontNyugdijJar;
     
         /// <summary>
         /// There are no comments for TBEllEBLevontTagdij in the schema.
@@ -208,7 +197,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("TBEllEBLevontTagdij");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontTagdij;
     
         /// <summary>
         /// There are no comments for BerezesiForma in the schema.
@@ -225,7 +213,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BerezesiForma");
             }
         }
-        private string _BerezesiForma;
     
         /// <summary>
         /// There are no comments for NevTitulus in the schema.
@@ -242,7 +229,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("NevTitulus");
             }
         }
-        private string _NevTitulus;
     
         /// <summary>
         /// There are no comments for NevVezeteknev in the schema.
@@ -259,7 +245,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("NevVezeteknev");
             }
         }
-        private string _NevVezeteknev;
     
         /// <summary>
         /// There are no comments for NevUtonev in the schema.
@@ -276,7 +261,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("NevUtonev");
             }
         }
-        private string _NevUtonev;
     
         /// <summary>
         /// There are no comments for Adoazonosito in the schema.
@@ -293,7 +277,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("Adoazonosito");
             }
         }
-        private string _Adoazonosito;
     
         /// <summary>
         /// There are no comments for Belepes in the schema.
@@ -310,7 +293,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("Belepes");
             }
         }
-        private global::System.DateTime _Belepes;
     
         /// <summary>
         /// There are no comments for Kilepes in the schema.
@@ -327,7 +309,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("Kilepes");
             }
         }
-        private System.Nullable<System.DateTime> _Kilepes;
     
         /// <summary>
         /// There are no comments for UtolsoMunkanap in the schema.
@@ -344,7 +325,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("UtolsoMunkanap");
             }
         }
-        private System.Nullable<System.DateTime> _UtolsoMunkanap;
     
         /// <summary>
         /// There are no comments for KifizetesNapjaString in the schema.
@@ -361,7 +341,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KifizetesNapjaString");
             }
         }
-        private string _KifizetesNapjaString;
     
         /// <summary>
         /// There are no comments for HaviBer in the schema.
@@ -378,7 +357,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("HaviBer");
             }
         }
-        private decimal _HaviBer;
     
         /// <summary>
         /// There are no comments for OraBer in the schema.
@@ -395,7 +373,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("OraBer");
             }
         }
-        private decimal _OraBer;
     
         /// <summary>
         /// There are no comments for BetegszabadsagSzorzo in the schema.
@@ -412,7 +389,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BetegszabadsagSzorzo");
             }
         }
-        private decimal _BetegszabadsagSzorzo;
     
         /// <summary>
         /// There are no comments for BetegszabadsagKorrekcioPenz in the schema.
@@ -429,7 +405,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioPenz");
             }
         }
-        private decimal _BetegszabadsagKorrekcioPenz;
     
         /// <summary>
         /// There are no comments for BetegszabadsagKorrekcioNap in the schema.
@@ -446,7 +421,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioNap");
             }
         }
-        private int _BetegszabadsagKorrekcioNap;
     
         /// <summary>
         /// There are no comments for TeljesitmenySzazalek in the schema.
@@ -463,7 +437,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("TeljesitmenySzazalek");
             }
         }
-        private decimal _TeljesitmenySzazalek;
     
         /// <summary>
         /// There are no comments for TeljesitmenyBer in the schema.
@@ -480,7 +453,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("TeljesitmenyBer");
             }
         }
-        private decimal _TeljesitmenyBer;
     
         /// <summary>
         /// There are no comments for NemFizTavolletNapokSzama in the schema.
@@ -497,7 +469,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("NemFizTavolletNapokSzama");
             }
         }
-        private decimal _NemFizTavolletNapokSzama;
     
         /// <summary>
         /// There are no comments for FizTavolletNapokSzama in the schema.
@@ -514,7 +485,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("FizTavolletNapokSzama");
             }
         }
-        private decimal _FizTavolletNapokSzama;
     
         /// <summary>
         /// There are no comments for FizTavolletBere in the schema.
@@ -531,7 +501,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("FizTavolletBere");
             }
         }
-        private decimal _FizTavolletBere;
     
         /// <summary>
         /// There are no comments for BetegSzabEllatasDija in the schema.
@@ -548,7 +517,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BetegSzabEllatasDija");
             }
         }
-        private decimal _BetegSzabEllatasDija;
     
         /// <summary>
         /// There are no comments for LedolgozottNapokSzama in the schema.
@@ -565,7 +533,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("LedolgozottNapokSzama");
             }
         }
-        private decimal _LedolgozottNapokSzama;
     
         /// <summary>
         /// There are no comments for LedolgozottOrakSzama in the schema.
@@ -582,7 +549,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("LedolgozottOrakSzama");
             }
         }
-        private decimal _LedolgozottOrakSzama;
     
         /// <summary>
         /// There are no comments for BerpotlekokBere in the schema.
@@ -599,7 +565,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("BerpotlekokBere");
             }
         }
-        private decimal _BerpotlekokBere;
     
         /// <summary>
         /// There are no comments for OsszesBer in the schema.
@@ -616,7 +581,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("OsszesBer");
             }
         }
-        private decimal _OsszesBer;
     
         /// <summary>
         /// There are no comments for KeziLedolgozottNapokSzama in the schema.
@@ -633,7 +597,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KeziLedolgozottNapokSzama");
             }
         }
-        private Nullable<decimal> _KeziLedolgozottNapokSzama;
     
         /// <summary>
         /// There are no comments for KeziLedolgozottOrakSzama in the schema.
@@ -650,7 +613,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KeziLedolgozottOrakSzama");
             }
         }
-        private Nullable<decimal> _KeziLedolgozottOrakSzama;
     
         /// <summary>
         /// There are no comments for KifizetedoOsszeg in the schema.
@@ -667,7 +629,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KifizetedoOsszeg");
             }
         }
-        private Nullable<decimal> _KifizetedoOsszeg;
     
         /// <summary>
         /// There are no comments for Jovedelem in the schema.
@@ -684,7 +645,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("Jovedelem");
             }
         }
-        private Nullable<decimal> _Jovedelem;
     
         /// <summary>
         /// There are no comments for EgyebJuttatasokDijaAdoAlap in the schema.
@@ -701,7 +661,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EgyebJuttatasokDijaAdoAlap");
             }
         }
-        private decimal _EgyebJuttatasokDijaAdoAlap;
     
         /// <summary>
         /// There are no comments for EgyebJuttatasokDijaNemAdoAlap in the schema.
@@ -718,7 +677,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EgyebJuttatasokDijaNemAdoAlap");
             }
         }
-        private decimal _EgyebJuttatasokDijaNemAdoAlap;
     
         /// <summary>
         /// There are no comments for NemRendszeresJovedelemDija in the schema.
@@ -735,7 +693,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("NemRendszeresJovedelemDija");
             }
         }
-        private decimal _NemRendszeresJovedelemDija;
     
         /// <summary>
         /// There are no comments for LevonasokDijaAdoAlap in the schema.
@@ -752,7 +709,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("LevonasokDijaAdoAlap");
             }
         }
-        private decimal _LevonasokDijaAdoAlap;
     
         /// <summary>
         /// There are no comments for LevonasokDijaNemAdoAlap in the schema.
@@ -769,7 +725,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("LevonasokDijaNemAdoAlap");
             }
         }
-        private decimal _LevonasokDijaNemAdoAlap;
     
         /// <summary>
         /// There are no comments for OsszevontAdoAlap in the schema.
@@ -786,7 +741,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("OsszevontAdoAlap");
             }
         }
-        private decimal _OsszevontAdoAlap;
     
         /// <summary>
         /// There are no comments for EltartottakSzama in the schema.
@@ -803,7 +757,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottakSzama");
             }
         }
-        private int _EltartottakSzama;
     
         /// <summary>
         /// There are no comments for KedvezEltartottakSzama in the schema.
@@ -820,7 +773,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("KedvezEltartottakSzama");
             }
         }
-        private decimal _KedvezEltartottakSzama;
     
         /// <summary>
         /// There are no comments for EltartottKedvMegosztasMod in the schema.
@@ -837,7 +789,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottKedvMegosztasMod");
             }
         }
-        private string _EltartottKedvMegosztasMod;
     
         /// <summary>
         /// There are no comments for EltartottKedvMegosztasErteke in the schema.
@@ -854,7 +805,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottKedvMegosztasErteke");
             }
         }
-        private Nullable<decimal> _EltartottKedvMegosztasErteke;
     
         /// <summary>
         /// There are no comments for EltartottKedvIgenybeNemVettErteke in the schema.
@@ -871,7 +821,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottKedvIgenybeNemVettErteke");
             }
         }
-        private decimal _EltartottKedvIgenybeNemVettErteke;
     
         /// <summary>
         /// There are no comments for JarSzemelyiKedv in the schema.
@@ -888,7 +837,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("JarSzemelyiKedv");
             }
         }
-        private bool _JarSzemelyiKedv;
     
         /// <summary>
         /// There are no comments for SzemelyiKedvKezdete in the schema.
@@ -905,7 +853,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("SzemelyiKedvKezdete");
             }
         }
-        private System.Nullable<System.DateTime> _SzemelyiKedvKezdete;
     
         /// <summary>
         /// There are no comments for SzemelyiKedvVege in the schema.
@@ -922,7 +869,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("SzemelyiKedvVege");
             }
         }
-        private System.Nullable<System.DateTime> _SzemelyiKedvVege;
     
         /// <summary>
         /// There are no comments for EltartottKedvezmenyErteke in the schema.
@@ -939,7 +885,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottKedvezmenyErteke");
             }
         }
-        private decimal _EltartottKedvezmenyErteke;
     
         /// <summary>
         /// There are no comments for SZJAMerteke in the schema.
@@ -956,7 +901,6 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("SZJAMerteke");
             }
         }
-        private decimal _SZJAMerteke;
     
         /// <summary>
         /// There are no comments for EltartottKedvOEPErvenyesiti in the schema.
@@ -973,6 +917,5 @@ namespace Ber.ElozoEviDB {
                 this.ReportPropertyChanged("EltartottKedvOEPErvenyesiti");
             }
         }
-        private bool _EltartottKedvOEPErvenyesiti;
     }
 }

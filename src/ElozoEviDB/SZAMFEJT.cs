@@ -374,6 +374,121 @@ namespace Ber.ElozoEviDB
         private decimal _SzochjMunkaltatoNEMBerenKivuliHatarFelettOsszeg;
         private bool? _Pedagogus;
 
+        /// <summary>
+        /// Sets only the key. Every other column keeps its default until assigned.
+        /// </summary>
+        public static SZAMFEJT CreateSZAMFEJT(int sZAMFAZON)
+        {
+            return new SZAMFEJT { SZAMFAZON = sZAMFAZON };
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [DataMember]
+        public int SZAMFAZON
+        {
+            get { return this._SZAMFAZON; }
+            set
+            {
+                // An attached entity's key may not change, so an equal value raises no events.
+                if (this._SZAMFAZON == value)
+                    return;
+                this.ReportPropertyChanging("SZAMFAZON");
+                this._SZAMFAZON = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("SZAMFAZON");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [DataMember]
+        public int JOGAZON
+        {
+            get { return this._JOGAZON; }
+            set
+            {
+                this.ReportPropertyChanging("JOGAZON");
+                this._JOGAZON = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("JOGAZON");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [DataMember]
+        public bool AKTUALIS
+        {
+            get { return this._AKTUALIS; }
+            set
+            {
+                this.ReportPropertyChanging("AKTUALIS");
+                this._AKTUALIS = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("AKTUALIS");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [DataMember]
+        public bool ONELL
+        {
+            get { return this._ONELL; }
+            set
+            {
+                this.ReportPropertyChanging("ONELL");
+                this._ONELL = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ONELL");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
+        [DataMember]
+        public int? ONELLSZAMF
+        {
+            get { return this._ONELLSZAMF; }
+            set
+            {
+                this.ReportPropertyChanging("ONELLSZAMF");
+                this._ONELLSZAMF = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ONELLSZAMF");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [DataMember]
+        public bool HOKOZI
+        {
+            get { return this._HOKOZI; }
+            set
+            {
+                this.ReportPropertyChanging("HOKOZI");
+                this._HOKOZI = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("HOKOZI");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
+        [DataMember]
+        public string NAPTAR
+        {
+            get { return this._NAPTAR; }
+            set
+            {
+                this.ReportPropertyChanging("NAPTAR");
+                this._NAPTAR = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("NAPTAR");
+            }
+        }
+
+        [EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [DataMember]
+        public short IDOSZAK
+        {
+            get { return this._IDOSZAK; }
+            set
+            {
+                this.ReportPropertyChanging("IDOSZAK");
+                this._IDOSZAK = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IDOSZAK");
+            }
+        }
+
         #region Comutált mezők
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Ber.ElozoEviDB
     /// </summary>
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="SZEMELY")]
+    [EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="SZEMELY")]
     public class SZEMELY : EntityObject
     {
         /// <summary>
@@ -1328,14 +1328,14 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_CSATOLMANY_SZEMELY", "Csatolmany")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_CSATOLMANY_SZEMELY", "Csatolmany")]
         public EntityCollection<Csatolmany> Csatolmany
         {
             get
             {
                 // The relationship and role names are matched against the model at run time. A
                 // typo or a model rename only surfaces as an exception when this is accessed.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Csatolmany>("DBGalnoDorElozoEvModel.FK_CSATOLMANY_SZEMELY", "Csatolmany");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Csatolmany>("PellaLorBerElozoEvModel.FK_CSATOLMANY_SZEMELY", "Csatolmany");
             }
             set
             {
@@ -1344,7 +1344,7 @@ namespace Ber.ElozoEviDB
                 // deserialization.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Csatolmany>("DBGalnoDorElozoEvModel.FK_CSATOLMANY_SZEMELY", "Csatolmany", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Csatolmany>("PellaLorBerElozoEvModel.FK_CSATOLMANY_SZEMELY", "Csatolmany", value);
                 }
             }
         }
@@ -1352,7 +1352,7 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_ELTARTOTT_SZEMELY", "ELTARTOTT")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_ELTARTOTT_SZEMELY", "ELTARTOTT")]
         public EntityCollection<ELTARTOTT> ELTARTOTT
         {
             get
@@ -1360,13 +1360,13 @@ namespace Ber.ElozoEviDB
                 // The returned collection is loaded only if it was included in the query, loaded
                 // explicitly, or lazy loading is on; otherwise it may be empty even when rows
                 // exist.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_ELTARTOTT_SZEMELY", "ELTARTOTT");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ELTARTOTT>("PellaLorBerElozoEvModel.FK_ELTARTOTT_SZEMELY", "ELTARTOTT");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_ELTARTOTT_SZEMELY", "ELTARTOTT", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ELTARTOTT>("PellaLorBerElozoEvModel.FK_ELTARTOTT_SZEMELY", "ELTARTOTT", value);
                 }
             }
         }
@@ -1374,18 +1374,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ")]
         public EntityCollection<EMLEKEZ> EMLEKEZ
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMLEKEZ>("DBGalnoDorElozoEvModel.FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EMLEKEZ>("PellaLorBerElozoEvModel.FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMLEKEZ>("DBGalnoDorElozoEvModel.FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EMLEKEZ>("PellaLorBerElozoEvModel.FK_EMLEKEZTETO_SZEMELY", "EMLEKEZ", value);
                 }
             }
         }
@@ -1393,18 +1393,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_JOGVISZONY_SZEMELY", "JOGVISZONY")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_JOGVISZONY_SZEMELY", "JOGVISZONY")]
         public EntityCollection<JOGVISZONY> JOGVISZONY
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "JOGVISZONY");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "JOGVISZONY");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGVISZONY>("DBGalnoDorElozoEvModel.FK_JOGVISZONY_SZEMELY", "JOGVISZONY", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<JOGVISZONY>("PellaLorBerElozoEvModel.FK_JOGVISZONY_SZEMELY", "JOGVISZONY", value);
                 }
             }
         }
@@ -1412,20 +1412,20 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__SzemelySZJAAdat__00000000000016CB", "SzemelySZJAAdat")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__SzemelySZJAAdat__000000000000109E", "SzemelySZJAAdat")]
         public EntityCollection<SzemelySZJAAdat> SzemelySZJAAdat
         {
             get
             {
                 // The relationship name must stay exactly as generated by the model, including its
                 // numeric suffix, or the lookup fails.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SzemelySZJAAdat>("DBGalnoDorElozoEvModel.FK__SzemelySZJAAdat__00000000000016CB", "SzemelySZJAAdat");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SzemelySZJAAdat>("PellaLorBerElozoEvModel.FK__SzemelySZJAAdat__000000000000109E", "SzemelySZJAAdat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SzemelySZJAAdat>("DBGalnoDorElozoEvModel.FK__SzemelySZJAAdat__00000000000016CB", "SzemelySZJAAdat", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SzemelySZJAAdat>("PellaLorBerElozoEvModel.FK__SzemelySZJAAdat__000000000000109E", "SzemelySZJAAdat", value);
                 }
             }
         }
@@ -1433,20 +1433,20 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__Vegzettseg__0000000000001045", "Vegzettseg")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__Vegzettseg__0000000000001045", "Vegzettseg")]
         public EntityCollection<Vegzettseg> Vegzettseg
         {
             get
             {
                 // Same rule as above: the generated relationship name has to match the model
                 // character for character.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vegzettseg>("DBGalnoDorElozoEvModel.FK__Vegzettseg__0000000000001045", "Vegzettseg");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vegzettseg>("PellaLorBerElozoEvModel.FK__Vegzettseg__0000000000001045", "Vegzettseg");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vegzettseg>("DBGalnoDorElozoEvModel.FK__Vegzettseg__0000000000001045", "Vegzettseg", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vegzettseg>("PellaLorBerElozoEvModel.FK__Vegzettseg__0000000000001045", "Vegzettseg", value);
                 }
             }
         }
@@ -1454,20 +1454,20 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZEMELY_VALLALAT", "VALLAL")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_SZEMELY_VALLALAT", "VALLAL")]
         public VALLAL VALLAL
         {
             get
             {
                 // Returns null when no employer is linked or the reference has not been loaded.
                 // Callers must check for null or load VALLALReference first.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL").Value;
             }
             // Unlike the collection setters, null is passed through here and removes the link to
             // the employer. The required-ness of that link is enforced only when saving.
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL").Value = value;
             }
         }
         /// <summary>
@@ -1480,7 +1480,7 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL");
             }
             set
             {
@@ -1488,7 +1488,7 @@ namespace Ber.ElozoEviDB
                 // object is only possible while it is not yet attached to a context.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VALLAL>("DBGalnoDorElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VALLAL>("PellaLorBerElozoEvModel.FK_SZEMELY_VALLALAT", "VALLAL", value);
                 }
             }
         }
@@ -1496,18 +1496,18 @@ namespace Ber.ElozoEviDB
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_SZJAADATLAPADAT_SZEMELY", "SZJAAdatlapAdat")]
+        [EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__SZJAAdatlapAdat__00000000000010B2", "SZJAAdatlapAdat")]
         public EntityCollection<SZJAAdatlapAdat> SZJAAdatlapAdat
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZJAAdatlapAdat>("DBGalnoDorElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZJAAdatlapAdat");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SZJAAdatlapAdat>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZJAAdatlapAdat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZJAAdatlapAdat>("DBGalnoDorElozoEvModel.FK_SZJAADATLAPADAT_SZEMELY", "SZJAAdatlapAdat", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SZJAAdatlapAdat>("PellaLorBerElozoEvModel.FK__SZJAAdatlapAdat__00000000000010B2", "SZJAAdatlapAdat", value);
                 }
             }
         }

@@ -47,7 +47,6 @@ namespace Ber.ElozoEviDB
                 OncsaladiKedvSZJAIgenybeNemVettChanged();
             }
         }
-        private decimal _CsaladiKedvSZJAIgenybeNemVett;
         /// <summary>
         /// Partial method with no body in this file. If no other part of SZAMFEJT implements it,
         /// the calls in the setter do nothing and their arguments are not evaluated.
@@ -77,7 +76,6 @@ namespace Ber.ElozoEviDB
                 OnBerelolegLevonasAzonositoChanged();
             }
         }
-        private Nullable<int> _BerelolegLevonasAzonosito;
         partial void OnBerelolegLevonasAzonositoChanging(Nullable<int> value);
         partial void OnBerelolegLevonasAzonositoChanged();
 
@@ -102,7 +100,6 @@ namespace Ber.ElozoEviDB
                 OnJarHazasKedvezmenyChanged();
             }
         }
-        private bool _JarHazasKedvezmeny;
         partial void OnJarHazasKedvezmenyChanging(bool value);
         partial void OnJarHazasKedvezmenyChanged();
 
@@ -128,7 +125,6 @@ namespace Ber.ElozoEviDB
                 OnHazasKedvKezdeteChanged();
             }
         }
-        private Nullable<global::System.DateTime> _HazasKedvKezdete;
         partial void OnHazasKedvKezdeteChanging(Nullable<global::System.DateTime> value);
         partial void OnHazasKedvKezdeteChanged();
 
@@ -153,7 +149,6 @@ namespace Ber.ElozoEviDB
                 OnHazasKedvVegeChanged();
             }
         }
-        private Nullable<global::System.DateTime> _HazasKedvVege;
         partial void OnHazasKedvVegeChanging(Nullable<global::System.DateTime> value);
         partial void OnHazasKedvVegeChanged();
 
@@ -178,7 +173,6 @@ namespace Ber.ElozoEviDB
                 OnHazasKedvMaxOsszegChanged();
             }
         }
-        private decimal _HazasKedvMaxOsszeg;
         partial void OnHazasKedvMaxOsszegChanging(decimal value);
         partial void OnHazasKedvMaxOsszegChanged();
 
@@ -199,7 +193,6 @@ namespace Ber.ElozoEviDB
                 OnFEOR9VEletkoerAlapjanTiltasChanged();
             }
         }
-        private bool _FEOR9VEletkoerAlapjanTiltas;
         partial void OnFEOR9VEletkoerAlapjanTiltasChanging(bool value);
         partial void OnFEOR9VEletkoerAlapjanTiltasChanged();
 
@@ -225,7 +218,6 @@ namespace Ber.ElozoEviDB
                 OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanged();
             }
         }
-        private Nullable<bool> _FelhalmozottCsaladiEsHazasKedvIgenybeveszi;
         partial void OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanging(Nullable<bool> value);
         partial void OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanged();
 
@@ -250,7 +242,6 @@ namespace Ber.ElozoEviDB
                 OnHazasKedvezmenyErtekeChanged();
             }
         }
-        private decimal _HazasKedvezmenyErteke;
         partial void OnHazasKedvezmenyErtekeChanging(decimal value);
         partial void OnHazasKedvezmenyErtekeChanged();
 
@@ -271,7 +262,6 @@ namespace Ber.ElozoEviDB
                 OnElozoekbolFelhasnzaltHazasKedvChanged();
             }
         }
-        private decimal _ElozoekbolFelhasnzaltHazasKedv;
         partial void OnElozoekbolFelhasnzaltHazasKedvChanging(decimal value);
         partial void OnElozoekbolFelhasnzaltHazasKedvChanged();
 
@@ -295,7 +285,6 @@ namespace Ber.ElozoEviDB
                 OnElozoekbolFelNEMhasnzaltHazasKedvChanged();
             }
         }
-        private decimal _ElozoekbolFelNEMhasnzaltHazasKedv;
         partial void OnElozoekbolFelNEMhasnzaltHazasKedvChanging(decimal value);
         partial void OnElozoekbolFelNEMhasnzaltHazasKedvChanged();
 
@@ -316,7 +305,6 @@ namespace Ber.ElozoEviDB
                 OnHazasKedvIgenybeNemVettErtekeChanged();
             }
         }
-        private decimal _HazasKedvIgenybeNemVettErteke;
         partial void OnHazasKedvIgenybeNemVettErtekeChanging(decimal value);
         partial void OnHazasKedvIgenybeNemVettErtekeChanged();
 
@@ -337,7 +325,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegIgenybeNemVettHazasKedvChanged();
             }
         }
-        private decimal _ElozolegIgenybeNemVettHazasKedv;
         partial void OnElozolegIgenybeNemVettHazasKedvChanging(decimal value);
         partial void OnElozolegIgenybeNemVettHazasKedvChanged();
 
@@ -360,7 +347,6 @@ namespace Ber.ElozoEviDB
                 OnEgyszKotelezoenFizBerChanged();
             }
         }
-        private string _EgyszKotelezoenFizBer;
         partial void OnEgyszKotelezoenFizBerChanging(string value);
         partial void OnEgyszKotelezoenFizBerChanged();
 
@@ -385,7 +371,6 @@ namespace Ber.ElozoEviDB
                 OnNincsSzochoEsEgyeniJarulekChanged();
             }
         }
-        private Nullable<bool> _NincsSzochoEsEgyeniJarulek;
         partial void OnNincsSzochoEsEgyeniJarulekChanging(Nullable<bool> value);
         partial void OnNincsSzochoEsEgyeniJarulekChanged();
 
@@ -411,7 +396,6 @@ namespace Ber.ElozoEviDB
                 OnMinimumJarulekAlapTagSzochoChanged();
             }
         }
-        private string _MinimumJarulekAlapTagSzocho;
         partial void OnMinimumJarulekAlapTagSzochoChanging(string value);
         partial void OnMinimumJarulekAlapTagSzochoChanged();
 
@@ -434,7 +418,6 @@ namespace Ber.ElozoEviDB
                 OnSZJALenemvonhatoKodChanged();
             }
         }
-        private string _SZJALenemvonhatoKod;
         partial void OnSZJALenemvonhatoKodChanging(string value);
         partial void OnSZJALenemvonhatoKodChanged();
 
@@ -455,7 +438,6 @@ namespace Ber.ElozoEviDB
                 OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanged();
             }
         }
-        private Nullable<bool> _SzakmunkasTanuloAdomentesOsszegSZJAKezi;
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanging(Nullable<bool> value);
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanged();
 
@@ -479,7 +461,6 @@ namespace Ber.ElozoEviDB
                 OnGyorsVAzonChanged();
             }
         }
-        private string _GyorsVAzon;
         partial void OnGyorsVAzonChanging(string value);
         partial void OnGyorsVAzonChanged();
 
@@ -504,7 +485,6 @@ namespace Ber.ElozoEviDB
                 OnSzakmKiesoMunkanapSzamaChanged();
             }
         }
-        private Nullable<decimal> _SzakmKiesoMunkanapSzama;
         partial void OnSzakmKiesoMunkanapSzamaChanging(Nullable<decimal> value);
         partial void OnSzakmKiesoMunkanapSzamaChanged();
 
@@ -525,7 +505,6 @@ namespace Ber.ElozoEviDB
                 OnKozfoglMunkszunDijazasChanged();
             }
         }
-        private Nullable<bool> _KozfoglMunkszunDijazas;
         partial void OnKozfoglMunkszunDijazasChanging(Nullable<bool> value);
         partial void OnKozfoglMunkszunDijazasChanged();
 
@@ -550,7 +529,6 @@ namespace Ber.ElozoEviDB
                 OnEmailbanElkuldveDatumChanged();
             }
         }
-        private Nullable<global::System.DateTime> _EmailbanElkuldveDatum;
         partial void OnEmailbanElkuldveDatumChanging(Nullable<global::System.DateTime> value);
         partial void OnEmailbanElkuldveDatumChanged();
 
@@ -575,7 +553,6 @@ namespace Ber.ElozoEviDB
                 OnSzochoKedv000SzazAlapChanged();
             }
         }
-        private Nullable<decimal> _SzochoKedv000SzazAlap;
         partial void OnSzochoKedv000SzazAlapChanging(Nullable<decimal> value);
         partial void OnSzochoKedv000SzazAlapChanged();
 
@@ -596,7 +573,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAMagasabbAlapChanged();
             }
         }
-        private Nullable<bool> _KIVAMagasabbAlap;
         partial void OnKIVAMagasabbAlapChanging(Nullable<bool> value);
         partial void OnKIVAMagasabbAlapChanged();
 
@@ -617,7 +593,6 @@ namespace Ber.ElozoEviDB
                 OnFejlesztoFoglalkoztatasChanged();
             }
         }
-        private Nullable<bool> _FejlesztoFoglalkoztatas;
         partial void OnFejlesztoFoglalkoztatasChanging(Nullable<bool> value);
         partial void OnFejlesztoFoglalkoztatasChanged();
 
@@ -638,7 +613,6 @@ namespace Ber.ElozoEviDB
                 OnNyugdijasSzovetkezetTagChanged();
             }
         }
-        private Nullable<bool> _NyugdijasSzovetkezetTag;
         partial void OnNyugdijasSzovetkezetTagChanging(Nullable<bool> value);
         partial void OnNyugdijasSzovetkezetTagChanged();
 
@@ -659,7 +633,6 @@ namespace Ber.ElozoEviDB
                 OnEKHO36OrasChanged();
             }
         }
-        private Nullable<bool> _EKHO36Oras;
         partial void OnEKHO36OrasChanging(Nullable<bool> value);
         partial void OnEKHO36OrasChanged();
         
@@ -683,7 +656,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMaganszemelyOsszegChanged();
             }
         }
-        private decimal _SzochjMaganszemelyOsszeg;
         partial void OnSzochjMaganszemelyOsszegChanging(decimal value);
         partial void OnSzochjMaganszemelyOsszegChanged();
         
@@ -707,7 +679,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMaganszemelyAlapChanged();
             }
         }
-        private decimal _SzochjMaganszemelyAlap;
         partial void OnSzochjMaganszemelyAlapChanging(decimal value);
         partial void OnSzochjMaganszemelyAlapChanged();
         
@@ -728,7 +699,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoBerenKivuliOsszegChanged();
             }
         }
-        private decimal _SzochjMunkaltatoBerenKivuliOsszeg;
         partial void OnSzochjMunkaltatoBerenKivuliOsszegChanging(decimal value);
         partial void OnSzochjMunkaltatoBerenKivuliOsszegChanged();
         
@@ -749,7 +719,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoNEMBerenKivuliOsszegChanged();
             }
         }
-        private decimal _SzochjMunkaltatoNEMBerenKivuliOsszeg;
         partial void OnSzochjMunkaltatoNEMBerenKivuliOsszegChanging(decimal value);
         partial void OnSzochjMunkaltatoNEMBerenKivuliOsszegChanged();
         
@@ -770,7 +739,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoSzakmunkasTanuloOsszegChanged();
             }
         }
-        private decimal _SzochjMunkaltatoSzakmunkasTanuloOsszeg;
         partial void OnSzochjMunkaltatoSzakmunkasTanuloOsszegChanging(decimal value);
         partial void OnSzochjMunkaltatoSzakmunkasTanuloOsszegChanged();
         
@@ -791,7 +759,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoSzakmunkasTanuloAlapChanged();
             }
         }
-        private decimal _SzochjMunkaltatoSzakmunkasTanuloAlap;
         partial void OnSzochjMunkaltatoSzakmunkasTanuloAlapChanging(decimal value);
         partial void OnSzochjMunkaltatoSzakmunkasTanuloAlapChanged();
         
@@ -812,7 +779,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoOsszevonandoOsszegChanged();
             }
         }
-        private decimal _SzochjMunkaltatoOsszevonandoOsszeg;
         partial void OnSzochjMunkaltatoOsszevonandoOsszegChanging(decimal value);
         partial void OnSzochjMunkaltatoOsszevonandoOsszegChanged();
         
@@ -833,7 +799,6 @@ namespace Ber.ElozoEviDB
                 OnSzochjMunkaltatoOsszevonandoAlapChanged();
             }
         }
-        private decimal _SzochjMunkaltatoOsszevonandoAlap;
         partial void OnSzochjMunkaltatoOsszevonandoAlapChanging(decimal value);
         partial void OnSzochjMunkaltatoOsszevonandoAlapChanged();
         
@@ -857,7 +822,6 @@ namespace Ber.ElozoEviDB
                 OnMashonnanHozottSzochjMaganszemelyOsszegChanged();
             }
         }
-        private decimal _MashonnanHozottSzochjMaganszemelyOsszeg;
         partial void OnMashonnanHozottSzochjMaganszemelyOsszegChanging(decimal value);
         partial void OnMashonnanHozottSzochjMaganszemelyOsszegChanged();
 
@@ -882,7 +846,6 @@ namespace Ber.ElozoEviDB
                 OnSzochoKedv050SzazAlapChanged();
             }
         }
-        private Nullable<decimal> _SzochoKedv050SzazAlap;
         partial void OnSzochoKedv050SzazAlapChanging(Nullable<decimal> value);
         partial void OnSzochoKedv050SzazAlapChanged();
 
@@ -907,7 +870,6 @@ namespace Ber.ElozoEviDB
                 OnVedettKoruKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _VedettKoruKedvDatumtol;
         partial void OnVedettKoruKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnVedettKoruKedvDatumtolChanged();
 
@@ -932,7 +894,6 @@ namespace Ber.ElozoEviDB
                 OnVedettKoruKedvChanged();
             }
         }
-        private bool _VedettKoruKedv;
         partial void OnVedettKoruKedvChanging(bool value);
         partial void OnVedettKoruKedvChanged();
 
@@ -957,7 +918,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacraKedvChanged();
             }
         }
-        private bool _MunkaeroPiacraKedv;
         partial void OnMunkaeroPiacraKedvChanging(bool value);
         partial void OnMunkaeroPiacraKedvChanged();
 
@@ -981,7 +941,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacraKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MunkaeroPiacraKedvDatumtol;
         partial void OnMunkaeroPiacraKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnMunkaeroPiacraKedvDatumtolChanged();
 
@@ -1005,7 +964,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacraKedvDatumigChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MunkaeroPiacraKedvDatumig;
         partial void OnMunkaeroPiacraKedvDatumigChanging(Nullable<global::System.DateTime> value);
         partial void OnMunkaeroPiacraKedvDatumigChanged();
 
@@ -1030,7 +988,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacra3GyerKedvChanged();
             }
         }
-        private bool _MunkaeroPiacra3GyerKedv;
         partial void OnMunkaeroPiacra3GyerKedvChanging(bool value);
         partial void OnMunkaeroPiacra3GyerKedvChanged();
 
@@ -1051,7 +1008,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacra3GyerKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MunkaeroPiacra3GyerKedvDatumtol;
         partial void OnMunkaeroPiacra3GyerKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnMunkaeroPiacra3GyerKedvDatumtolChanged();
 
@@ -1072,7 +1028,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacra3GyerKedvDatumigChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MunkaeroPiacra3GyerKedvDatumig;
         partial void OnMunkaeroPiacra3GyerKedvDatumigChanging(Nullable<global::System.DateTime> value);
         partial void OnMunkaeroPiacra3GyerKedvDatumigChanged();
 
@@ -1097,7 +1052,6 @@ namespace Ber.ElozoEviDB
                 OnVedettKoruKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _VedettKoruKedvOsszeg;
         partial void OnVedettKoruKedvOsszegChanging(Nullable<decimal> value);
         partial void OnVedettKoruKedvOsszegChanged();
 
@@ -1118,7 +1072,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacraKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _MunkaeroPiacraKedvOsszeg;
         partial void OnMunkaeroPiacraKedvOsszegChanging(Nullable<decimal> value);
         partial void OnMunkaeroPiacraKedvOsszegChanged();
 
@@ -1139,7 +1092,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiacra3GyerKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _MunkaeroPiacra3GyerKedvOsszeg;
         partial void OnMunkaeroPiacra3GyerKedvOsszegChanging(Nullable<decimal> value);
         partial void OnMunkaeroPiacra3GyerKedvOsszegChanged();
 
@@ -1164,7 +1116,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAKutatokUtaniKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVAKutatokUtaniKedvOsszeg;
         partial void OnKIVAKutatokUtaniKedvOsszegChanging(Nullable<decimal> value);
         partial void OnKIVAKutatokUtaniKedvOsszegChanged();
     

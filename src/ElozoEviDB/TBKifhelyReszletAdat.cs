@@ -8,7 +8,7 @@ namespace Ber.ElozoEviDB
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="TBKifhelyReszletAdat")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PellaLorBerElozoEvModel", Name="TBKifhelyReszletAdat")]
     [global::System.Serializable()]
     public partial class TBKifhelyReszletAdat : global::System.Data.Objects.DataClasses.EntityObject
     {
@@ -1247,7 +1247,7 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT")]
         public ELTARTOTT ELTARTOTT
         {
             get
@@ -1255,13 +1255,13 @@ namespace Ber.ElozoEviDB
                 // Resolves through the RelationshipManager with the full relationship name.
                 // Renaming the relationship in the model without updating these strings breaks the
                 // lookup at run time, not at compile time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT").Value;
             }
             // Assigning null through this setter clears the relationship. This differs from the
             // Reference setter below, which ignores null.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT").Value = value;
             }
         }
         /// <summary>
@@ -1275,7 +1275,7 @@ namespace Ber.ElozoEviDB
             {
                 // Returns the EntityReference itself, which gives callers Load and EntityKey
                 // access without loading the related ELTARTOTT.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT");
             }
             set
             {
@@ -1283,7 +1283,7 @@ namespace Ber.ElozoEviDB
                 // Deserialization or callers setting null leave any existing reference in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001204", "ELTARTOTT", value);
                 }
             }
         }
@@ -1294,7 +1294,7 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT")]
         public ELTARTOTT ELTARTOTT1
         {
             get
@@ -1302,11 +1302,11 @@ namespace Ber.ElozoEviDB
                 // The property suffix runs one lower than the relationship suffix: ELTARTOTT1 uses
                 // FK_TBKifhelyReszletAdat_ELTARTOTT2. When matching a navigation to a column or id
                 // property, go by the relationship name, not the property name.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT").Value = value;
             }
         }
         /// <summary>
@@ -1318,14 +1318,14 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT");
             }
             set
             {
                 // Same null skip as ELTARTOTTReference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT2", "ELTARTOTT", value);
                 }
             }
         }
@@ -1336,18 +1336,18 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT")]
         public ELTARTOTT ELTARTOTT2
         {
             get
             {
                 // ELTARTOTT2 uses the relationship ending in ELTARTOTT3, continuing the one-off
                 // naming of ELTARTOTT1.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT").Value = value;
             }
         }
         /// <summary>
@@ -1359,14 +1359,14 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT");
             }
             set
             {
                 // Same null skip as the other Reference setters.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("DBGalnoDorElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELTARTOTT>("PellaLorBerElozoEvModel.FK_TBKifhelyReszletAdat_ELTARTOTT3", "ELTARTOTT", value);
                 }
             }
         }
@@ -1377,7 +1377,7 @@ namespace Ber.ElozoEviDB
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DBGalnoDorElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PellaLorBerElozoEvModel", "FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY")]
         public JOGVISZONY JOGVISZONY
         {
             get
@@ -1386,11 +1386,11 @@ namespace Ber.ElozoEviDB
                 // XmlSerializer and SOAP output omit it. The DataMember attribute keeps it in
                 // DataContract serialization, where IsReference=true on the class preserves shared
                 // and cyclic references.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY").Value = value;
             }
         }
         /// <summary>
@@ -1402,7 +1402,7 @@ namespace Ber.ElozoEviDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY");
             }
             set
             {
@@ -1410,7 +1410,7 @@ namespace Ber.ElozoEviDB
                 // related JOGVISZONY keeps whatever reference it already had.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JOGVISZONY>("DBGalnoDorElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JOGVISZONY>("PellaLorBerElozoEvModel.FK__TBKifhelyReszletAdat__0000000000001200", "JOGVISZONY", value);
                 }
             }
         }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
-using Ber.Adatok;
 using System.Data.Common;
 using System.Data.Objects;
 
