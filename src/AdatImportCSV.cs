@@ -1086,7 +1086,7 @@ namespace Ber
         private string KKozteruletJellege(string CSVNev)
         {
             string eredmeny = ErtekS(CSVNev);
-            if (Konstans.CSVReader.Kozterulet.FirstOrDefault(a => a.Nev == eredmeny) == null)
+            if (CSVReader.Kozterulet.FirstOrDefault(a => a.Nev == eredmeny) == null)
             {
                 HibasErtek(eredmeny, CSVNev);
                 eredmeny = "utca";
@@ -1144,7 +1144,7 @@ namespace Ber
 
             if (lehetUres != eredmeny.NullOrEmpty())
             {
-                if (Konstans.CSVReader.Orszag.FirstOrDefault(a => a.OrszagAzon == eredmeny) == null)
+                if (CSVReader.Orszag.FirstOrDefault(a => a.OrszagAzon == eredmeny) == null)
                 {
                     HibasErtek(eredmeny, CSVNev);
                     eredmeny = "348";
@@ -1351,7 +1351,7 @@ namespace Ber
             {
                 return "";
             }
-            if (Konstans.CSVReader.FEOR.FirstOrDefault(a => a.FEORSZAM == eredmeny) == null)
+            if (CSVReader.FEOR.FirstOrDefault(a => a.FEORSZAM == eredmeny) == null)
             {
                 HibasErtek(eredmeny, CSVNev);
                 eredmeny = "";
@@ -1366,7 +1366,7 @@ namespace Ber
             {
                 string CSVNev = "FEOR93";
                 string eredmeny = ErtekS(CSVNev);
-                if (eredmeny.NotNullOrEmpty() && Konstans.CSVReader.FEOR93.FirstOrDefault(a => a.FEORSZAM == eredmeny) == null)
+                if (eredmeny.NotNullOrEmpty() && CSVReader.FEOR93.FirstOrDefault(a => a.FEORSZAM == eredmeny) == null)
                 {
                     HibasErtek(eredmeny, CSVNev);
                     eredmeny = "";
@@ -1510,7 +1510,7 @@ namespace Ber
                 string CSVNev = "JogcímT1041";
                 string eredmeny = ErtekS(CSVNev);
                 if (eredmeny.NullOrEmpty()) { return ""; }
-                if (Konstans.CSVReader.JOGCIM.FirstOrDefault(a => a.JOGCIMAZON == eredmeny) == null)
+                if (CSVReader.JOGCIM.FirstOrDefault(a => a.JOGCIMAZON == eredmeny) == null)
                 {
                     HibasErtek(eredmeny, CSVNev);
                     eredmeny = "";
@@ -1530,7 +1530,7 @@ namespace Ber
             {
                 string CSVNev = "AlkalmazásMinőségeKód";
                 string eredmeny = ErtekS(CSVNev);
-                if (Konstans.CSVReader.NYENYI.FirstOrDefault(a => a.NYENYIAZ.ToString()== eredmeny) == null)
+                if (CSVReader.NYENYI.FirstOrDefault(a => a.NYENYIAZ.ToString()== eredmeny) == null)
                 {
                     HibasErtek(eredmeny, CSVNev);
                     eredmeny = "";

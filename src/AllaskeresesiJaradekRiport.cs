@@ -51,8 +51,8 @@ namespace Ber
             // rows (arguments 1, 12). Only spans longer than 30 calendar days are kept.
             var tavollettek = Segedeszkoz.TavolletekOsszefuzese(
                 Adatbazis.DB.AktualisSzamfejtesekJogviszony(JogAzon, 1, 12)
-                .SelectMany(j => j.SZTAVOL).Where(t => t.TAVOKAZ == (long)Allando.TavollettipusAzon.Megbeteg
-                || t.TAVOKAZ == (long)Allando.TavollettipusAzon.BalesetBetegseg || t.TAVOKAZ == (long)Allando.TavollettipusAzon.MunkabaHivTavol).ToList())
+                .SelectMany(j => j.SZTAVOL).Where(t => t.TAVOKAZ == Allando.TappenzAzon
+                || t.TAVOKAZ == Allando.BalesetiTappanzAzon || t.TAVOKAZ == Allando.KatonaTavolletAzon).ToList())
                 .Where(ot => ot.NaptariNapokSzama > 30).ToList();
 
 

@@ -42,7 +42,7 @@ namespace Ber
                 DB.Ujratolt(DB.vallalat.KTGHELY);
             }
 
-            KotghelyModListaControl.ListaMegadas(new Adatbazis.Allando.AdatadFokonyvbeMinovel());
+            KotghelyModListaControl.ListaMegadas(new Allando.AdatadFokonyvbeMinovel());
             programHelyeTextBox.Text = Ber.Properties.Settings.Default.FokonyvAtadMinovelMentesiUtvonal;
             EvHonapLabel.Text = Globalis.szamfejtesiEv + "." + Globalis.AktualisHonap;
             ActiveControl = KotghelyModListaControl;
@@ -119,7 +119,7 @@ namespace Ber
 
             // With "Nincs" chosen no per-code rows are built, and every line is written without a
             // breakdown.
-            if (KotghelyModListaControl.KivalasztottAzon != Adatbazis.Allando.AdatadFokonyvbeMinovel.Nincs_0)
+            if (KotghelyModListaControl.KivalasztottAzon != Allando.AdatadFokonyvbeMinovel.Nincs_0)
             {
                 var koltseghelyKodok = osszesitoSzamitas.HasznaltKoltseghelyKodok(KoltseghelyFelosztasChBox.Text == "I");
 
@@ -167,7 +167,7 @@ namespace Ber
                 parancs.feladido = DateTime.Now.ToString("HH:mm:ss");
                 // Company name and line texts are cut to 30 characters before writing.
                 parancs.cegnev = Adatbazis.DB.vallalat.VNEV.Left(30);
-                parancs.felhasznalo = Adatbazis.Globalis.Felhasznalo.Nev;
+                parancs.felhasznalo = Globalis.Felhasznalo.Nev;
                 
                 var konyvelesBizonylatok = new List<Minovel.konyvelesBizonylat>();
 
@@ -235,9 +235,9 @@ namespace Ber
 
                             // The choice in the list decides which XML element carries the code:
                             // job number, cost bearer, or cost centre for any other choice.
-                            if (KotghelyModListaControl.KivalasztottAzon == Adatbazis.Allando.AdatadFokonyvbeMinovel.Munkaszam_1)
+                            if (KotghelyModListaControl.KivalasztottAzon == Allando.AdatadFokonyvbeMinovel.Munkaszam_1)
                                 konyvelesKontirozasFelbontas.munkaszam = tetelKTG.Koltseghely;
-                            else if (KotghelyModListaControl.KivalasztottAzon == Adatbazis.Allando.AdatadFokonyvbeMinovel.KoltsegviseloKod_3)
+                            else if (KotghelyModListaControl.KivalasztottAzon == Allando.AdatadFokonyvbeMinovel.KoltsegviseloKod_3)
                                 konyvelesKontirozasFelbontas.koltsegviselo = tetelKTG.Koltseghely;
                             else
                                 konyvelesKontirozasFelbontas.koltseghely = tetelKTG.Koltseghely;
@@ -313,7 +313,7 @@ namespace Ber
         #region Eseménykezelő metódusok
         private void KotghelyModListaControl_Validated(object sender, EventArgs e)
         {
-            if (KotghelyModListaControl.KivalasztottAzon == Adatbazis.Allando.AdatadFokonyvbeMinovel.Nincs_0)
+            if (KotghelyModListaControl.KivalasztottAzon == Allando.AdatadFokonyvbeMinovel.Nincs_0)
             {
                 // The split option only applies when some breakdown is chosen, so it is hidden and
                 // disabled for "Nincs".

@@ -38,8 +38,8 @@ namespace Ber
             this.progTallozButton = new System.Windows.Forms.Button();
             this.programHelyeTextBox = new System.Windows.Forms.TextBox();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
-            this.groupBoxControl1 = new ClassExtensions.GroupBoxControl();
-            this.ProgbaGroupBox = new ClassExtensions.GroupBoxControl();
+            this.groupBoxControl1 = new Ber.GroupBoxControl();
+            this.ProgbaGroupBox = new Ber.GroupBoxControl();
             this.KotghelyModListaControl = new Ber.ListaUserControl();
             this.label1 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
@@ -132,7 +132,7 @@ namespace Ber
             this.groupBoxControl1.HeaderColor = System.Drawing.Color.Black;
             this.groupBoxControl1.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.groupBoxControl1.HeaderMargin = new System.Drawing.Size(0, 0);
-            this.groupBoxControl1.HeaderPosition = ClassExtensions.GroupBoxControl.HeaderPositioning.Left;
+            this.groupBoxControl1.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
             this.groupBoxControl1.HeaderText = "Könyvelési tételek a könyvelőprogramnak";
             this.groupBoxControl1.Image = null;
             this.groupBoxControl1.ImageLocation = new System.Drawing.Point(4, 4);
@@ -155,7 +155,7 @@ namespace Ber
             this.ProgbaGroupBox.HeaderColor = System.Drawing.Color.Black;
             this.ProgbaGroupBox.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.ProgbaGroupBox.HeaderMargin = new System.Drawing.Size(0, 0);
-            this.ProgbaGroupBox.HeaderPosition = ClassExtensions.GroupBoxControl.HeaderPositioning.Left;
+            this.ProgbaGroupBox.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
             this.ProgbaGroupBox.HeaderText = "Az export helye:";
             this.ProgbaGroupBox.Image = null;
             this.ProgbaGroupBox.ImageLocation = new System.Drawing.Point(4, 4);
@@ -203,7 +203,7 @@ namespace Ber
             this.Controls.Add(this.labelFH1);
             this.Controls.Add(this.groupBoxControl1);
             this.Controls.Add(this.panel1);
-            this.Megjelenites = ClassExtensions.OsForm.MegjelenitesiMod.Jobbrol;
+            this.Megjelenites = Ber.OsForm.MegjelenitesiMod.Jobbrol;
             this.Name = "AtadasFokonyvbeRLBForm";
             this.Text = " ";
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).EndInit();
@@ -224,8 +224,8 @@ namespace Ber
         private Button progTallozButton;
         private TextBox programHelyeTextBox;
         private FolderBrowserDialog folderBrowserDialog;
-        private ClassExtensions.GroupBoxControl groupBoxControl1;
-        private ClassExtensions.GroupBoxControl ProgbaGroupBox;
+        private Ber.GroupBoxControl groupBoxControl1;
+        private Ber.GroupBoxControl ProgbaGroupBox;
         private ListaUserControl KotghelyModListaControl;
         private Label label1;
     }

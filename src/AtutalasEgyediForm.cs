@@ -51,7 +51,7 @@ namespace Ber
 
                     int i = GridView.Rows.Add(new object[] {
                         at.AdonemRovidNev,
-                        ClassExtensions.Segedeszkoz.BankszamlaszamFormazas(at.Szamlaszam),
+                        Segedeszkoz.BankszamlaszamFormazas(at.Szamlaszam),
                         at.Datum == null ? "" : at.Datum.Value.Month.toStringHu(),
                         at.Osszeg.toStringHu(),
                         at.NVAzon == null,
@@ -202,7 +202,7 @@ namespace Ber
                     cell.ErrorText = "Hibás bankszámlaszám!";
                 else
                 {
-                    cell.Value = ClassExtensions.Segedeszkoz.BankszamlaszamFormazas(s);
+                    cell.Value = Segedeszkoz.BankszamlaszamFormazas(s);
                     cell.ErrorText = "";
                 }
             }

@@ -42,11 +42,11 @@ namespace Ber
             this.FELDOLGOZVA = new System.Windows.Forms.DataGridViewImageColumn();
             this.label2 = new System.Windows.Forms.Label();
             this.label48 = new System.Windows.Forms.Label();
-            this.EMailMasolatChBox = new Ber.CustomControls.ChooseBox();
+            this.EMailMasolatChBox = new Ber.ChooseBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.JelszoChBox = new Ber.CustomControls.ChooseBox();
+            this.JelszoChBox = new Ber.ChooseBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.PdfMereteChBox = new Ber.CustomControls.ChooseBox();
+            this.PdfMereteChBox = new Ber.ChooseBox();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
             this.groupBoxControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
@@ -246,7 +246,7 @@ namespace Ber
             // EMailMasolatChBox
             // 
             this.EMailMasolatChBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(255)))), ((int)(((byte)(205)))));
-            this.EMailMasolatChBox.Erteke = Ber.CustomControls.ChooseBox.Ertekek.IN;
+            this.EMailMasolatChBox.Erteke = Ber.ChooseBox.Ertekek.IN;
             this.EMailMasolatChBox.Location = new System.Drawing.Point(334, 455);
             this.EMailMasolatChBox.MaxLength = 1;
             this.EMailMasolatChBox.Name = "EMailMasolatChBox";
@@ -254,7 +254,7 @@ namespace Ber
             this.EMailMasolatChBox.TabIndex = 2;
             this.EMailMasolatChBox.Text = "N";
             this.EMailMasolatChBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.EMailMasolatChBox.ToolTipPosition = Ber.CustomControls.ChooseBox.TooltipElhelyzese.Jobb;
+            this.EMailMasolatChBox.ToolTipPosition = Ber.ChooseBox.TooltipElhelyzese.Jobb;
             this.EMailMasolatChBox.ToolTipString = "I - Igen N - Nem";
             // 
             // label3
@@ -270,7 +270,7 @@ namespace Ber
             // JelszoChBox
             // 
             this.JelszoChBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(255)))), ((int)(((byte)(205)))));
-            this.JelszoChBox.Erteke = Ber.CustomControls.ChooseBox.Ertekek.IN;
+            this.JelszoChBox.Erteke = Ber.ChooseBox.Ertekek.IN;
             this.JelszoChBox.Location = new System.Drawing.Point(568, 455);
             this.JelszoChBox.MaxLength = 1;
             this.JelszoChBox.Name = "JelszoChBox";
@@ -278,7 +278,7 @@ namespace Ber
             this.JelszoChBox.TabIndex = 5;
             this.JelszoChBox.Text = "N";
             this.JelszoChBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.JelszoChBox.ToolTipPosition = Ber.CustomControls.ChooseBox.TooltipElhelyzese.Jobb;
+            this.JelszoChBox.ToolTipPosition = Ber.ChooseBox.TooltipElhelyzese.Jobb;
             this.JelszoChBox.ToolTipString = "jelszó: a TAJ-szám + születési dátum pontok nélkül\\nPl.: TAJ 012 345 678 + születési d" +
     "átum 1920.01.02., akkor 01234567819200102";
             // 
@@ -295,7 +295,7 @@ namespace Ber
             // PdfMereteChBox
             // 
             this.PdfMereteChBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(255)))), ((int)(((byte)(205)))));
-            this.PdfMereteChBox.Erteke = Ber.CustomControls.ChooseBox.Ertekek.IN;
+            this.PdfMereteChBox.Erteke = Ber.ChooseBox.Ertekek.IN;
             this.PdfMereteChBox.Location = new System.Drawing.Point(802, 455);
             this.PdfMereteChBox.MaxLength = 1;
             this.PdfMereteChBox.Name = "PdfMereteChBox";
@@ -303,7 +303,7 @@ namespace Ber
             this.PdfMereteChBox.TabIndex = 6;
             this.PdfMereteChBox.Text = "N";
             this.PdfMereteChBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.PdfMereteChBox.ToolTipPosition = Ber.CustomControls.ChooseBox.TooltipElhelyzese.Lent;
+            this.PdfMereteChBox.ToolTipPosition = Ber.ChooseBox.TooltipElhelyzese.Lent;
             this.PdfMereteChBox.ToolTipString = "I - kis méret (betűkészlet nélkül)\\nN- normál méret (betűkészlettel)";
             // 
             // BerlapEmailForm
@@ -353,10 +353,10 @@ namespace Ber
         private System.Windows.Forms.DataGridViewTextBoxColumn CIM;
         private System.Windows.Forms.DataGridViewImageColumn FELDOLGOZVA;
         private System.Windows.Forms.Label label48;
-        private CustomControls.ChooseBox EMailMasolatChBox;
+        private ChooseBox EMailMasolatChBox;
         private System.Windows.Forms.Label label3;
-        private CustomControls.ChooseBox JelszoChBox;
+        private ChooseBox JelszoChBox;
         private System.Windows.Forms.Label label5;
-        private CustomControls.ChooseBox PdfMereteChBox;
+        private ChooseBox PdfMereteChBox;
     }
 }

@@ -144,7 +144,7 @@ namespace Ber
             // including this period, not just this month. A manual day count overrides the
             // computed one per absence row, and with no matching rows the sum is null and falls
             // back to 0.
-            decimal kivettSzabadsag = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZTAVOL).Where(t => t.TAVOKAZ == Allando.TavollKaz.FizSzabadsag17).Sum(t => (decimal?)(t.KeziNapokSzama ?? t.NapokSzama)) ?? 0;
+            decimal kivettSzabadsag = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZTAVOL).Where(t => t.TAVOKAZ == Allando.SzabadsagAzon).Sum(t => (decimal?)(t.KeziNapokSzama ?? t.NapokSzama)) ?? 0;
             // Redeemed leave days count as taken. They are read from irregular-income rows of the
             // same current records up to this period.
             decimal szabadsagMegvaltas = sz.JOGVISZONY.SZAMFEJT.Where(r => r.AKTUALIS && r.IDOSZAK <= sz.IDOSZAK).SelectMany(szt => szt.SZNEMREND).Where(nr => nr.NEMRJELL == (string)Allando.NemRendszJelleg.SzabadsagMegv5).Sum(nr => nr.NAPOK) ?? 0;
@@ -350,7 +350,7 @@ namespace Ber
             {
                 // This downtime code is left out of the dated list. It still appears in the
                 // absence pay breakdown, without a day count.
-                if (tav.TAVOKAZ != Allando.TavollKaz.Allasido50)
+                if (tav.TAVOKAZ != Allando.AllasidoCsakorakAzon)
                 {
                     tavollet.Add(new
                     {
@@ -1083,7 +1083,7 @@ namespace Ber
                 Osszeg = t.Sum(tav => tav.KeziOsszeg ?? tav.Osszeg) ?? 0
             });
 
-            var thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.FizSzabadsag17);
+            var thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.SzabadsagAzon);
             // Each absence type is listed only when its hours are non-zero. Days or amounts
             // without hours are not shown.
             if (thTavol != null && thTavol.Orak != 0)
@@ -1100,7 +1100,7 @@ namespace Ber
                 lista.Add(mno);
             }
 
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Betegszabadsag16);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.BetegszabadsagAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1159,7 +1159,7 @@ namespace Ber
                 lista.Add(mno);
             }
 
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Apasagiszabadsag21);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.ApasagiSzabadsagAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1173,7 +1173,7 @@ namespace Ber
 
                 lista.Add(mno);
             }
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Apasagiszabadsag40Szazalekkal52);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.ApasagiSzabadsag40SZAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1187,7 +1187,7 @@ namespace Ber
 
                 lista.Add(mno);
             }
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Szuloiszabadsag51);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.SzuloiSzabadsagAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1201,7 +1201,7 @@ namespace Ber
 
                 lista.Add(mno);
             }
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Allasido22);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.AllasidoAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1215,7 +1215,7 @@ namespace Ber
 
                 lista.Add(mno);
             }
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Allasido50);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.AllasidoCsakorakAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 // This downtime code shows hours and pay but no day count.
@@ -1231,7 +1231,7 @@ namespace Ber
                 lista.Add(mno);
             }
 
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Munkaszuneti23);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.KeresokeptelenMSzNaponAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1246,7 +1246,7 @@ namespace Ber
                 lista.Add(mno);
             }
 
-            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.TavollKaz.Felmentesidotartama20);
+            thTavol = szTavCsop.FirstOrDefault(s => s.Key == Allando.FelmentesiIdoAzon);
             if (thTavol != null && thTavol.Orak != 0)
             {
                 var mno = new MunkaNapOra()
@@ -1263,7 +1263,7 @@ namespace Ber
 
             // Notice-period rows with TOL equal to 0 hold the total notice time and are listed
             // separately from the monthly notice row above.
-            var szTav = sz.SZTAVOL.Where(szt => szt.TAVOKAZ == Allando.TavollKaz.Felmentesidotartama20 && (decimal?)szt.TOL == 0);
+            var szTav = sz.SZTAVOL.Where(szt => szt.TAVOKAZ == Allando.FelmentesiIdoAzon && (decimal?)szt.TOL == 0);
             if (szTav.Count() > 0)
             {
                 var mno = new MunkaNapOra()

@@ -119,7 +119,7 @@ namespace Ber
             Mezok["IDOSZAK"] = IdoszakFejlecbe();
 
             List<KTGHELY> kigys = new List<KTGHELY>();
-            if (Adatbazis.DB.vallalat.KELLKTG != Allando.KoltseghelyTipusa.Nincs && Koltseghelyenkent && !ReszletesRiporthoz)
+            if (Adatbazis.DB.vallalat.KELLKTG != Allando.KoltseghelyTipusa.Nincs1 && Koltseghelyenkent && !ReszletesRiporthoz)
             {
                 foreach (var kod in KoltseghelySzuresKodok)
                 {
@@ -337,12 +337,12 @@ namespace Ber
                 sz = sz.Where(s => koltseglehySzurok.Contains(s.KTGHELY)).ToList();
             }
 
-            List<SZAMFEJT> mukavisza = sz.Where(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo
-                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott
-                        || s.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo
-                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott
-                        || s.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats
-                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo).ToList();
+            List<SZAMFEJT> mukavisza = sz.Where(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1
+                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2
+                        || s.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3
+                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4
+                        || s.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6
+                        || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).ToList();
 
             // A record with both full-time and part-time days in the month is split proportionally
             // between the two passes, so its amounts are never counted twice.
@@ -358,7 +358,7 @@ namespace Ber
                 // headcount.
                 if (figyelembevehetoLedolgozottNapok == 0)
                 {
-                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6
                         || Szamfejtes.AlkalmazottJellegek.Contains(item.FOGJEL))
                     {
                         decimal osszesKereset = MunkvSzarmazoOsszesKereset(item);
@@ -378,11 +378,11 @@ namespace Ber
                     // Sole entrepreneurs are excluded here and counted only as headcount in row
                     // 1.7 in the third pass. Company-owner entrepreneurs with a zero base wage are
                     // handled the same way.
-                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && item.VallalatTipus == Allando.VallalkozasTipusa.Egyeni)
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus == Allando.VallalkozasTipusa.Egyeni2)
                     {
                         continue;
                     }
-                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni)
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni2)
                     {
                         if ((item.KeziAlapBer ?? item.AlapBer) == 0)
                         {
@@ -425,14 +425,14 @@ namespace Ber
                         }
 
                         // Hours are counted for non-training employees other than entrepreneurs.
-                        if (item.FOGJEL != Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && NemKepzesJellegu(item))
+                        if (item.FOGJEL != Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && NemKepzesJellegu(item))
                         {
                             decimal ledolgozottOrak = LedolgozottOrak(item) * teljesMunkaidoArany;
                             MezokD["2.1"] += ledolgozottOrak;
                             MezokD["2.5"] += Tulorak(item) * teljesMunkaidoArany;
-                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott) MezokD["2.6"] += ledolgozottOrak;
+                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4) MezokD["2.6"] += ledolgozottOrak;
                         }
-                        if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott)
+                        if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
                         {
                             MezokD["1.9a"] += letszam_3_1;
                             MezokD["1.9b"] += kereset;
@@ -465,15 +465,15 @@ namespace Ber
                             MezokD["3.5d"] += premium;
                         }
 
-                        if (item.FOGJEL != Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && NemKepzesJellegu(item))
+                        if (item.FOGJEL != Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && NemKepzesJellegu(item))
                         {
                             decimal ledolgozottOrak = LedolgozottOrak(item) * teljesMunkaidoArany;
                             MezokD["2.2"] += ledolgozottOrak;
                             MezokD["2.5"] += Tulorak(item) * teljesMunkaidoArany;
-                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott) MezokD["2.6"] += ledolgozottOrak;
+                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4) MezokD["2.6"] += ledolgozottOrak;
                         }
 
-                        if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott)
+                        if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
                         {
                             MezokD["1.10a"] += letszam_3_1;
                             MezokD["1.10b"] += kereset;
@@ -495,7 +495,7 @@ namespace Ber
                 decimal figyelembevehetoLedolgozottNapok = FigyelembevehetoLedolgozottNapok(item, AktHonap);
                 if (figyelembevehetoLedolgozottNapok == 0)
                 {
-                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats)
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6)
                     {
                         decimal osszesKereset = MunkvSzarmazoOsszesKereset(item);
                         decimal egyebJuttatasok = EgyebJuttatasok(item);
@@ -511,7 +511,7 @@ namespace Ber
                 }
                 else
                 {
-                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni)
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni2)
                     {
                         if ((item.KeziAlapBer ?? item.AlapBer) == 0)
                         {
@@ -564,7 +564,7 @@ namespace Ber
                             MezokD["2.3"] += ledolgozottOrak;
                             MezokD["2.5"] += Tulorak(item) * reszMunkaido;
 
-                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott)
+                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
                             {
                                 MezokD["1.11a"] += szazalek;
                                 MezokD["1.11b"] += kereset;
@@ -609,7 +609,7 @@ namespace Ber
                                 MezokD["3.9"] += ledolgozottOrak;
                             }
 
-                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott)
+                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
                             {
                                 MezokD["1.12a"] += szazalek;
                                 MezokD["1.12b"] += kereset;
@@ -632,7 +632,7 @@ namespace Ber
                             decimal ledolgozottOrak = LedolgozottOrak(item) * reszMunkaido;
                             MezokD["2.4"] += ledolgozottOrak;
                             MezokD["2.5"] += Tulorak(item) * reszMunkaido;
-                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott)
+                            if (item.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
                             {
                                 MezokD["1.13a"] += szazalek;
                                 MezokD["1.13b"] += kereset;
@@ -666,12 +666,12 @@ namespace Ber
                 decimal egyebJuttatasok = EgyebJuttatasok(item);
                 decimal premium = PremiumJutalom(item);
 
-                if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats)
+                if (item.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6)
                 {
                     MezokD["3.3"] += oranalirtLetszam;
                 }
 
-                if (item.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo)
+                if (item.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
                 {
                     MezokD["3.10"] += LedolgozottOrak(item);
                 }
@@ -701,7 +701,7 @@ namespace Ber
                 // Entrepreneur headcount is recorded here with no amounts. The continue stops a
                 // zero-wage company owner from also being counted by the sole-entrepreneur rule
                 // below.
-                if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni)
+                if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus != Allando.VallalkozasTipusa.Egyeni2)
                 {
                     if ((item.KeziAlapBer ?? item.AlapBer) == 0)
                     {
@@ -712,7 +712,7 @@ namespace Ber
                     }
                 }
 
-                if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && item.VallalatTipus == Allando.VallalkozasTipusa.Egyeni)
+                if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus == Allando.VallalkozasTipusa.Egyeni2)
                 {
                     MezokD["1.7a"] += oranalirtLetszam;
 
@@ -721,7 +721,7 @@ namespace Ber
             }
 
             // Employments of the "other" type add only amounts to row 1.6, never headcount.
-            foreach (var item in sz.Where(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Egyeb).ToList())
+            foreach (var item in sz.Where(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Egyeb5).ToList())
             {
                 if (FigyelembevehetoLedolgozottNapok(item, AktHonap) == 0) continue;
 
@@ -790,8 +790,8 @@ namespace Ber
                 SzuletesiIdo = sz.SzuletesiIdo.toStringSpecHu(false),
                 Sor = sor,
                 Letszam_3_1 = letszam_3_1,
-                Letszam_3_2 = sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo ? letszam_3_1 : (sor=="01"||sor=="02") ? letszam_3_1 : letszam_3_1 * (sz.HETIMIDO / 40),
-                HetiMunkaido = sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo ? 0 : sz.IDOSZAK * 1000 + sz.HETIMIDO,
+                Letszam_3_2 = sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 ? letszam_3_1 : (sor=="01"||sor=="02") ? letszam_3_1 : letszam_3_1 * (sz.HETIMIDO / 40),
+                HetiMunkaido = sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 ? 0 : sz.IDOSZAK * 1000 + sz.HETIMIDO,
                 Kereset = kereset,
                 Egyeb = egyeb,
                 Premium = premium,
@@ -938,14 +938,14 @@ namespace Ber
         /// </summary>
         private bool FizikaiDolgozo(Ber.SZAMFEJT sz)
         {
-            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats
-                && (sz.FOGMOD == Allando.FoglalkoztatasModja.MezogazdIdeny || sz.FOGMOD == Allando.FoglalkoztatasModja.TurisztIdeny))
+            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6
+                && (sz.FOGMOD == Allando.FoglalkoztatasModja.MezogazdIdeny7 || sz.FOGMOD == Allando.FoglalkoztatasModja.TurisztIdeny8))
             {
                 return true;
             }
 
             string feor = Segedeszkoz.AktualisFEOR(sz.JOGVISZONY) + " ";
-            if (feor.Trim() == "" && sz.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo)
+            if (feor.Trim() == "" && sz.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
             {
                 return true;
             }
@@ -965,8 +965,8 @@ namespace Ber
 
         private bool SzellemiDolgozo(Ber.SZAMFEJT sz)
         {
-            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats
-                && (sz.FOGMOD == Allando.FoglalkoztatasModja.MezogazdIdeny || sz.FOGMOD == Allando.FoglalkoztatasModja.TurisztIdeny))
+            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6
+                && (sz.FOGMOD == Allando.FoglalkoztatasModja.MezogazdIdeny7 || sz.FOGMOD == Allando.FoglalkoztatasModja.TurisztIdeny8))
             {
                 return false;
             }
@@ -988,7 +988,7 @@ namespace Ber
                 }
             }
 
-            if (feor.Trim().NullOrEmpty() && sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo && Adatbazis.DB.vallalat.VTIPUS == Allando.VallalkozasTipusa.Tarsas)
+            if (feor.Trim().NullOrEmpty() && sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && Adatbazis.DB.vallalat.VTIPUS == Allando.VallalkozasTipusa.Tarsas1)
             {
                 return true;
             }
@@ -1032,7 +1032,7 @@ namespace Ber
             decimal sportBured = sz.SZTAVOL.Where(t => t.TAVOKAZ == 21 || t.TAVOKAZ == 52).Sum(t => t.KeziOsszeg ?? t.Osszeg) ?? 0;
             alap = alap - sportBured;
             decimal juttatasok = sz.SZEJUT.Where(e => !EgyebjutCOszlopAzonok.Contains(e.EGYEBAZ) && !EgyebjutSehovaOszlopAzonok.Contains(e.EGYEBAZ)).Sum(e => e.KeziOsszeg ?? e.OSSZEG);
-            decimal jutalom = sz.SZNEMREND.Where(n => n.NEMRJELL != Allando.NemRendszJelleg.Vegkielegites).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
+            decimal jutalom = sz.SZNEMREND.Where(n => n.NEMRJELL != Allando.NemRendszJelleg.Vegkielegites6).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
 
             return alap + juttatasok + jutalom;
         }
@@ -1047,7 +1047,7 @@ namespace Ber
 
         private decimal PremiumJutalom(SZAMFEJT sz)
         {
-            return sz.SZNEMREND.Where(n => n.NEMRJELL == Allando.NemRendszJelleg.Premium || n.NEMRJELL == Allando.NemRendszJelleg.Jutalom).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
+            return sz.SZNEMREND.Where(n => n.NEMRJELL == Allando.NemRendszJelleg.Premium3 || n.NEMRJELL == Allando.NemRendszJelleg.Jutalom1).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
         }
 
         /// <summary>
@@ -1090,11 +1090,11 @@ namespace Ber
         /// </summary>
         private decimal TanuloszerzodesLetszam(SZAMFEJT sz)
         {
-            if (sz.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo)
+            if (sz.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
             {
                 return 0;
             }
-            if (sz.SzakmTanJarulekFizMod == Allando.SzakmunkasTanJarulekFiz.NemBiztositott)
+            if (sz.SzakmTanJarulekFizMod == Allando.SzakmunkasTanJarulekFiz.NemBiztositott3)
             {
                 return 0;
             }
@@ -1138,18 +1138,18 @@ namespace Ber
         /// </summary>
         private bool NemKepzesJellegu(SZAMFEJT sz)
         {
-            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo)
+            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
             {
                 return false;
             }
-            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott && sz.HallgatoiMunkaszerzodes)
+            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 && sz.HallgatoiMunkaszerzodes)
             {
                 if ((sz.KeziAlapBer ?? sz.AlapBer) < Allando.MinimalBer(sz.IDOSZAK))
                 {
                     return false;
                 }
             }
-            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott && sz.SzakkepzesiSzerzodesMtModosNelkul)
+            if (sz.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 && sz.SzakkepzesiSzerzodesMtModosNelkul)
             {
                 return false;
             }

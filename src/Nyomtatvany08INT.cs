@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using ClassExtensions;
+using VISZAIG_SMZJNY04D = Ber;
 
 
 namespace Ber

@@ -74,7 +74,7 @@ namespace Ber
             ny.nyomtatvanyinformacio.adozo.adoszam = vallalat.ADOSZAM;
             ny.nyomtatvanyinformacio.megjegyzes = Segedeszkoz.TeljesNev(aktualisSzemely, Segedeszkoz.NevTipus.Mostani);
             munkavallalo mv = new munkavallalo();
-            mv.nev = Ber.Eszkozok.Segedeszkoz.TeljesNev(aktualisSzemely, Ber.Eszkozok.Segedeszkoz.NevTipus.Mostani);
+            mv.nev = Segedeszkoz.TeljesNev(aktualisSzemely, Segedeszkoz.NevTipus.Mostani);
             mv.adoazonosito = aktualisSzemely.ADOAZON;
             ny.nyomtatvanyinformacio.Item = mv;
             // With KellHiba false, as every call in this class passes it, this check never adds an

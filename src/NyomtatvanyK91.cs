@@ -74,7 +74,7 @@ namespace Ber
             ny.nyomtatvanyinformacio.adozo.adoszam = vallalat.ADOSZAM;
             ny.nyomtatvanyinformacio.megjegyzes = Segedeszkoz.TeljesNev(aktualisSzemely, Segedeszkoz.NevTipus.Mostani);
             munkavallalo mv = new munkavallalo();
-            mv.nev = Ber.Eszkozok.Segedeszkoz.TeljesNev(aktualisSzemely, Ber.Eszkozok.Segedeszkoz.NevTipus.Mostani);
+            mv.nev = Segedeszkoz.TeljesNev(aktualisSzemely, Segedeszkoz.NevTipus.Mostani);
             mv.adoazonosito = aktualisSzemely.ADOAZON;
             ny.nyomtatvanyinformacio.Item = mv;
             // Every call in this class passes KellHiba false, so this check never adds an error.

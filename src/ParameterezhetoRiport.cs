@@ -299,7 +299,7 @@ namespace Ber
 
                                         // The country code is shown with its state name, or
                                         // followed by a space alone when the code is unknown.
-                                        var adat = Konstans.CSVReader.Orszag.FirstOrDefault(o => o.OrszagAzon == kod);
+                                        var adat = CSVReader.Orszag.FirstOrDefault(o => o.OrszagAzon == kod);
                                         Hozzaad(nev, String.Concat(kod, " ", (adat == null ? "" : adat.AllamNev)));
                                     }
                                     else

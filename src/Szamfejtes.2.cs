@@ -141,7 +141,7 @@ namespace Ber
             szDB.MegvaltozottMunkakepessegDatumtol = szDB.JOGVISZONY.MegvaltozottMunkakepessegDatumtol;
             szDB.MegvaltozottMunkakepessegDatumig = szDB.JOGVISZONY.MegvaltozottMunkakepessegDatumig;
             szDB.KozfoglalkoztatasiKedv = szDB.JOGVISZONY.KOZCELUFOGL ?? false;
-            szDB.SzochoTvCsokkKedv = szDB.JOGVISZONY.SzochoTvCsokkKedv ?? Allando.SzochoTvCsokkentettOsszeguKedvezmeny.Egyiksem;
+            szDB.SzochoTvCsokkKedv = szDB.JOGVISZONY.SzochoTvCsokkKedv ?? Allando.SzochoTvCsokkentettOsszeguKedvezmeny.Egyiksem_0;
             szDB.HozottEKHO = szDB.JOGVISZONY.SZEMELY.HozottEKHO ?? 0;
 
             szDB.SzocSzovetkezetTagja = szDB.JOGVISZONY.SzocSzovetkezetTagja ?? false;

@@ -27,14 +27,14 @@ namespace Ber
                     // For a sole trader, paused-activity days are left out of the reduction,
                     // except when the pause covers the whole payroll period or is treated as begun
                     // before 2024.
-                    if (szDB.SZTAVOL.Any(e => e.TAVOKAZ == (int)Allando.TavollettipusKodjai.VallalkozasSzuneteltetese_1000)
+                    if (szDB.SZTAVOL.Any(e => e.TAVOKAZ == Allando.EgyenVallSzunetTavolletAzon)
                         && EgyeniVallakozoEgeszSzamfejtesbenSzunetel == false
                         && EgyeniVallalkozoSzuneteltetese2024ElottKezdodott == false)
                     {
                         // Manually entered day counts take precedence over computed ones, matching
                         // the sum in EgyeniVallakozoEgeszSzamfejtesbenSzunetel.
                         var szunetNapok = szDB.SZTAVOL
-                       .Where(e => e.TAVOKAZ == (int)Allando.TavollettipusKodjai.VallalkozasSzuneteltetese_1000).Sum((ek) => ek.KeziNapokSzama ?? ek.NapokSzama);
+                       .Where(e => e.TAVOKAZ == Allando.EgyenVallSzunetTavolletAzon).Sum((ek) => ek.KeziNapokSzama ?? ek.NapokSzama);
 
                         decimal OsszesTavollet = OsszesTavolletNapokSzama() - szunetNapok;
                         // With no remaining absence and no overlap, the scaled minimum is kept
@@ -72,7 +72,7 @@ namespace Ber
                 // True only when the paused days add up exactly to the calendar days of the
                 // payroll period; a partly paused period returns false.
                 if (szDB.SZTAVOL
-                        .Where(e => e.TAVOKAZ == (int)Allando.TavollettipusKodjai.VallalkozasSzuneteltetese_1000)
+                        .Where(e => e.TAVOKAZ == Allando.EgyenVallSzunetTavolletAzon)
                         .Sum((ek) => ek.KeziNapokSzama ?? ek.NapokSzama)
                         == Segedeszkoz.NaptariNapokSzama(szDB.SzamfejtesKezdet, szDB.SzamfejtesVeg))
                 {
@@ -90,7 +90,7 @@ namespace Ber
                 // Merges all pause absences from this and earlier payroll months into continuous
                 // intervals, so a pause split across months counts as one.
                 var szunetOss = Segedeszkoz.TavolletekOsszefuzese(
-                        szDB.JOGVISZONY.SZAMFEJT.Where(s => s.IDOSZAK <= honap).SelectMany(sz => sz.SZTAVOL).Where(t => t.TAVOKAZ == (int)Allando.TavollettipusKodjai.VallalkozasSzuneteltetese_1000).ToList());
+                        szDB.JOGVISZONY.SZAMFEJT.Where(s => s.IDOSZAK <= honap).SelectMany(sz => sz.SZTAVOL).Where(t => t.TAVOKAZ == Allando.EgyenVallSzunetTavolletAzon).ToList());
                 // Only a single merged pause starting on 1 January 2025 is checked for a pre-2024
                 // origin; any other shape returns false.
                 if (szunetOss.Count == 1)
@@ -100,7 +100,7 @@ namespace Ber
                         // Newest previous-year pause first, so element 0 is the one that could run
                         // up to year end.
                         var elozoEviTavollettek = Segedeszkoz.ElozoeviNemFizetettTavolletekOsszefuzese(szDB.JOGVISZONY.ElozoTavollet
-                            .Where(t => t.TAVOK.TAVOKAZ == (int)Allando.TavollettipusKodjai.VallalkozasSzuneteltetese_1000).ToList())
+                            .Where(t => t.TAVOK.TAVOKAZ == Allando.EgyenVallSzunetTavolletAzon).ToList())
                             .OrderByDescending(t => t.DatumIg).ToList();
 
                         if (elozoEviTavollettek.Count > 0)
@@ -309,26 +309,26 @@ namespace Ber
 
                 if (tbEll.SZJATipus == (string)Allando.TBellSZJAKoteles.Igen1)//TB
                 {
-                    if (tbEll.KapcsolodoTavolletKod == (string)Allando.TavollettipusKodjai.Terhesseggondozasi_2)
+                    if (tbEll.KapcsolodoTavolletKod == Allando.CSEDTavolletKod)
                     { // terhességi
                         // Each taxable benefit gets a 15% tax advance, kept per benefit kind so
                         // the split can be reduced below.
                         szDB.TBEllatas_TGYESSZJAEloleg += tbEll.ELLATAS * ((decimal)15 / (decimal)100);
 
                     }
-                    else if (tbEll.KapcsolodoTavolletKod == (string)Allando.TavollettipusKodjai.Tappenzios_1)
+                    else if (tbEll.KapcsolodoTavolletKod == Allando.TPTavolletKod)
                     { // táppénz
                         szDB.TBEllatas_TappenzSZJAEloleg += tbEll.ELLATAS * ((decimal)15 / (decimal)100);
                     }
-                    else if (tbEll.KapcsolodoTavolletKod == (string)Allando.TavollettipusKodjai.Balesetitappenzios_7)
+                    else if (tbEll.KapcsolodoTavolletKod == Allando.GYAPTavolletKod)
                     { // minimum 100 %-al számított balesti táppénz
                         szDB.TBEllatas_TappenzSZJAEloleg += tbEll.ELLATAS * ((decimal)15 / (decimal)100);
                     }
-                    else if (tbEll.KapcsolodoTavolletKod == (string)Allando.TavollettipusKodjai.BaleseticsekelyOsszegTamogatasEseten_8)
+                    else if (tbEll.KapcsolodoTavolletKod == Allando.BTTavolletPKod)
                     { // baleseti táppénz, ahol az SZJA-alap csak a csekély összegű támogatási rész
                         szDB.TBEllatas_BTappenzSZJAEloleg += tbEll.ELLATAS * ((decimal)15 / (decimal)100);
                     }
-                    else if (tbEll.KapcsolodoTavolletKod == (string)Allando.TavollettipusKodjai.GYED_3)
+                    else if (tbEll.KapcsolodoTavolletKod == Allando.GYEDTavolletKod)
                     { // rendszeres gyed
                         szDB.TBEllatas_GYEDSZJAEloleg += tbEll.ELLATAS * ((decimal)15 / (decimal)100); ;
                     }

@@ -396,7 +396,7 @@ namespace Ber
         private static bool AlkalmazniKellMinimumJarAlapot(SZAMFEJT sz)
         {
             // Either of these absence types anywhere in the period removes the minimum base.
-            if (sz.SZTAVOL.Any(szt => szt.TAVOKAZ == (int)Allando.TavolletKazIrsz.Szabadsag3 || szt.TAVOKAZ == (int)Allando.TavolletKazIrsz.NapiTatIdo4))
+            if (sz.SZTAVOL.Any(szt => szt.TAVOKAZ == Allando.GYEDAzon || szt.TAVOKAZ == Allando.GYESAzon))
                 return false;
             return true;
         }
@@ -405,7 +405,7 @@ namespace Ber
             decimal MunkavegzesSaját = Allando.AlklamazottMinimumJArulekAlap(honap);
             if (!this.NincsTavollet())
             {
-                decimal ossztav = this.szDB.SZTAVOL.Where(s => s.FIZETETT == false && s.TAVOKAZ != (int)Allando.TavolletKazIrsz.Munkakozi2 && s.TAVOKAZ != 10).Sum(s => s.KeziNapokSzama ?? s.NapokSzama) ?? 0;
+                decimal ossztav = this.szDB.SZTAVOL.Where(s => s.FIZETETT == false && s.TAVOKAZ != Allando.CSEDAzon && s.TAVOKAZ != 10).Sum(s => s.KeziNapokSzama ?? s.NapokSzama) ?? 0;
                 ossztav += this.KiesoNapokSzama();
                 if (ossztav != 0)
                 {

@@ -24,14 +24,14 @@ namespace Ber
 			this.label = new System.Windows.Forms.Label();
 			this.tabControl = new System.Windows.Forms.TabControl();
 			this.adatokTabPage = new System.Windows.Forms.TabPage();
-			this.OsztalekelolegGroupBox = new BerGdi.GroupBoxControl();
-			this.OsztalekelolegAlapCalcBox = new global::BerGdi.CalcBox();
+			this.OsztalekelolegGroupBox = new Ber.GroupBoxControl();
+			this.OsztalekelolegAlapCalcBox = new global::Ber.CalcBox();
 			this.label8 = new System.Windows.Forms.Label();
-			this.OsztalekelolegAdoCalcBox = new global::BerGdi.CalcBox();
-			this.OsztalekelolegTargyeviAlapCalcBox = new global::BerGdi.CalcBox();
+			this.OsztalekelolegAdoCalcBox = new global::Ber.CalcBox();
+			this.OsztalekelolegTargyeviAlapCalcBox = new global::Ber.CalcBox();
 			this.OsztalekelolegAdoLabel3 = new System.Windows.Forms.Label();
 			this.OsztalekelolegAdoLabel = new System.Windows.Forms.Label();
-			this.OsztalekelolegTargyeviAdoCalcBox = new global::BerGdi.CalcBox();
+			this.OsztalekelolegTargyeviAdoCalcBox = new global::Ber.CalcBox();
 			this.OsztalekelolegAdoLabel2 = new System.Windows.Forms.Label();
 			this.TBEllatasokButton = new System.Windows.Forms.Button();
 			this.tbEllatasokTextBox = new System.Windows.Forms.TextBox();
@@ -41,27 +41,27 @@ namespace Ber
 			this.kltsHelyListaControl = new Ber.ListaUserControl();
 			this.KoltseghelyLabel = new System.Windows.Forms.Label();
 			this.EgyebNemPenzbeliLabel = new System.Windows.Forms.Label();
-			this.MashonnanHozotSzochjMagCalcBox = new global::BerGdi.CalcBox();
+			this.MashonnanHozotSzochjMagCalcBox = new global::Ber.CalcBox();
 			this.MashonnanHozotSzochjMagLabel = new System.Windows.Forms.Label();
 			this.tabForwardTextBox1 = new Ber.TabForwardTextBox();
-			this.SzerzodesGroupBox = new BerGdi.GroupBoxControl();
+			this.SzerzodesGroupBox = new Ber.GroupBoxControl();
 			this.tevTextBox = new System.Windows.Forms.TextBox();
 			this.label17 = new System.Windows.Forms.Label();
-			this.szerzDijAranyCalcBox = new global::BerGdi.CalcBox();
+			this.szerzDijAranyCalcBox = new global::Ber.CalcBox();
 			this.szerzDijAranyLabel = new System.Windows.Forms.Label();
 			this.label20 = new System.Windows.Forms.Label();
 			this.szerzodesDatumTextBox = new System.Windows.Forms.MaskedTextBox();
 			this.EgyebJuttatasokButton = new System.Windows.Forms.Button();
-			this.EUROsszegCalcBox = new global::BerGdi.CalcBox();
+			this.EUROsszegCalcBox = new global::Ber.CalcBox();
 			this.EUROsszegLabel = new System.Windows.Forms.Label();
-			this.EURArfolyamCalcBox = new global::BerGdi.CalcBox();
+			this.EURArfolyamCalcBox = new global::Ber.CalcBox();
 			this.EURArfolyamLabel = new System.Windows.Forms.Label();
-			this.EURNapCalcBox = new global::BerGdi.CalcBox();
+			this.EURNapCalcBox = new global::Ber.CalcBox();
 			this.EURNapLabel = new System.Windows.Forms.Label();
 			this.label13 = new System.Windows.Forms.Label();
-			this.AdoalapCalcBox = new global::BerGdi.CalcBox();
+			this.AdoalapCalcBox = new global::Ber.CalcBox();
 			this.AlapLabel = new System.Windows.Forms.Label();
-			this.BruttoJovedelemCalcBox = new global::BerGdi.CalcBox();
+			this.BruttoJovedelemCalcBox = new global::Ber.CalcBox();
 			this.OsszegLabel = new System.Windows.Forms.Label();
 			this.SzerzodesListaControl = new Ber.ListaUserControl();
 			this.label7 = new System.Windows.Forms.Label();
@@ -76,8 +76,8 @@ namespace Ber
 			this.EgyebJuttatasokListaControl = new Ber.ListaUserControl();
 			this.label1 = new System.Windows.Forms.Label();
 			this.LevonasokButton = new System.Windows.Forms.Button();
-			this.groupBox9 = new BerGdi.GroupBoxControl();
-			this.groupBox10 = new BerGdi.GroupBoxControl();
+			this.groupBox9 = new Ber.GroupBoxControl();
+			this.groupBox10 = new Ber.GroupBoxControl();
 			this.SzochjKIVANEMBerenkivuliOsszeg = new System.Windows.Forms.Label();
 			this.SzochjKIVANEMBerenkivuliOsszegStatikus = new System.Windows.Forms.Label();
 			this.SZOCHOKIVALabel = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace Ber
 			this.berenKivSZJALabelStatikus = new System.Windows.Forms.Label();
 			this.osszevonandoSzochjLabelStatikus = new System.Windows.Forms.Label();
 			this.osszevonandoSzochjLabel = new System.Windows.Forms.Label();
-			this.groupBox11 = new BerGdi.GroupBoxControl();
+			this.groupBox11 = new Ber.GroupBoxControl();
 			this.TbJarLabel = new System.Windows.Forms.Label();
 			this.TbJarLabelStatikus = new System.Windows.Forms.Label();
 			this.KedvezmenyekLabel = new System.Windows.Forms.Label();
@@ -127,7 +127,7 @@ namespace Ber
 			this.ModositottTabPage = new System.Windows.Forms.TabPage();
 			this.adatokModositasaControl = new Ber.CustomControls.AdatokModositasaControl();
 			this.MegseButton = new System.Windows.Forms.Button();
-			this.kifizetendoTextBox = new global::BerGdi.CalcBox();
+			this.kifizetendoTextBox = new global::Ber.CalcBox();
 			((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
 			this.tabControl.SuspendLayout();
 			this.adatokTabPage.SuspendLayout();
@@ -400,7 +400,7 @@ namespace Ber
 			this.OsztalekelolegGroupBox.HeaderColor = System.Drawing.SystemColors.Info;
 			this.OsztalekelolegGroupBox.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.OsztalekelolegGroupBox.HeaderMargin = new System.Drawing.Size(0, 0);
-			this.OsztalekelolegGroupBox.HeaderPosition = BerGdi.GroupBoxControl.HeaderPositioning.Left;
+			this.OsztalekelolegGroupBox.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
 			this.OsztalekelolegGroupBox.HeaderText = "Osztalékká vált osztalékelőleg";
 			this.OsztalekelolegGroupBox.Image = null;
 			this.OsztalekelolegGroupBox.ImageLocation = new System.Drawing.Point(4, 4);
@@ -416,7 +416,7 @@ namespace Ber
 			// OsztalekelolegAlapCalcBox
 			// 
 			this.OsztalekelolegAlapCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.OsztalekelolegAlapCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.OsztalekelolegAlapCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.OsztalekelolegAlapCalcBox.EgysegLathato = false;
 			this.OsztalekelolegAlapCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.OsztalekelolegAlapCalcBox.KeziModEngedelyezett = false;
@@ -462,7 +462,7 @@ namespace Ber
 			// OsztalekelolegAdoCalcBox
 			// 
 			this.OsztalekelolegAdoCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.OsztalekelolegAdoCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.OsztalekelolegAdoCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.OsztalekelolegAdoCalcBox.EgysegLathato = false;
 			this.OsztalekelolegAdoCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.OsztalekelolegAdoCalcBox.KeziModEngedelyezett = false;
@@ -497,7 +497,7 @@ namespace Ber
 			// OsztalekelolegTargyeviAlapCalcBox
 			// 
 			this.OsztalekelolegTargyeviAlapCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.OsztalekelolegTargyeviAlapCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.OsztalekelolegTargyeviAlapCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.OsztalekelolegTargyeviAlapCalcBox.EgysegLathato = false;
 			this.OsztalekelolegTargyeviAlapCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.OsztalekelolegTargyeviAlapCalcBox.KeziModEngedelyezett = false;
@@ -552,7 +552,7 @@ namespace Ber
 			// OsztalekelolegTargyeviAdoCalcBox
 			// 
 			this.OsztalekelolegTargyeviAdoCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.OsztalekelolegTargyeviAdoCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.OsztalekelolegTargyeviAdoCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.OsztalekelolegTargyeviAdoCalcBox.EgysegLathato = false;
 			this.OsztalekelolegTargyeviAdoCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.OsztalekelolegTargyeviAdoCalcBox.KeziModEngedelyezett = false;
@@ -700,7 +700,7 @@ namespace Ber
 			// MashonnanHozotSzochjMagCalcBox
 			// 
 			this.MashonnanHozotSzochjMagCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.MashonnanHozotSzochjMagCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.MashonnanHozotSzochjMagCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.MashonnanHozotSzochjMagCalcBox.EgysegLathato = false;
 			this.MashonnanHozotSzochjMagCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.MashonnanHozotSzochjMagCalcBox.KeziModEngedelyezett = false;
@@ -768,7 +768,7 @@ namespace Ber
 			this.SzerzodesGroupBox.HeaderColor = System.Drawing.Color.Black;
 			this.SzerzodesGroupBox.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.SzerzodesGroupBox.HeaderMargin = new System.Drawing.Size(0, 0);
-			this.SzerzodesGroupBox.HeaderPosition = BerGdi.GroupBoxControl.HeaderPositioning.Left;
+			this.SzerzodesGroupBox.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
 			this.SzerzodesGroupBox.HeaderText = "Adatok a felhasználási szerződéshez";
 			this.SzerzodesGroupBox.Image = null;
 			this.SzerzodesGroupBox.ImageLocation = new System.Drawing.Point(4, 4);
@@ -803,7 +803,7 @@ namespace Ber
 			// szerzDijAranyCalcBox
 			// 
 			this.szerzDijAranyCalcBox.BackColor = System.Drawing.SystemColors.Window;
-			this.szerzDijAranyCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Szazalek;
+			this.szerzDijAranyCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Szazalek;
 			this.szerzDijAranyCalcBox.EgysegLathato = true;
 			this.szerzDijAranyCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.szerzDijAranyCalcBox.KeziModEngedelyezett = false;
@@ -878,7 +878,7 @@ namespace Ber
 			// EUROsszegCalcBox
 			// 
 			this.EUROsszegCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.EUROsszegCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Euro;
+			this.EUROsszegCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Euro;
 			this.EUROsszegCalcBox.EgysegLathato = true;
 			this.EUROsszegCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.EUROsszegCalcBox.KeziModEngedelyezett = false;
@@ -922,7 +922,7 @@ namespace Ber
 			// EURArfolyamCalcBox
 			// 
 			this.EURArfolyamCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.EURArfolyamCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.EURArfolyamCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.EURArfolyamCalcBox.EgysegLathato = true;
 			this.EURArfolyamCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.EURArfolyamCalcBox.KeziModEngedelyezett = false;
@@ -966,7 +966,7 @@ namespace Ber
 			// EURNapCalcBox
 			// 
 			this.EURNapCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.EURNapCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.EURNapCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.EURNapCalcBox.EgysegLathato = false;
 			this.EURNapCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.EURNapCalcBox.KeziModEngedelyezett = false;
@@ -1019,7 +1019,7 @@ namespace Ber
 			// AdoalapCalcBox
 			// 
 			this.AdoalapCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.AdoalapCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.AdoalapCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.AdoalapCalcBox.EgysegLathato = false;
 			this.AdoalapCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.AdoalapCalcBox.KeziModEngedelyezett = true;
@@ -1061,7 +1061,7 @@ namespace Ber
 			// BruttoJovedelemCalcBox
 			// 
 			this.BruttoJovedelemCalcBox.BackColor = System.Drawing.Color.LightCyan;
-			this.BruttoJovedelemCalcBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.BruttoJovedelemCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.BruttoJovedelemCalcBox.EgysegLathato = false;
 			this.BruttoJovedelemCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.BruttoJovedelemCalcBox.KeziModEngedelyezett = true;
@@ -1266,7 +1266,7 @@ namespace Ber
 			this.groupBox9.HeaderColor = System.Drawing.Color.Black;
 			this.groupBox9.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.groupBox9.HeaderMargin = new System.Drawing.Size(0, 0);
-			this.groupBox9.HeaderPosition = BerGdi.GroupBoxControl.HeaderPositioning.Left;
+			this.groupBox9.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
 			this.groupBox9.HeaderText = "Eredmények";
 			this.groupBox9.Image = null;
 			this.groupBox9.ImageLocation = new System.Drawing.Point(4, 4);
@@ -1299,7 +1299,7 @@ namespace Ber
 			this.groupBox10.HeaderColor = System.Drawing.Color.Black;
 			this.groupBox10.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.groupBox10.HeaderMargin = new System.Drawing.Size(0, 0);
-			this.groupBox10.HeaderPosition = BerGdi.GroupBoxControl.HeaderPositioning.Center;
+			this.groupBox10.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Center;
 			this.groupBox10.HeaderText = "Céget terhelő adók, járulékok";
 			this.groupBox10.Image = null;
 			this.groupBox10.ImageLocation = new System.Drawing.Point(4, 4);
@@ -1471,7 +1471,7 @@ namespace Ber
 			this.groupBox11.HeaderColor = System.Drawing.Color.Black;
 			this.groupBox11.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.groupBox11.HeaderMargin = new System.Drawing.Size(0, 0);
-			this.groupBox11.HeaderPosition = BerGdi.GroupBoxControl.HeaderPositioning.Center;
+			this.groupBox11.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Center;
 			this.groupBox11.HeaderText = "Egyéni járulékok, adó, kedvezmények";
 			this.groupBox11.Image = null;
 			this.groupBox11.ImageLocation = new System.Drawing.Point(4, 4);
@@ -1858,7 +1858,7 @@ namespace Ber
 			// kifizetendoTextBox
 			// 
 			this.kifizetendoTextBox.BackColor = System.Drawing.Color.LightCyan;
-			this.kifizetendoTextBox.Egyseg = BerGdi.CalcBox.Mertekegyseg.Raldenor;
+			this.kifizetendoTextBox.Egyseg = Ber.CalcBox.Mertekegyseg.Raldenor;
 			this.kifizetendoTextBox.EgysegLathato = false;
 			this.kifizetendoTextBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.kifizetendoTextBox.KeziModEngedelyezett = false;

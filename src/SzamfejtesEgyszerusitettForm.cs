@@ -497,7 +497,7 @@ namespace Ber
             this.ClientSize = new System.Drawing.Size(1003, 663);
             this.Name = "SzamfejtesEgyszerusitettForm";
             this.Text = "SzamfejtesEgyszerusitettForm";
-            this.MegjelentEvent += new ClassExtensions.OsForm.MegjelentEventHandler(this.SzamfejtesEgyszerusitettForm_MegjelentEvent);
+            this.MegjelentEvent += new Ber.OsForm.MegjelentEventHandler(this.SzamfejtesEgyszerusitettForm_MegjelentEvent);
             this.adatokTabPage.ResumeLayout(false);
             this.adatokTabPage.PerformLayout();
             this.MaganszamelyGroupBox.ResumeLayout(false);

@@ -56,7 +56,7 @@ namespace Ber
         {
             decimal gonygyolitettEKHOAlap;
             {//Jelenlegi számfejtésen kívül
-                var szfej = Adatbazis.DB.AktualisSzamfejtesekSzemely(szDB.JOGVISZONY.SZEMELYAZ, (int)Allando.Idoszak.Honap, szDB.IDOSZAK);
+                var szfej = Adatbazis.DB.AktualisSzamfejtesekSzemely(szDB.JOGVISZONY.SZEMELYAZ, 1, szDB.IDOSZAK);
                 // Removes this payslip's own EKHO income from the month total, so only other
                 // payslips count and this one is not added in twice.
                 gonygyolitettEKHOAlap = (szfej.Sum(k => (decimal?)k.EKHOsJovedelem) ?? 0) - szDB.EKHOsJovedelem;

@@ -73,28 +73,28 @@ namespace Ber
             List<Reszlet> reszletek = new List<Reszlet>();
             // Periods recorded before this system took over; paternity, twin paternity and
             // parental leave all count.
-            foreach (ElozoTavollet et in jv.ElozoTavollet.Where(t => t.TavolletOKAzonosito == Allando.TavollétAzonosito.Apasagi || t.TavolletOKAzonosito == Allando.TavollétAzonosito.Apasagi_Ikerterhes || t.TavolletOKAzonosito == Allando.TavollétAzonosito.Szuloi))
+            foreach (ElozoTavollet et in jv.ElozoTavollet.Where(t => t.TavolletOKAzonosito == Allando.ApasagiSzabadsagAzon || t.TavolletOKAzonosito == Allando.ApasagiSzabadsag40SZAzon || t.TavolletOKAzonosito == Allando.SzuloiSzabadsagAzon))
             {
                 VanSzuloiSzabadsag = true;
                 Reszlet reszlet = new Reszlet();
-                reszlet.Tipus = (et.TavolletOKAzonosito == Allando.TavollétAzonosito.Szuloi ? "szülői szabadság" : "apasági szabadság");
+                reszlet.Tipus = (et.TavolletOKAzonosito == Allando.SzuloiSzabadsagAzon ? "szülői szabadság" : "apasági szabadság");
                 reszlet.Kezdete = et.DatumTol.toStringSpecHu(true);
                 reszlet.Vege = et.DatumIg.toStringSpecHu(true);
                 // A zero or missing day count prints as an empty cell rather than "0".
                 reszlet.Nap = (et.Napok.GetValueOrDefault() == 0 ? "" : et.Napok.toStringHu(0,2));
                 reszletek.Add(reszlet);
-                if (et.TavolletOKAzonosito == Allando.TavollétAzonosito.Apasagi || et.TavolletOKAzonosito == Allando.TavollétAzonosito.Apasagi_Ikerterhes)
+                if (et.TavolletOKAzonosito == Allando.ApasagiSzabadsagAzon || et.TavolletOKAzonosito == Allando.ApasagiSzabadsag40SZAzon)
                     szabApa += et.Napok.GetValueOrDefault();
                 else
                     szabSzuloi += et.Napok.GetValueOrDefault();
             }
             // Periods taken from this year's payroll runs; each run stores only day-of-month
             // bounds.
-            foreach (SZTAVOL st in jv.SZAMFEJT.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOKAZ == Allando.TavollétAzonosito.Apasagi || t.TAVOKAZ == Allando.TavollétAzonosito.Apasagi_Ikerterhes || t.TAVOKAZ == Allando.TavollétAzonosito.Szuloi))
+            foreach (SZTAVOL st in jv.SZAMFEJT.SelectMany(s => s.SZTAVOL).Where(t => t.TAVOKAZ == Allando.ApasagiSzabadsagAzon || t.TAVOKAZ == Allando.ApasagiSzabadsag40SZAzon || t.TAVOKAZ == Allando.SzuloiSzabadsagAzon))
             {
                 VanSzuloiSzabadsag = true;
                 Reszlet reszlet = new Reszlet();
-                reszlet.Tipus = (st.TAVOKAZ == Allando.TavollétAzonosito.Szuloi ? "szülői szabadság" : "apasági szabadság");
+                reszlet.Tipus = (st.TAVOKAZ == Allando.SzuloiSzabadsagAzon ? "szülői szabadság" : "apasági szabadság");
                 // Year comes from the current payroll year and month from the run's period, so TOL
                 // must be a valid day of that month or the DateTime constructor throws.
                 reszlet.Kezdete = new DateTime(Globalis.SzamfejtesiEvInt, st.SZAMFEJT.IDOSZAK, (int)st.TOL).toStringSpecHu(true);
@@ -103,7 +103,7 @@ namespace Ber
                 // totals below.
                 reszlet.Nap = ((st.KeziNapokSzama ?? st.NapokSzama) == 0 ? "" : (st.KeziNapokSzama ?? st.NapokSzama).toStringHu(0,2));
                 reszletek.Add(reszlet);
-                if (st.TAVOKAZ == Allando.TavollétAzonosito.Apasagi || st.TAVOKAZ == Allando.TavollétAzonosito.Apasagi_Ikerterhes)
+                if (st.TAVOKAZ == Allando.ApasagiSzabadsagAzon || st.TAVOKAZ == Allando.ApasagiSzabadsag40SZAzon)
                     szabApa += st.KeziNapokSzama ?? st.NapokSzama;
                 else
                     szabSzuloi += st.KeziNapokSzama ?? st.NapokSzama;

@@ -132,7 +132,7 @@ namespace Ber
                     Hozzaad("Törzsbér", (sz.KeziAlapBer ?? sz.AlapBer) + sz.TeljesitmenyBer);
                     Hozzaad("Teljesítménybér", sz.TeljesitmenyBer);
                     //apl táppénz és betegszabidijkorrekció nélkül
-                    Hozzaad("Fizetett távollétre járó díjazás", sz.SZTAVOL.Where(t => t.TAVOKAZ != Allando.TavollétAzonosito.Tappenz).Sum(t => t.KeziOsszeg ?? t.Osszeg).GetValueOrDefault());
+                    Hozzaad("Fizetett távollétre járó díjazás", sz.SZTAVOL.Where(t => t.TAVOKAZ != Allando.TappenzAzon).Sum(t => t.KeziOsszeg ?? t.Osszeg).GetValueOrDefault());
                     Hozzaad("Betegszabadság (munkavállalói)", sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz);
                     Hozzaad("Szocho (efo)", sz.EgyszerusitettKozteher);
                     foreach (var berpotlekTipus in osszesberpotlek)

@@ -395,7 +395,7 @@ namespace Ber.CustomControls
          this.ANYKHelyLabel = new System.Windows.Forms.Label();
          this.label3 = new System.Windows.Forms.Label();
          this.M2MBekuldesButton = new System.Windows.Forms.Button();
-         this.GridView = new Ber.CustomControls.GridViewControl();
+         this.GridView = new Ber.GridViewControl();
          this.TIPUS = new System.Windows.Forms.DataGridViewTextBoxColumn();
          this.UZENET = new System.Windows.Forms.DataGridViewTextBoxColumn();
          ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();

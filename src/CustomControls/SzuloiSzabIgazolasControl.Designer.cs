@@ -35,7 +35,7 @@ namespace Ber.CustomControls
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
       this.splitContainer = new System.Windows.Forms.SplitContainer();
-      this.GridView = new Ber.CustomControls.GridViewControl();
+      this.GridView = new Ber.GridViewControl();
       this.TAVOK = new System.Windows.Forms.DataGridViewComboBoxColumn();
       this.KEZDET = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.VEG = new System.Windows.Forms.DataGridViewTextBoxColumn();
