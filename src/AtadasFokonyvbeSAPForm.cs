@@ -242,10 +242,10 @@ namespace Ber
             {
                 log.Error("Hiba feladás közben!", ex);
                 MsgBox.Show(string.Format("Hiba a feladás közben!: {0}({1})", ex.Message, ex.InnerException != null ? ex.InnerException.Message : ""), "Hiba",
-                       Segedeszkoz.MsgButtons.OK,
-                       Segedeszkoz.MsgBoxIcon.Error,
+                       MsgButtons.OK,
+                       MsgBoxIcon.Error,
                        MessageBoxDefaultButton.Button1,
-                       Segedeszkoz.MsgBoxAnimateStyle.FadeIn, "", "", "");
+                       MsgBoxAnimateStyle.FadeIn, "", "", "");
                 return false;
             }
         }

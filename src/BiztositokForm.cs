@@ -161,7 +161,7 @@ namespace Ber
 
                 // Dictionary entries that map old codes to this insurer are removed in the same
                 // save, so no entry is left pointing at a deleted code.
-                foreach (var Kod in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == (int)Torzs.Biztosito && s.UjAzon == Azon).ToList())
+                foreach (var Kod in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == (int)Allando.TorzsTipus.Biztosito && s.UjAzon == Azon).ToList())
                 {
                     Adatbazis.DB.PellaLorBer.TorzsKodSzotar.DeleteObject(Kod);
                 }

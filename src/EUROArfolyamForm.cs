@@ -163,7 +163,7 @@ namespace Ber
         return;
       }
 
-      if (MsgBox.Show("Biztosan törli?", "Törlés", MsgButtons.YesNo, MsgBoxIcon.Question, MsgBoxDefaultButton.Button2) != MsgBoxDialogResult.Yes)
+      if (MsgBox.Show("Biztosan törli?", "Törlés", MsgButtons.YesNo, MsgBoxIcon.Question, MessageBoxDefaultButton.Button2) != MsgBoxDialogResult.Yes)
       {
         return;
       }
@@ -184,7 +184,7 @@ namespace Ber
 
     private void MNBLetoltButton_Click(object sender, EventArgs e)
     {
-      if (MsgBox.Kerdes("A program törli a tábla összes elemét és letölti év elejétől az MNB adatbázisából, a művelet 1-2 percig tarthat. Folytatja?", "Kérdés", MsgBoxDefaultButton.Button2) == MsgBoxDialogResult.No) return;
+      if (MsgBox.Kerdes("A program törli a tábla összes elemét és letölti év elejétől az MNB adatbázisából, a művelet 1-2 percig tarthat. Folytatja?", "Kérdés", MessageBoxDefaultButton.Button2) == MsgBoxDialogResult.No) return;
 
       Cursor = Cursors.WaitCursor;
       // Lets the wait cursor appear before the blocking service call.

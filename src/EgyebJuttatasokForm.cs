@@ -172,7 +172,7 @@ namespace Ber
                 Adatbazis.DB.PellaLorBer.EGYEBJUT.DeleteObject(egyebjut);
                 // The code-mapping rows whose new id points at the deleted entry are removed in
                 // the same save, so a failed save leaves them in place too.
-                foreach (TorzsKodSzotar torzsKodSzotar in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == (int)TorzsTipus.EgyebJut && s.UjAzon == egyebAzon).ToList())
+                foreach (TorzsKodSzotar torzsKodSzotar in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == (int)Allando.TorzsTipus.EgyebJuttatas && s.UjAzon == egyebAzon).ToList())
                 {
                     Adatbazis.DB.PellaLorBer.TorzsKodSzotar.DeleteObject(torzsKodSzotar);
                 }

@@ -133,7 +133,7 @@ namespace Ber
                 Adatbazis.DB.PellaLorBer.NemRend.DeleteObject(torlendoNemrend);
 
                 //Rejtett kodszótár Nemrendszeresek Torzstipussal
-                foreach (var torlendo in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == TorzsKodSzotar.TorzsTipusok.NEMREND && s.UjAzon == nemrendAzon).ToList())
+                foreach (var torlendo in Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == (int)Allando.TorzsTipus.NemRendszeresJovedelem && s.UjAzon == nemrendAzon).ToList())
                 {
                     Adatbazis.DB.PellaLorBer.TorzsKodSzotar.DeleteObject(torlendo);
                 }

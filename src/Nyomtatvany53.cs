@@ -849,7 +849,7 @@ namespace Ber
                 // employment record. With no such record, EltartottiJogviszony is null.
                 foreach (SZAMFEJT sz in Adatbazis.DB.AktualisSzamfejtesekJogviszony(EltartottiJogviszony.JOGAZON, 1, 12, false))
                 {
-                    Szamfejtes.Szamfejtes.CsaladiKedvezmenyMaximuma(out decimal maximumHavi, sz);
+                    Szamfejtes.CsaladiKedvezmenyMaximuma(out decimal maximumHavi, sz);
                     ret += maximumHavi;
                 }
                 return ret;

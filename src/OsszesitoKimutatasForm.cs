@@ -155,7 +155,7 @@ namespace Ber
                 AdatGridView.Rows[ujSor].Tag = sor.Azonosito;
             }
 
-            if (Szamfejtes.Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
+            if (Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
             {
                 foreach (var sor in kontirelemek2)
                 {
@@ -679,7 +679,7 @@ namespace Ber
 
                 // Only one of the two contribution rows is filled, depending on the company's tax
                 // regime. The other one keeps its value.
-                if (Szamfejtes.Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
+                if (Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
                 {
                     sor = AdatGridView.FindRowTag("i_KIVAtfon");
                     if (sor != null)
@@ -711,7 +711,7 @@ namespace Ber
                     sor.Cells[mezo.OwningColumn.Index].Value = (ertek * 1.18m * 0.15m).toStringHu(0);
                 }
 
-                if (Szamfejtes.Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
+                if (Szamfejtes.KIVASzerintAdozik(Adatbazis.DB.vallalat))
                 {
                     sor = AdatGridView.FindRowTag("i_repiSZ1KIVA");
                     if (sor != null)

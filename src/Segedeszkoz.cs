@@ -1165,7 +1165,7 @@ namespace Ber
             Elozo
         }
 
-        public static string TeljesNev(SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
+        public static string TeljesNev(this SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
         {
             string result = "";
             if (sz == null)
@@ -1227,7 +1227,7 @@ namespace Ber
             return result.Trim();
         }
 
-        public static string TeljesCim(VALLAL v)
+        public static string TeljesCim(this VALLAL v)
         {
             if (v == null)
             {
@@ -1287,7 +1287,7 @@ namespace Ber
                     (v.LAJTO == "" ? "" : v.LAJTO)).Trim();
         }
 
-        public static string TeljesCim(SZEMELY sz)
+        public static string TeljesCim(this SZEMELY sz)
         {
             if (sz == null)
             {

@@ -194,7 +194,7 @@ namespace Ber
                 // once.
                 Adatbazis.DB.PellaLorBer.TBELLATAS.DeleteObject(_tbellatas);
                 foreach (TorzsKodSzotar tks in (from s in Adatbazis.DB.PellaLorBer.TorzsKodSzotar
-                                 where s.TorzsTipus == (int)Segedeszkoz.TorzsTipusok.TBELLATAS && s.UjAzon == tbellAzon
+                                 where s.TorzsTipus == (int)Allando.TorzsTipus.TBellatas && s.UjAzon == tbellAzon
                                  select s).ToList())
                 {
                     Adatbazis.DB.PellaLorBer.TorzsKodSzotar.DeleteObject(tks);

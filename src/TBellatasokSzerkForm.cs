@@ -78,7 +78,7 @@ namespace Ber
                 tBEllatas = Adatbazis.DB.DbGalnoDor.TBELLATAS.FirstOrDefault(t => t.ELLAZON == AktualisTBEllatasAzon);
                 if (tBEllatas == null)
                 {
-                    MsgBox.Show("Az adatbázisban a kért objektum nem található!", "Hiba!", MsgBox.MsgButtons.OK, MsgBox.MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBox.MsgBoxAnimateStyle.FadeIn);
+                    MsgBox.Show("Az adatbázisban a kért objektum nem található!", "Hiba!", MsgButtons.OK, MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn);
                     return false;
                 }
                 kodTextBox.Enabled = false;
@@ -152,7 +152,7 @@ namespace Ber
             }
             catch (Exception ex)
             {
-                MsgBox.Show(string.Format("Hiba a mentés közben: {0}({1})", ex.Message, ex.InnerException != null ? ex.InnerException.Message : ""), "Hiba", MsgBox.MsgButtons.OK, MsgBox.MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBox.MsgBoxAnimateStyle.FadeIn);
+                MsgBox.Show(string.Format("Hiba a mentés közben: {0}({1})", ex.Message, ex.InnerException != null ? ex.InnerException.Message : ""), "Hiba", MsgButtons.OK, MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn);
                 return false;
             }
             return true;
@@ -167,7 +167,7 @@ namespace Ber
             bool b1 = Adatbazis.DB.DbGalnoDor.JOGTBELL.Any(h => h.ELLAZON == tBEllatas.ELLAZON && h.JOGVISZONY.SZEMELY.VALLAL.VAzon != Globalis.AktualisVAzon);
             bool b2 = Adatbazis.DB.DbGalnoDor.SZTBEL.Any(h => h.ELLAZON == tBEllatas.ELLAZON && h.SZAMFEJT.JOGVISZONY.SZEMELY.VALLAL.VAzon != Globalis.AktualisVAzon);
 
-            if ((b1 || b2) && MsgBox.Show("Erre az elemre már van aktív hivatkozás. Ha megváltoztatja, a változás minden erre hivatkozó tételt érint! Meg kívánja változtatni?", "Figyelem", MsgBox.MsgButtons.YesNo, MsgBox.MsgBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MsgBox.MsgBoxAnimateStyle.FadeIn) == MsgBox.MsgBoxDialogResult.No) return;
+            if ((b1 || b2) && MsgBox.Show("Erre az elemre már van aktív hivatkozás. Ha megváltoztatja, a változás minden erre hivatkozó tételt érint! Meg kívánja változtatni?", "Figyelem", MsgButtons.YesNo, MsgBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn) == MsgBoxDialogResult.No) return;
 
             ValidateChildren();
             Control hibasKontrol;
@@ -188,7 +188,7 @@ namespace Ber
 
         private void MegseButton_Click(object sender, EventArgs e)
         {
-            if (MsgBox.Show("Kilép mentés nélkül?", "Kilépés", MsgBox.MsgButtons.YesNo, MsgBox.MsgBoxIcon.Question, MessageBoxDefaultButton.Button2, MsgBox.MsgBoxAnimateStyle.FadeIn) == MsgBox.MsgBoxDialogResult.No) return;
+            if (MsgBox.Show("Kilép mentés nélkül?", "Kilépés", MsgButtons.YesNo, MsgBoxIcon.Question, MessageBoxDefaultButton.Button2, MsgBoxAnimateStyle.FadeIn) == MsgBoxDialogResult.No) return;
             // A record created by this dialog is still in the Added state. Detaching it keeps a
             // later SaveDB from inserting an empty row.
             if (tBEllatas != null && tBEllatas.EntityState == EntityState.Added)

@@ -51,7 +51,7 @@ namespace Ber.CustomControls
             this.NyilModdatum = new System.Windows.Forms.MaskedTextBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.alPanel = new System.Windows.Forms.Panel();
-            this.CsaladiKedvErvenyesitesModjaLista = new Ber.CustomControls.ListaUserControl();
+            this.CsaladiKedvErvenyesitesModjaLista = new Ber.ListaUserControl();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.NyilBekovdatum = new System.Windows.Forms.MaskedTextBox();

@@ -135,4 +135,56 @@ public class formChapter
         }
     }
 }
+
+[System.SerializableAttribute()]
+[XmlType(AnonymousType = true, Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class formKeys
+{
+    public elementType element { get; set; }
+}
+
+[System.SerializableAttribute()]
+[XmlType(AnonymousType = true, Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class formTemplateKeys
+{
+    public elementType element { get; set; }
+}
+
+/// <summary>A key of the form: &lt;element&gt;&lt;name/&gt;&lt;value/&gt;&lt;/element&gt;.</summary>
+[System.SerializableAttribute()]
+[XmlType(Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class elementType
+{
+    public string name { get; set; }
+
+    public string value { get; set; }
+}
+
+/// <summary>One field of a chapter or table row: &lt;data&gt;&lt;identifier/&gt;&lt;value/&gt;&lt;/data&gt;.</summary>
+[System.SerializableAttribute()]
+[XmlType(Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class dataType
+{
+    public string identifier { get; set; }
+
+    public string value { get; set; }
+}
+
+[System.SerializableAttribute()]
+[XmlType(AnonymousType = true, Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class formChapterTable
+{
+    public string identifier { get; set; }
+
+    [XmlElement("row")]
+    public formChapterTableRow[] row { get; set; }
+}
+
+[System.SerializableAttribute()]
+[XmlType(AnonymousType = true, Namespace = "http://iform-html.kdiv.hu/schemas/form")]
+public class formChapterTableRow
+{
+    [XmlElement("data")]
+    public dataType[] data { get; set; }
+}
 }

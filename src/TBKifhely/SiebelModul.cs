@@ -1633,4 +1633,24 @@ namespace Ber.TBKifhely
             }
         }
     }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.siebel.com/xml/MAK%20Int%20IOB%20Payment%20Office%20Reporting")]
+    public class ListOfMakIntIobPaymentOfficeReporting
+    {
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable = false)]
+        public Contact[] ListOfContact { get; set; }
+    }
+
+    /// <summary>The payee's bank account, split into its three eight-digit groups.</summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.siebel.com/xml/MAK%20Int%20IOB%20Payment%20Office%20Reporting")]
+    public class RecPersonalPaymentProfile
+    {
+        public string AccountNr1 { get; set; }
+
+        public string AccountNr2 { get; set; }
+
+        public string AccountNr3 { get; set; }
+    }
 }

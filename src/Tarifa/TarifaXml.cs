@@ -42,4 +42,16 @@ namespace Ber.Tarifa {
             }
         }
     }
+
+    /// <summary>One value of the tariff file: &lt;field name="..."&gt;value&lt;/field&gt;.</summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/tarifa")]
+    public class field {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name { get; set; }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
 }
