@@ -232,12 +232,12 @@ namespace Ber
                                 SZAMFEJT szFej = Adatbazis.DB.PellaLorBer.SZAMFEJT.FirstOrDefault(sz => sz.SZAMFAZON == (int)sor.Tag);
                                
                                 RiportAlap r = tipus == Szamfejtes.Tipus.Egyeb || tipus == Szamfejtes.Tipus.Egyszerusitett
-                                    ? new RiportKeretVallalati(BerlapRiport.f("JÖVEDELEM ELSZÁMOLÁS", BerlapNyelv), null, null, false, BerlapNyelv, true)
-                                    : (RiportAlap)new RiportKeretVallalati(BerlapRiport.f("Bérlap", BerlapNyelv), null, null, false, BerlapNyelv, true);
+                                    ? new RiportKeretVallalati(BerlapRiport.S("JÖVEDELEM ELSZÁMOLÁS", BerlapNyelv), null, null, false, BerlapNyelv, true)
+                                    : (RiportAlap)new RiportKeretVallalati(BerlapRiport.S("Bérlap", BerlapNyelv), null, null, false, BerlapNyelv, true);
                                 r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("DatumEltuntet", "True"));
-                                r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("ExtraString", BerlapRiport.f("Adószám: ", BerlapNyelv) + Segedeszkoz.AdoszamFormazasa(Adatbazis.DB.vallalat.ADOSZAM) + ""));
+                                r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("ExtraString", BerlapRiport.S("Adószám: ", BerlapNyelv) + Segedeszkoz.AdoszamFormazasa(Adatbazis.DB.vallalat.ADOSZAM) + ""));
                                 r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("ExtraString2", Segedeszkoz.TeljesNev(szFej)));
-                                r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("ExtraString3", BerlapRiport.f("Adóazonosító: ", BerlapNyelv) + szFej.Adoazonosito));
+                                r.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("ExtraString3", BerlapRiport.S("Adóazonosító: ", BerlapNyelv) + szFej.Adoazonosito));
 
                                 BerlapRiport rr = new BerlapRiport(szFej.SZAMFAZON, tipus, kifnapDatum, BerlapNyelv, TelepulesNelkul, Felosztassal);
                                 rr.LatszikSzabadsag = szabadsagokNelkul;

@@ -39,9 +39,9 @@ namespace Ber
 
             // The three I/N choices start from the shared settings; copy defaults to "I" and
             // password to "N" when unset, and small PDF is "I" only for the Kicsi1 size.
-            EMailMasolatChBox.Text = KozosParameter.Lekerdez(KozosParameter.Parameterek.EMailMasolatCegnek) ?? "I";
-            JelszoChBox.Text = KozosParameter.Lekerdez(KozosParameter.Parameterek.EMailBerlapTitkositas) ?? "N";
-            PdfMereteChBox.Text = KozosParameter.Lekerdez(KozosParameter.Parameterek.PDFMeret) == Allando.PDFMeret.Kicsi1 ? "I" : "N";
+            EMailMasolatChBox.Text = KozosParameter.Lekerdez("EMailMasolatCegnek") ?? "I";
+            JelszoChBox.Text = KozosParameter.Lekerdez("EMailBerlapTitkositas") ?? "N";
+            PdfMereteChBox.Text = KozosParameter.Lekerdez("PDFMeret") == Allando.PDFMeret.Kicsi1 ? "I" : "N";
 
             ActiveControl = GridView;
         }
@@ -236,21 +236,11 @@ namespace Ber
 
                             // e-mail aláírás név opciók
                             string alairasNev = "";
-                            switch (KozosParameter.Lekerdez(KozosParameter.Parameterek.EMailFeladoTipus))
-                            {
-                                case Allando.EMailFeladoAlairasTipus.Felado_vallalat:
-                                    alairasNev = DB.vallalat.VNEV;
-                                    break;
-                                case Allando.EMailFeladoAlairasTipus.Felado_ugyintezo:
-                                    alairasNev = DB.vallalat.UGYINT;
-                                    break;
-                                case Allando.EMailFeladoAlairasTipus.Felado_fix:
-                                    alairasNev = "Bérszámfejtés";
-                                    break;
-                                default:
-                                    break;
-                            }
-                            string aLablec = KozosParameter.Lekerdez(KozosParameter.Parameterek.EMailLablec); ;
+                            string feladoTipus = KozosParameter.Lekerdez("EMailFeladoTipus");
+                            if (feladoTipus == Allando.EMailFeladoAlairasTipus.Felado_vallalat) alairasNev = DB.vallalat.VNEV;
+                            else if (feladoTipus == Allando.EMailFeladoAlairasTipus.Felado_ugyintezo) alairasNev = DB.vallalat.UGYINT;
+                            else if (feladoTipus == Allando.EMailFeladoAlairasTipus.Felado_fix) alairasNev = "Bérszámfejtés";
+                            string aLablec = KozosParameter.Lekerdez("EMailLablec"); ;
                             // A non-empty footer gets a leading newline and loses trailing
                             // whitespace so it starts on its own line under the signature name in
                             // the body.
@@ -260,7 +250,7 @@ namespace Ber
                             }
 
 
-                            mail = new MailMessage($"{KozosParameter.Lekerdez(KozosParameter.Parameterek.SMTPFeladoNev)} {KozosParameter.Lekerdez(KozosParameter.Parameterek.SMTPFeladoCim, true)}",
+                            mail = new MailMessage($"{KozosParameter.Lekerdez("SMTPFeladoNev")} {KozosParameter.Lekerdez("SMTPFeladoCim", true)}",
                                 sendTo,
                                 string.Format(TARGY,
                                 Globalis.SzamfejtesiEvInt, DB.vallalat.VNEV, Segedeszkoz.TeljesNev(viszony.SZEMELY, Segedeszkoz.NevTipus.Mostani)),
@@ -288,7 +278,7 @@ namespace Ber
                             // The pause between mails comes from the EMailIntervallum setting in
                             // milliseconds; a missing setting means no pause, and a non-numeric
                             // value throws and ends the run through the catch below.
-                            System.Threading.Thread.Sleep(int.Parse(KozosParameter.Lekerdez(KozosParameter.Parameterek.EMailIntervallum) ?? "0"));
+                            System.Threading.Thread.Sleep(int.Parse(KozosParameter.Lekerdez("EMailIntervallum") ?? "0"));
                         }
 
                         // Scrolls the grid so the row just sent stays in view while the run goes
@@ -319,7 +309,7 @@ namespace Ber
             }
 
             // The password choice is stored whether the run succeeded, failed or was cancelled.
-            KozosParameter.Elment(KozosParameter.Parameterek.EMailBerlapTitkositas, JelszoChBox.Text);
+            KozosParameter.Elment("EMailBerlapTitkositas", JelszoChBox.Text);
 
             Program.foForm.progressBar.Visible = false;
             Cursor = Cursors.Default;

@@ -321,7 +321,7 @@ namespace Ber
       {
         // The export branch appears in test mode or with the special licence, but never for
         // report-only users.
-        if ( Program.TestMod || Globalis.Tulajdonos.VanEngedely(Globalis.Tulajdonos.SPECENG_VTSoft_UNIT4_Abacus_export))
+        if ( Program.TestMod || Globalis.Tulajdonos.VanEngedely(Globalis.Tulajdonos.SPECENG_LandaDex_UNIT4_Abacus_export))
         {
           PalyaoLevelek = UjNode(PluszAgak, "Átadás").Nodes;
           UjNode(PalyaoLevelek, "UNIT4");

@@ -49,7 +49,7 @@ namespace Ber
 
             AdatokBetoltese();
 
-            if (Program.TestMod || Globalis.Tulajdonos.VanEngedely(Globalis.Tulajdonos.SPECENG_VTSoft_UNIT4_Abacus_export))
+            if (Program.TestMod || Globalis.Tulajdonos.VanEngedely(Globalis.Tulajdonos.SPECENG_LandaDex_UNIT4_Abacus_export))
                 VTSoftExportButton.Visible = true;
             else
                 VTSoftExportButton.Visible = false;

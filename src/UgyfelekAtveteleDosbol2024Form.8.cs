@@ -311,7 +311,7 @@ namespace Ber
                     eltart.ELTARTAZ = item.ELTARTAZ;
                     if (csaladiPotlekTudhato)
                     {
-                        eltart.Tipus = eltartottKodokCache[eltart.ELTARTAZ][(int)Eltartottak.TudCsaladiPotlek];
+                        eltart.Tipus = eltartottKodokCache[eltart.ELTARTAZ][eltart.Honap - 1];
                     }
                     else
                         eltart.Tipus = Allando.EltartottTipus.NemSzamit0;

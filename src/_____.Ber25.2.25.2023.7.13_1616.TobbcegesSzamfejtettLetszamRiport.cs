@@ -99,7 +99,7 @@ namespace Ber
                     {
                         sor.Alkalmazott = adat.Darab;
                     }
-                    else if (Szamfejtes.TipusJellegbol(adat.FogJel) == Szamfejtes.Tipus.Vallakozo)
+                    else if (Szamfejtes.TipusJellegbol(adat.FogJel) == Szamfejtes.Tipus.Vallalkozo)
                     {
                         sor.Vallakozo = adat.Darab;
                     }
