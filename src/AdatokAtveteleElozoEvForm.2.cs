@@ -54,7 +54,7 @@ namespace Ber
                         Adatbazis.DB.PellaLorBer.AddToVALLAL(ujVallalat);
                         // The company is saved at once so that its key exists before dependent
                         // rows and the clone at line 125 refer to it.
-                        Adatbazis.DB.SaveDB(adatkittoltes: false, logHiba: true);
+                        Adatbazis.DB.SaveDB(KellUzenet: false, KellLog: true);
 
                         foreach (var egyebJutE in elozoEviDB.EGYEBJUT.Where(v => v.VAzon == ujVallalat.VAzon))
                         {
@@ -254,7 +254,7 @@ namespace Ber
                             ujVallalat.KTGHELY.Add(SorMasolasa(koltsegHely, Type.GetType("Ber.KTGHELY"), false) as KTGHELY);
                         }
 
-                        Adatbazis.DB.SaveDB(adatkittoltes: false, logHiba: false);
+                        Adatbazis.DB.SaveDB(KellUzenet: false, KellLog: false);
 
                         // Költséghelyek párosítása.
                         foreach (var koltsegHely in vallalat.KTGHELY)
@@ -488,7 +488,7 @@ namespace Ber
 
                                     // The actual entitlement must be computed after SZABELEV is
                                     // set, because it uses that value as the carried-over amount.
-                                    ujJ.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(ujJ, szabalap: ujJ.ALAPSZAB, gySzab: ujJ.SZABGYER, egyebszabösszesen: ujJ.SzabadsagEgyebAranyositando, tenyleges: ujJ.SZABELEV, egyébSzab: ujJ.SZABEGY, belépés: ujJ.BELEPES, kilépés: ujJ.KILEPES);
+                                    ujJ.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(ujJ, ujJ.ALAPSZAB, ujJ.SZABGYER, ujJ.SzabadsagEgyebAranyositando, ujJ.SZABELEV, ujJ.SZABEGY, ujJ.BELEPES, ujJ.KILEPES);
                                     // Paternity and parental leave are not floored at zero, unlike
                                     // SZABELEV.
                                     ujJ.SzabadsagApasagi = (jogviszony.SzabadsagApasagi ?? 0) - OsszesKivettApasagiSzabadsag(jogviszony, szamfejtesek);
@@ -766,7 +766,7 @@ namespace Ber
                                 // This save must run before the remap below. The new ELTARTOTT
                                 // rows only get their current-year ELTARTAZ keys once they are
                                 // saved.
-                                Adatbazis.DB.SaveDB(adatkittoltes: false, logHiba: false);
+                                Adatbazis.DB.SaveDB(KellUzenet: false, KellLog: false);
                                 foreach (var jtb in ujJ.JOGTBELL)
                                 {
                                     if (jtb.ELTARTAZ != null)
@@ -803,7 +803,7 @@ namespace Ber
                             }
                             // This saves after each employment so that the lookup in
                             // IdeiJogviszonyMeghatrozasa sees the rows just added.
-                            Adatbazis.DB.SaveDB(adatkittoltes: false, logHiba: false);
+                            Adatbazis.DB.SaveDB(KellUzenet: false, KellLog: false);
                             if (szamfejtesAdatokat)
                             {
                                 // When the master data was not copied, the employment already
@@ -833,7 +833,7 @@ namespace Ber
                                             ujJ.SZABELEV = decimal.Zero;
                                         }
 
-                                        ujJ.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(ujJ, szabalap: ujJ.ALAPSZAB, gySzab: ujJ.SZABGYER, egyebszabösszesen: ujJ.SzabadsagEgyebAranyositando, tenyleges: ujJ.SZABELEV, egyébSzab: ujJ.SZABEGY, belépés: ujJ.BELEPES, kilépés: ujJ.KILEPES);
+                                        ujJ.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(ujJ, ujJ.ALAPSZAB, ujJ.SZABGYER, ujJ.SzabadsagEgyebAranyositando, ujJ.SZABELEV, ujJ.SZABEGY, ujJ.BELEPES, ujJ.KILEPES);
                                         ujJ.SzabadsagApasagi = (jogviszony.SzabadsagApasagi ?? 0) - OsszesKivettApasagiSzabadsag(jogviszony, szamfejtesek);
                                         ujJ.SzabadsagSzuloi = (jogviszony.SzabadsagSzuloi ?? 0) - OsszesKivettSzuloiSzabadsag(jogviszony, szamfejtesek);
 
@@ -862,7 +862,7 @@ namespace Ber
                     Program.foForm.InfoSav = "";
                     // A single final save and commit cover the whole import. Any exception before
                     // this point rolls back every company row, person and employment created.
-                    Adatbazis.DB.SaveDB(adatkittoltes: false, logHiba: true);
+                    Adatbazis.DB.SaveDB(KellUzenet: false, KellLog: true);
                     tranzakcio.Commit();
                 }
                 catch (Exception ex)

@@ -416,8 +416,9 @@ namespace Ber
             }
         }
 
-        private void Uzenet(string uzenet, bool kritikus = false)
+        private void Uzenet(string uzenet, bool kritikus = false, bool logba = true)
         {
+            if (logba) log.Info(uzenet);
             // Each message scrolls into view and the UI is pumped, so progress is visible during
             // long synchronous work. Critical messages are shown in red.
             int rowIndex = HibaGridView.Rows.Add(uzenet);

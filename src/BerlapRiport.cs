@@ -393,7 +393,7 @@ namespace Ber
                 {
                     Nev = S(nr.NemRend.NEMRNEV, Allando.TorzsTipus.NemRendszeresJovedelem),
                     Osszeg = nr.KeziOsszeg ?? nr.OSSZEG,
-                    NapHonap = (nr.NAPOK).toStringHu(decDigit: 2)
+                    NapHonap = (nr.NAPOK).toStringHu(tizedesjegy: 2)
                 });
             }
             rs7.Value = nemrendszeres;
@@ -428,11 +428,11 @@ namespace Ber
                 // when Oraszam is null and "óra" otherwise, but the number printed is always NAP.
                 if (sej.EURO != null && sej.EURO != 0)
                 {
-                    megj = "(" + (sej.NAP ?? 0).toStringHu(decDigit: 2) + (sej.Oraszam == null ? " " + S("nap", null) + ",  " : " " + S("óra", null) + ",  ") + (sej.EURO ?? 0).ToString("F2") + " EUR  ,  " + (sej.ARFOLYAM ?? 0).ToString("F2") + " " + S("Ft", null) + "/EUR)";
+                    megj = "(" + (sej.NAP ?? 0).toStringHu(tizedesjegy: 2) + (sej.Oraszam == null ? " " + S("nap", null) + ",  " : " " + S("óra", null) + ",  ") + (sej.EURO ?? 0).ToString("F2") + " EUR  ,  " + (sej.ARFOLYAM ?? 0).ToString("F2") + " " + S("Ft", null) + "/EUR)";
                 }
                 else if (sej.NAP != null && sej.NAP != 0)
                 {
-                    megj = "(" + (sej.NAP ?? 0).toStringHu(decDigit: 2) + (sej.Oraszam == null ? " " + S("nap", null) + ")" : " " + S("óra", null) + ")");
+                    megj = "(" + (sej.NAP ?? 0).toStringHu(tizedesjegy: 2) + (sej.Oraszam == null ? " " + S("nap", null) + ")" : " " + S("óra", null) + ")");
                 }
 
                 egyebjuttatas.Add(new
@@ -595,7 +595,7 @@ namespace Ber
 
                         // Remaining hours are total minus completed. This becomes negative when
                         // more hours have been completed than the frame requires.
-                        ret = S("Munkaidőkeret (", null) + idoTartam + S(". hó) órái: ", null) + S("összes teljesítendő ",null) + osszesOra.toStringHu(decDigit: 2) + S(", eddig teljesített ",null) + eddigOra.toStringHu(decDigit: 2) + S(", még teljesítendő ",null) + (osszesOra - eddigOra).toStringHu(decDigit: 2) + ".";
+                        ret = S("Munkaidőkeret (", null) + idoTartam + S(". hó) órái: ", null) + S("összes teljesítendő ",null) + osszesOra.toStringHu(tizedesjegy: 2) + S(", eddig teljesített ",null) + eddigOra.toStringHu(tizedesjegy: 2) + S(", még teljesítendő ",null) + (osszesOra - eddigOra).toStringHu(tizedesjegy: 2) + ".";
                     }
                 }
             }
@@ -621,7 +621,7 @@ namespace Ber
                     munkaltatoi.Add(new
                     {
                         Nev = S("Szociális hozzájárulási adó:", null),
-                        Megjegyzes = new decimal(17.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                        Megjegyzes = new decimal(17.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                         Alap = sz.SzocHoAdoAlap,
                         Osszeg = sz.SzocHoAdoAlap * Allando.SzocialHozzajarulasiAdoSzazalekH(1) / 100
                     });
@@ -631,7 +631,7 @@ namespace Ber
                     munkaltatoi.Add(new
                     {
                         Nev = S("Szociális hozzájárulási adó:", null),
-                        Megjegyzes = (Allando.SzocialHozzajarulasiAdoSzazalekH(sz.IDOSZAK)).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                        Megjegyzes = (Allando.SzocialHozzajarulasiAdoSzazalekH(sz.IDOSZAK)).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                         Alap = sz.SzocHoAdoAlap,
                         Osszeg = sz.SzocHoAdoAlap * Allando.SzocialHozzajarulasiAdoSzazalekH(sz.IDOSZAK) / 100
                     });
@@ -714,7 +714,7 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("Szocho béren kívüli juttatás után",null),
-                Megjegyzes = Allando.SzochjMunkaltatoBerenKivuliAdokulcsSzazalek(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = Allando.SzochjMunkaltatoBerenKivuliAdokulcsSzazalek(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.SzochjMunkaltatoBerenKivuliOsszeg
             });
@@ -722,7 +722,7 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("Szocho béren kívülinek nem min. juttatás után",null),
-                Megjegyzes = Allando.SzochjMunkaltatoNEMBerenKivuliAdokulcsSzazalek(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = Allando.SzochjMunkaltatoNEMBerenKivuliAdokulcsSzazalek(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.SzochjMunkaltatoNEMBerenKivuliOsszeg
             });
@@ -730,15 +730,15 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("Szocho szakmunkástanuló után",null),
-                Megjegyzes = Allando.SzochjMunkaltatoSzakmunkasTanuloSzazalek(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = Allando.SzochjMunkaltatoSzakmunkasTanuloSzazalek(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.SzochjMunkaltatoSzakmunkasTanuloOsszeg
             });
 
             munkaltatoi.Add(new
             {
-                Nev = S("Szocho (",null) + Allando.SzochjMunkaltatoOsszevonando(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + ")",
-                Megjegyzes = Allando.SzochjMunkaltatoOsszevonando(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Nev = S("Szocho (",null) + Allando.SzochjMunkaltatoOsszevonando(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + ")",
+                Megjegyzes = Allando.SzochjMunkaltatoOsszevonando(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.SzochjMunkaltatoOsszevonandoOsszeg
             });
@@ -746,7 +746,7 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("Tb-járulék (kifizetőt terhelő):",null),
-                Megjegyzes = new decimal(18.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = new decimal(18.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = sz.CegetTerheloTbJarulekAlap,
                 Osszeg = sz.CegetTerheloTbJarulekOsszeg
             });
@@ -759,7 +759,7 @@ namespace Ber
                 munkaltatoi.Add(new
                 {
                     Nev = S("Tb-járulék (kifizetőt terhelő):", null),
-                    Megjegyzes = new decimal(18.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                    Megjegyzes = new decimal(18.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                     Alap = alap,
                     Osszeg = sz.INTCegetTerheloTbJarulekOsszeg ?? 0
                 });
@@ -768,7 +768,7 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("KIVA béren kívüli juttatás után",null),
-                Megjegyzes = new decimal(10).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = new decimal(10).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.KIVAMunkaltatoBerenKivuliOsszeg
             });
@@ -776,7 +776,7 @@ namespace Ber
             munkaltatoi.Add(new
             {
                 Nev = S("KIVA béren kívülinek nem min. juttatás után",null),
-                Megjegyzes = new decimal(10).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = new decimal(10).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = 0M,
                 Osszeg = sz.KIVAMunkaltatoNEMBerenKivuliOsszeg
             });
@@ -857,7 +857,7 @@ namespace Ber
             egyeni.Add(new
             {
                 Nev = S("Tb-járulék:", null),
-                Megjegyzes = new decimal(18.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = new decimal(18.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = tbJarulekAlap,
                 Osszeg = tbJarulekOsszeg,
                 Kedvezmeny = tbJarulekKedvezmeny
@@ -866,7 +866,7 @@ namespace Ber
             egyeni.Add(new
             {
                 Nev = S("Szociális hozzájárulási adó:", null),
-                Megjegyzes = Allando.SzochjMaganszemelyAdokulcsSzazalek(sz.IDOSZAK).toStringHu(intDigit: 0, decDigit: 1) + " %",
+                Megjegyzes = Allando.SzochjMaganszemelyAdokulcsSzazalek(sz.IDOSZAK).toStringHu(szelesseg: 0, tizedesjegy: 1) + " %",
                 Alap = sz.SzochjMaganszemelyAlap,
                 Osszeg = sz.SzochjMaganszemelyOsszeg,
                 Kedvezmeny = 0M
@@ -905,7 +905,7 @@ namespace Ber
                 {
                     if (ej.SZJAMerteke != null)
                     {
-                        sszjaadokulcs = ej.SZJAMerteke.toStringHu(intDigit: 4, decDigit: 1) + "%";
+                        sszjaadokulcs = ej.SZJAMerteke.toStringHu(szelesseg: 4, tizedesjegy: 1) + "%";
                     }
                 }
             }
@@ -948,7 +948,7 @@ namespace Ber
             egyeni.Add(new
             {
                 Nev = S("EKHO tb-járulék:",null),
-                Megjegyzes = new decimal(5.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                Megjegyzes = new decimal(5.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                 Alap = sz.EKHOsJovedelem + ekhoJov,
                 Osszeg = sz.EKHOTbJarulekMaganszemelyOsszeg + ekhoTbMaganszemely,
                 Kedvezmeny = 0M
@@ -983,7 +983,7 @@ namespace Ber
                 egyeni.Add(new
                 {
                     Nev = S("Tb-járulék:",null),
-                    Megjegyzes = new decimal(18.5).toStringHu(intDigit: 0, decDigit: 1) + "%",
+                    Megjegyzes = new decimal(18.5).toStringHu(szelesseg: 0, tizedesjegy: 1) + "%",
                     Alap = tbJarulekAlap,
                     Osszeg = tbJarulekOsszeg,
                     Kedvezmeny = 0M
@@ -1091,7 +1091,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Fizetett szabadság", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1106,7 +1106,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Betegszabadság", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1135,7 +1135,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Munkaszüneti nap", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 0),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 0),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1150,7 +1150,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Igazolt távollét", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1165,7 +1165,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Apasági szabadság", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1179,7 +1179,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Apasági szabadság (40%)", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1193,7 +1193,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Szülői szabadság", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1207,7 +1207,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Állásidő", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1237,7 +1237,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Keresőképt.munkaszüneti napon", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 2),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 2),
                     OraErtek = thTavol.Orak,
                     ErtekNev = S("díj", null),
                     Ertek = thTavol.Osszeg
@@ -1252,7 +1252,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Felmentési idő tárgyhó", null),
-                    NapErtek = thTavol.Napok.toStringHu(decDigit: 0),
+                    NapErtek = thTavol.Napok.toStringHu(tizedesjegy: 0),
                     OraErtek = thTavol.Orak,
                     ErtekNev = "",
                     Ertek = thTavol.Osszeg
@@ -1269,7 +1269,7 @@ namespace Ber
                 var mno = new MunkaNapOra()
                 {
                     Nev = S("Felmentési idő összesen", null),
-                    NapErtek = (szTav.Sum(szt => szt.KeziNapokSzama ?? szt.NapokSzama)).toStringHu(decDigit: 0),
+                    NapErtek = (szTav.Sum(szt => szt.KeziNapokSzama ?? szt.NapokSzama)).toStringHu(tizedesjegy: 0),
                     OraErtek = 0,
                     ErtekNev = S("díj", null),
                     Ertek = szTav.Sum(szt => szt.KeziOsszeg ?? szt.Osszeg) ?? 0

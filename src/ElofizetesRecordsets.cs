@@ -143,6 +143,9 @@ namespace Ber
         {
             this.Atutalandok = atutalandok;
         }
+        /// <summary>Payment method code of every line (DFT: domestic funds transfer).</summary>
+        protected virtual string FizetesiMod { get { return "DFT"; } }
+
         public string Elkeszit(string MentesiUtvonal)
         {
             CustomControls.AtutalasiMegbizasControl.AtutalandoElem elso = Atutalandok.FirstOrDefault();
@@ -159,7 +162,7 @@ namespace Ber
             foreach (var item in Atutalandok)
             {
                 string sor = "";
-                sor += "#HU#DFT#";
+                sor += "#HU#" + FizetesiMod + "#";
                 sor += (item.MegbizasKelte ?? Globalis.AktualisSzamfejtesiDatum).ToString("yyyyMMdd") + "####GT#HUF#";
                 // The amount is truncated to an int, not rounded as in the CIB file.
                 sor += ((int)item.Osszeg).ToString() + "##";
@@ -216,6 +219,48 @@ namespace Ber
             }
             catch { MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!"); }
             return true;
+        }
+    }
+
+    /// <summary>
+    /// Citibank import file for local-currency (LCY) payments: the same '#'-delimited lines as
+    /// CitibankUtalas, with payment method LCY.
+    /// </summary>
+    class Citibank2Utalas : CitibankUtalas
+    {
+        public Citibank2Utalas(List<CustomControls.AtutalasiMegbizasControl.AtutalandoElem> atutalandok) : base(atutalandok)
+        {
+        }
+
+        protected override string FizetesiMod { get { return "LCY"; } }
+    }
+
+    /// <summary>
+    /// CIB forint transfers as an Excel sheet (.xls): a header row, then one row per payee with
+    /// the payer account, payee name and account, whole-forint amount, remittance text and date.
+    /// </summary>
+    class CIBBankExcelUtalas
+    {
+        List<CustomControls.AtutalasiMegbizasControl.AtutalandoElem> Atutalandok;
+        public CIBBankExcelUtalas(List<CustomControls.AtutalasiMegbizasControl.AtutalandoElem> atutalandok)
+        {
+            this.Atutalandok = atutalandok;
+        }
+        public bool Elkeszit(string MentesiUtvonal)
+        {
+            if (Atutalandok.FirstOrDefault() == null)
+                return false;
+            var sorok = new List<object>
+            {
+                new { Terhelendo = "Terhelendő számla", Nev = "Kedvezményezett neve", Szamla = "Kedvezményezett számlaszáma",
+                      Osszeg = "Összeg", Deviza = "Deviza", Kozlemeny = "Közlemény", Datum = "Értéknap" }
+            };
+            foreach (var item in Atutalandok)
+                sorok.Add(new { Terhelendo = item.FizetoSzamlaszamFormazott, Nev = item.Kedvezmenyezett.Left(32), Szamla = item.KedvSzamlaszamFormazott,
+                    Osszeg = ((int)item.Osszeg.Kerekit()).ToString(), Deviza = "HUF", Kozlemeny = item.Kozlemeny.Left(96),
+                    Datum = (item.MegbizasKelte ?? Globalis.AktualisSzamfejtesiDatum).ToString("yyyy.MM.dd") });
+            return Export2ExcelClass.Export2Excel(sorok, System.IO.Path.Combine(MentesiUtvonal, "atutalas_" + Globalis.AktualisVAzon + "_" +
+                Segedeszkoz.CleanFileName(Adatbazis.DB.vallalat.VNEV) + "_" + Globalis.AktualisSzamfejtesiDatum.ToString("yyyyMMdd")));
         }
     }
 }

@@ -98,7 +98,7 @@ namespace Ber
             // amount overrides the computed one, and with no matching items the total is 0.
             decimal vegkielegites = szamfejtesek.SelectMany(sz => sz.SZNEMREND)
                 .Where(ne => ne.NEMRJELL == Allando.NemRendszJelleg.Vegkielegites6)
-                .Sum(ne => ne.KeziOsszeg ?? ne.OSSZEG) ?? 0;
+                .Sum(ne => (decimal?)(ne.KeziOsszeg ?? ne.OSSZEG)) ?? 0;
             MezoHozzaad("VEGKIELEGITES", vegkielegites.toStringHu(10, 0, false));
 
             //Fenti jogviszony megszűnésekor munkabérét tartozás nem terheli
@@ -165,32 +165,32 @@ namespace Ber
             //Az ellátott személyhez kapcsolódó bevallott járulékok képzésének igazolására
             decimal levontNyujtpigJarulekOsszeg = (szamfejtesek.Sum(sz => (decimal?)(sz.TbJarulekOsszeg - sz.CegetTerheloTbJarulekOsszeg)) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottTbJarulekLevont ?? 0 : 0);
-            decimal levontNyugdijOsszeg = (szamfejtesek.Sum(sz => sz.NyugdijjJarulekOsszeg) ?? 0)
+            decimal levontNyugdijOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.NyugdijjJarulekOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottNyugdijJarulekLevont ?? 0 : 0);
-            decimal levontEgbizOsszeg = (szamfejtesek.Sum(sz => sz.TermEgeszsegBiztJarulekOsszeg) ?? 0)
+            decimal levontEgbizOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.TermEgeszsegBiztJarulekOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottTermEgbiztJarulekLevont ?? 0 : 0);
-            decimal levontBetegOsszeg = (szamfejtesek.Sum(sz => sz.PenzbeliEgeszsegBiztJarulekOsszeg) ?? 0)
+            decimal levontBetegOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.PenzbeliEgeszsegBiztJarulekOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottPenzbEgbiztJarulekLevont ?? 0 : 0);
-            decimal levontMunkaPiaciOsszeg = (szamfejtesek.Sum(sz => sz.MunkaeroPiaciJarulekOsszeg) ?? 0)
+            decimal levontMunkaPiaciOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.MunkaeroPiaciJarulekOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottMunkaPiaciJarLevont ?? 0 : 0);
             decimal levontOsszesen = levontNyujtpigJarulekOsszeg + levontNyugdijOsszeg + levontEgbizOsszeg + levontBetegOsszeg + levontMunkaPiaciOsszeg;
             MezoHozzaad("JAR_OSSZEG", levontOsszesen.toStringHu(10, 0, true));
 
             //Cskedv járulékok
-            decimal csaladiNyujtpigJarulekOsszeg = (szamfejtesek.Sum(sz => sz.CsaladiKedvTbJarulekOsszeg) ?? 0)
+            decimal csaladiNyujtpigJarulekOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.CsaladiKedvTbJarulekOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottTbJarulekKedv ?? 0 : 0);
-            decimal csaladiNyugdijOsszeg = (szamfejtesek.Sum(sz => sz.CsaladiKedvNyugdijjarOsszeg) ?? 0)
+            decimal csaladiNyugdijOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.CsaladiKedvNyugdijjarOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottNyugdijJarulekKedv ?? 0 : 0);
-            decimal csaladiEgbizOsszeg = (szamfejtesek.Sum(sz => sz.CsaladiKedvTermbenijarOsszeg) ?? 0)
+            decimal csaladiEgbizOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.CsaladiKedvTermbenijarOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottTermEgbiztJarulekKedv ?? 0 : 0);
-            decimal csaladiBetegOsszeg = (szamfejtesek.Sum(sz => sz.CsaladiKedvPenzbenijarOsszeg) ?? 0)
+            decimal csaladiBetegOsszeg = (szamfejtesek.Sum(sz => (decimal?)sz.CsaladiKedvPenzbenijarOsszeg) ?? 0)
                 + (jogviszony.HozottJarulekAdatokIgazolasra ? jogviszony.HozottPenzbEgbiztJarulekKedv ?? 0 : 0);
             decimal csaladiOsszesen = csaladiNyujtpigJarulekOsszeg + csaladiNyugdijOsszeg + csaladiEgbizOsszeg + csaladiBetegOsszeg;
             MezoHozzaad("CSKEDV_OSSZEG", csaladiOsszesen.toStringHu(10, 0, true));
 
             //Egyszerűsített foglalkoztatási jelentésben szereplő és meg nem szűnt jogviszonyhoz kapcsolódó jövedelem
             KilepoAdatlapRiport KArap = new KilepoAdatlapRiport(RelevansJogviszonyok);
-            KArap.Szamol(biztosMenjen: false, nemTSZDijNeKell: false);
+            KArap.Szamol(false, false);
             KArap.Letrehoz();
             MezoHozzaad("JOVEDELEM", KArap.Mezok["22-D"] + " Ft");
 

@@ -102,7 +102,7 @@ namespace Ber
                     Globalis.Tulajdonos.SpecialisEngedelyekBeallit(ws.SpecialisEngedelyekLekerdez(Globalis.Tulajdonos.Adoszam, 13).ToList());
                     NyomtatvanyVerzioWrapper.Wrapper.ListaFeltoltes(ws.NyomtatvanyVerzio());
 
-                    Int32 may = Adatbazis.DB.PellaLorBer.JegybankiAlapKamat.Max(j => j.ID) ?? 0;            // Az utolsó rögzített alapkamat kodja
+                    Int32 may = Adatbazis.DB.PellaLorBer.JegybankiAlapKamat.Max(j => (int?)j.ID) ?? 0;            // Az utolsó rögzített alapkamat kodja
                     lock (syncLock)
                     {
                         Kamatok = ws.JegybakniAlapkamat(may);            // A  kodja feletti alapkamatok lkérdezése inicializáláshoz

@@ -24,6 +24,8 @@ namespace Ber
         /// Computed once when the class initialises, from SzamfejtesiEvInt. For 2025 it gives 2024.
         /// </summary>
         public static readonly int ElozoSzamfejtesiEvInt = SzamfejtesiEvInt - 1;
+        /// <summary>First day of the payroll year.</summary>
+        public static readonly DateTime SzamfejtesiEvElso = new DateTime(SzamfejtesiEvInt, 1, 1);
    
         internal static int LicenszSorszam = 1;
         internal static Stopwatch stopper = new Stopwatch();

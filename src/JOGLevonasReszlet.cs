@@ -519,7 +519,7 @@ namespace Ber
         /// </summary>
         public decimal Jutalek(int honap)
         {
-            return this.SZLEVONReszletFizetes.Where(r=>r.SZLEVON.SZAMFEJT.AKTUALIS && r.SZLEVON.SZAMFEJT.IDOSZAK==honap).Sum(f => f.JutalekOsszeg) ?? 0.00M;
+            return this.SZLEVONReszletFizetes.Where(r=>r.SZLEVON.SZAMFEJT.AKTUALIS && r.SZLEVON.SZAMFEJT.IDOSZAK==honap).Sum(f => (decimal?)f.JutalekOsszeg) ?? 0.00M;
         }
         /// <summary>
         /// Principal paid in exactly month honap in current runs. Summing these over earlier months
@@ -527,7 +527,7 @@ namespace Ber
         /// </summary>
         public decimal KifizetettOsszeg(int honap)
         {
-            return this.SZLEVONReszletFizetes.Where(r => r.SZLEVON.SZAMFEJT.AKTUALIS && r.SZLEVON.SZAMFEJT.IDOSZAK == honap).Sum(f => f.KifizetettOsszeg) ?? 0.00M;
+            return this.SZLEVONReszletFizetes.Where(r => r.SZLEVON.SZAMFEJT.AKTUALIS && r.SZLEVON.SZAMFEJT.IDOSZAK == honap).Sum(f => (decimal?)f.KifizetettOsszeg) ?? 0.00M;
         }
         /// <summary>
         /// Class-wide logger keyed to this type through reflection on the declaring type.

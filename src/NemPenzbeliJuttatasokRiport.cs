@@ -87,15 +87,15 @@ namespace Ber
                     Kilepes = key.KILEPES,
                     TermeszetbeniTipus = key.TermeszetbeniTipus,
                     SzamfejtettBerenKivuli = key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.BerenKivuli1 ?
-                        group.Sum(g => g.KeziBerenKivuliOsszeg ?? g.BerenKivuliOsszeg) ?? 0 : 0,
+                        group.Sum(g => (decimal?)(g.KeziBerenKivuliOsszeg ?? g.BerenKivuliOsszeg)) ?? 0 : 0,
                     SzamfejtettSZEPKartya = key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.SZEPKartya2 ?
-                        group.Sum(g => g.KeziBerenKivuliOsszeg ?? g.BerenKivuliOsszeg) ?? 0 : 0,
+                        group.Sum(g => (decimal?)(g.KeziBerenKivuliOsszeg ?? g.BerenKivuliOsszeg)) ?? 0 : 0,
                     SzamfejtettEgyebMegh = key.TermeszetbeniTipus != Allando.TermeszetbeniTipus.EgyesMeghatarozott3 &&
                     key.TermeszetbeniTipus != Allando.TermeszetbeniTipus.Egyeb4 ?
-                        group.Sum(g => g.KeziAdoAlap ?? g.AdoAlap) ?? 0 : 0,
+                        group.Sum(g => (decimal?)(g.KeziAdoAlap ?? g.AdoAlap)) ?? 0 : 0,
                     SzamfejtettEgyebMegh2 = key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.EgyesMeghatarozott3 &&
                     key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.Egyeb4 ?
-                        group.Sum(g => g.KeziOsszeg ?? g.OSSZEG) ?? 0 : 0,
+                        group.Sum(g => (decimal?)(g.KeziOsszeg ?? g.OSSZEG)) ?? 0 : 0,
                 })
                 .ToList()
                 .GroupBy(g => new

@@ -74,8 +74,8 @@ namespace Ber
                             select new
                             {
                                 AdatlapSor = gr.Key.sr,
-                                Osszeg = gr.Sum(g => g.KeziOsszeg ?? g.OSSZEG) ?? 0,
-                                Adoalap = gr.Sum(g => g.KeziAdoAlap ?? g.AdoAlap) ?? 0,
+                                Osszeg = gr.Sum(g => (decimal?)(g.KeziOsszeg ?? g.OSSZEG)) ?? 0,
+                                Adoalap = gr.Sum(g => (decimal?)(g.KeziAdoAlap ?? g.AdoAlap)) ?? 0,
                                 AdoMerteke = gr.Sum(g => g.SZJAMerteke) ?? 0
                             })
                             .Where(g => g.AdatlapSor != "" && g.AdatlapSor != null)
@@ -135,8 +135,8 @@ namespace Ber
                               select new
                               {
                                   N08Sor = gr.Key.sr,
-                                  Osszeg = gr.Sum(g => g.KeziOsszeg ?? g.OSSZEG) ?? 0,
-                                  Adoalap = gr.Sum(g => g.KeziAdoAlap ?? g.AdoAlap) ?? 0,
+                                  Osszeg = gr.Sum(g => (decimal?)(g.KeziOsszeg ?? g.OSSZEG)) ?? 0,
+                                  Adoalap = gr.Sum(g => (decimal?)(g.KeziAdoAlap ?? g.AdoAlap)) ?? 0,
                                   AdoMerteke = gr.Sum(g => g.SZJAMerteke) ?? 0
                               })
                 .Where(g => g.N08Sor != "" && g.N08Sor != null)
@@ -188,7 +188,7 @@ namespace Ber
             {
                 szem["jelolje_tbj_kulfoldi"].Value = "X";
             }
-            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures += sz.SZEJUT.Where(ej => ej.N08Sor == Allando.Egyebjut08Sor.Sor_401).Sum(ej => (ej.KeziOsszeg ?? ej.OSSZEG)) ?? 0;
+            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures += sz.SZEJUT.Where(ej => ej.N08Sor == Allando.Egyebjut08Sor.Sor_401).Sum(ej => (decimal?)(ej.KeziOsszeg ?? ej.OSSZEG)) ?? 0;
             // A nonzero producer expense always forces reason code "1" into the first slot. The
             // code from the payroll is used only when there is no such expense.
             if (szem["ostermeloi_tev_kif_osszeg"].ValueD != 0)
@@ -237,8 +237,8 @@ namespace Ber
                               select new
                               {
                                   N08Sor = gr.Key.sr,
-                                  Osszeg = gr.Sum(g => g.KeziOsszeg ?? g.OSSZEG) ?? 0,
-                                  Adoalap = gr.Sum(g => g.KeziAdoAlap ?? g.AdoAlap) ?? 0
+                                  Osszeg = gr.Sum(g => (decimal?)(g.KeziOsszeg ?? g.OSSZEG)) ?? 0,
+                                  Adoalap = gr.Sum(g => (decimal?)(g.KeziAdoAlap ?? g.AdoAlap)) ?? 0
                               })
                     .Where(g => g.N08Sor != "" && g.N08Sor != null)
                     .ToList();

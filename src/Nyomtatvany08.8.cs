@@ -343,7 +343,7 @@ namespace Ber
 
         public void MgOstermelokEgyebJogviszonyainakAtvetele(NyomtatvanyElemDictionary ceges)
         {
-            foreach (Ostermelo ostermelo in this.AtvettMgOstermelok)
+            foreach (MgOStermelokAtvetele.Ostermelo ostermelo in this.AtvettMgOstermelok)
             {
                 // Each taken-over farmer adds one to the private-person count on the company sheet
                 // and gets a full M sheet of their own.

@@ -57,7 +57,7 @@ namespace Ber
             // so the order of the three steps matters.
             NyomtatvanybaFeltolt(ref ny, ref dict, null, true);
                         
-            Adatbazis.DB.SaveDB(sajatTransaction: true,refreshNyomtatvany: true);
+            Adatbazis.DB.SaveDB();
             return hibaLista.Count();
         }
 

@@ -6,6 +6,7 @@ using Microsoft.Win32;
 using log4net;
 using System.Net.Http;
 using Ber;
+using NormeNia;
 using Newtonsoft.Json;
 using System.Text;
 using System.Security.Cryptography;

@@ -612,7 +612,7 @@ namespace Ber
 
             if (kltsHelyListaControl.KivalasztottAzon != KTGHELY_OSSZEVONAS_AZON)
             {
-                osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, felosztas: KoltseghelyFelosztasChBox.Text == "I");
+                osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, SzamfejtesFelosztva: KoltseghelyFelosztasChBox.Text == "I");
                 reportViewer.FoRiport = new OsszesitoKimutatasRiport(osszesito.RiportAdatok((int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal, TeljesVerzioChBox.Text=="I"), kltsHelyListaControl.KivalasztottAzon.KoltseghelyKodbol(), (int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal);
             }
             else
@@ -900,7 +900,7 @@ namespace Ber
             OsszesitoSzamitas osszesito = new OsszesitoSzamitas();
             if (kltsHelyListaControl.KivalasztottAzon != KTGHELY_OSSZEVONAS_AZON)
             {
-                osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, felosztas: KoltseghelyFelosztasChBox.Text == "I");
+                osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, SzamfejtesFelosztva: KoltseghelyFelosztasChBox.Text == "I");
             }
             else
             {
@@ -955,7 +955,7 @@ namespace Ber
             // Selected codes that have no data are skipped, so no empty pages are printed.
             foreach (string kod in koltsegHelyFilter.KivalasztottKodok().Where(k => hasznaltkodok.Contains(k)))
             {
-                osszesito.Szamol(true, kod, felosztas: KoltseghelyFelosztasChBox.Text == "I");
+                osszesito.Szamol(true, kod, SzamfejtesFelosztva: KoltseghelyFelosztasChBox.Text == "I");
                 var riport = new RiportNyomtatas(new OsszesitoKimutatasRiport(osszesito.RiportAdatok((int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal, TeljesVerzioChBox.Text == "I"), kod.KoltseghelyKodbol(), (int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal));
                 var fileNev = Segedeszkoz.CegDatumosString("osszesito_kimutatas_" + kod.KoltseghelyKodbol());
                 beallitasForm.RiportNyomtatasElkeszit(ref riport, fileNev);
@@ -1300,7 +1300,7 @@ namespace Ber
                 OsszesitoSzamitas osszesito = new OsszesitoSzamitas();
                 if (kltsHelyListaControl.KivalasztottAzon != KTGHELY_OSSZEVONAS_AZON)
                 {
-                    osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, felosztas: KoltseghelyFelosztasChBox.Text == "I");
+                    osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, SzamfejtesFelosztva: KoltseghelyFelosztasChBox.Text == "I");
                 }
                 else
                 {
@@ -1464,7 +1464,7 @@ namespace Ber
 
                 if (kltsHelyListaControl.KivalasztottAzon != KTGHELY_OSSZEVONAS_AZON)
                 {
-                    osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, felosztas: KoltseghelyFelosztasChBox.Text == "I");
+                    osszesito.Szamol(KoltseghelyChBox.Text == "I", kltsHelyListaControl.KivalasztottAzon, SzamfejtesFelosztva: KoltseghelyFelosztasChBox.Text == "I");
                     reportViewer.FoRiport = new OsszesitoKimutatasRiport(osszesito.RiportAdatok((int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal, TeljesVerzioChBox.Text == "I"), kltsHelyListaControl.KivalasztottAzon.KoltseghelyKodbol(), (int)TolCalcBox.ValueDecimal, (int)IgCalcBox.ValueDecimal);
                 }
                 else

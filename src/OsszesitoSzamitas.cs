@@ -203,7 +203,7 @@ namespace Ber
         /// <param name="KoltseghelyKodok">Ha Koltseghelyenkent igaz, akkor itt adhatjuk meg, hogy mely költséghelyekre készüljenek kimutatások. Ha nem adunk meg semmit, akkor az összes költséghelyi kimutatást elkészíti.</param>
         /// <param name="SzamfejtesFelosztva">Ha Koltseghelyenkent és SzamfejtesFelosztva igaz, akkor a költséghelyenként szétdarabolt bérelemeket melléadjuk az igazi bérelemeknek.</param>
         /// <returns></returns>
-        public bool Szamol(bool Koltseghelyenkent, string CsakegyKoltseghely, List<SZEMELY> szemelyek = null, List<string> KoltseghelyKodok = null, bool SzamfejtesFelosztva = false)
+        public bool Szamol(bool Koltseghelyenkent = false, string CsakegyKoltseghely = null, List<SZEMELY> szemelyek = null, List<string> KoltseghelyKodok = null, bool SzamfejtesFelosztva = false)
         {
             // A single cost centre overrides any list passed in, so KoltseghelyKodok becomes
             // exactly that one code.

@@ -46,7 +46,7 @@ namespace Ber
 					SzocHoAdoAlap = 0;
 				}
 				else {
-					SzocHoAdoAlap = Allando.MinimalBer();
+					SzocHoAdoAlap = Allando.MinimalBer(honap);
 					// Proration starts whenever the period does not begin on day 1 or does not end
 					// on the last day of the month.
 					if (SzamfejtesKezdet.Day != 1 || SzamfejtesVeg.Day != Segedeszkoz.HonapVege((int)honap).Day) {
@@ -79,10 +79,10 @@ namespace Ber
 			{
 				if (szDB.MinimumJarulekAlapTagSzocho == (string)Allando.MinJarulekAlapTagSzocho.GarantaltMinimalberG || szDB.MinimumJarulekAlapTagSzocho == (string)Allando.MinJarulekAlapTagSzocho.MinimalberM)
 				{
-					decimal BerMinimum = Allando.GarantltBerminimum();
+					decimal BerMinimum = Allando.GarantltBerminimum(honap);
 					if (szDB.MinimumJarulekAlapTagSzocho == (string)Allando.MinJarulekAlapTagSzocho.MinimalberM)
 					{
-						BerMinimum = Allando.MinimalBer();
+						BerMinimum = Allando.MinimalBer(honap);
 					}
 					// For employees with a guaranteed or plain minimum wage floor, the base is
 					// raised to at least the floor times 1.125, adjusted for absence time. The
@@ -357,7 +357,7 @@ namespace Ber
 			return retval;
 		}
 
-		public static string JellegekTipusbolSQL(Tipus? tipus, bool kellAND, bool jogviszonthoz)
+		public static string JellegekTipusbolSQL(Tipus? tipus, bool kellAND = true, bool jogviszonthoz = false)
 		{
 			string retval = "";
 			if (tipus == null) { return retval; }

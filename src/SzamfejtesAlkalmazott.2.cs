@@ -18,7 +18,7 @@ namespace Ber
                 .Where(ek => ek.TAVOKAZ == 16)
                 .Sum(ek => (decimal?)(ek.KeziNapokSzama ?? ek.NapokSzama)) ?? 0;
             // Previous sick-leave corrections are summed. A null sum gives 0.
-            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => k.BetegszabadsagKorrekcioNap) ?? 0;
+            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => (int?)k.BetegszabadsagKorrekcioNap) ?? 0;
             szDB.OsszesLehetsegesSzabadsag = KivehetoSzabadsagJogviszonybol();
             szDB.ElozolegKivettSzabadsagNapok = elozoSzamfejtesek
                 .SelectMany(s => s.SZTAVOL)
@@ -454,7 +454,7 @@ namespace Ber
                 // Only current, full-month calculations of this employment are summed.
                 atlag = Adatbazis.DB.PellaLorBer.SZAMFEJT
                     .Where(s => s.JOGAZON == szDB.JOGAZON && s.AKTUALIS == true && s.HOKOZI == false && honapok.Contains(s.IDOSZAK))
-                    .Sum(s => s.TeljesitmenyBer) ?? 0;
+                    .Sum(s => (decimal?)s.TeljesitmenyBer) ?? 0;
                 // Divides by the number of months in the list, even if some of those months have
                 // no calculation.
                 atlag /= honapok.Count;

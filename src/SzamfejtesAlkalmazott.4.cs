@@ -405,7 +405,7 @@ namespace Ber
             decimal MunkavegzesSaját = Allando.AlklamazottMinimumJArulekAlap(honap);
             if (!this.NincsTavollet())
             {
-                decimal ossztav = this.szDB.SZTAVOL.Where(s => s.FIZETETT == false && s.TAVOKAZ != Allando.CSEDAzon && s.TAVOKAZ != 10).Sum(s => s.KeziNapokSzama ?? s.NapokSzama) ?? 0;
+                decimal ossztav = this.szDB.SZTAVOL.Where(s => s.FIZETETT == false && s.TAVOKAZ != Allando.CSEDAzon && s.TAVOKAZ != 10).Sum(s => (decimal?)(s.KeziNapokSzama ?? s.NapokSzama)) ?? 0;
                 ossztav += this.KiesoNapokSzama();
                 if (ossztav != 0)
                 {

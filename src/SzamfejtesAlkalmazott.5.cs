@@ -68,7 +68,7 @@ namespace Ber
             }
         }
 
-        public decimal FizetettTavolletNapokSzama(int? Azonosito, bool TolIgbolSzamol = false, bool UnnepnapNemKell = false)
+        public decimal FizetettTavolletNapokSzama(int? Azonosito = null, bool TolIgbolSzamol = false, bool UnnepnapNemKell = false)
         {
             decimal count = default;
             // Only paid absences with a start day set are counted. A null Azonosito counts every
@@ -260,7 +260,7 @@ namespace Ber
                     // NapokSzama value stored before this loop, not the count being built now.
                     napiMunkaido = (tavollet.KeziOrakSzama != null) ? (tavollet.KeziOrakSzama.GetValueOrDefault() / tavollet.NapokSzama) : napiMunkaido;
                     dij = (tavollet.KeziOsszeg != null) ? (tavollet.KeziOsszeg.GetValueOrDefault() / tavollet.NapokSzama) : dij;
-                    NapokOrakReszletek.Add(new NapokOrakReszlet(DatumNapbol(i), napiMunkaido, napiMunkaido, dij, dij));
+                    NapokOrakReszletek.Add(new NapokOrakReszlet(DatumNapbol(i), napiMunkaido, napiMunkaido, dij, dij, true));
                 }
             }
             tavollet.NapokSzama = napokSzama;

@@ -398,7 +398,7 @@ namespace Ber
                         nemegyediKintlevo += nemegyediUgyanennyi;
                         decimal egyediTeljesen = (HaviBér / CegesMunkanapokSzama) * (egyedi / NapiMunkaido(datum) * hianyzoIdoSzorzo);
                         egyediBent += egyediTeljesen;
-                        NapokOrakReszletek.Add(new NapokOrakReszlet(datum, ceges, egyedi, nemegyediUgyanennyi, egyediTeljesen));
+                        NapokOrakReszletek.Add(new NapokOrakReszlet(datum, ceges, egyedi, nemegyediUgyanennyi, egyediTeljesen, false));
                     }
                 }
                 if (BeosztasnelulikentKezeljuk)
@@ -437,7 +437,7 @@ namespace Ber
                     nemegyediKintlevo += nemegyedikomplett;
                     decimal egyedikomplett = oraber * (LedolgozottOrakSzamaNapon(datum) * hianyzoIdoSzorzo);
                     egyediBent += egyedikomplett;
-                    NapokOrakReszletek.Add(new NapokOrakReszlet(datum, LedolgozottOrakSzamaNapon(datum, false), LedolgozottOrakSzamaNapon(datum), nemegyedikomplett, egyedikomplett));
+                    NapokOrakReszletek.Add(new NapokOrakReszlet(datum, LedolgozottOrakSzamaNapon(datum, false), LedolgozottOrakSzamaNapon(datum), nemegyedikomplett, egyedikomplett, false));
                 }
 
                 if (szDB.BeosztasNelkOrakKezelese)

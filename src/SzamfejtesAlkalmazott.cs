@@ -56,11 +56,11 @@ namespace Ber
             szDB.BerpotlekokBere = BerpotlekokBere().Kerekit();
             szDB.OsszesBer = OsszesBer().Kerekit();
             szDB.NemRendszeresJovedelemDija = NemRendszeresJovedelem(true);
-            szDB.NemRendszeresJovedelemDijaNyugdijJarKoteles = NemRendszeresJovedelem(true, NyugdijJarKoteles: true);
-            szDB.NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom = NemRendszeresJovedelem(true, NyugdijJarKoteles: true, Jutalom: true);
-            szDB.NemRendszereJovedelemDijaAnyak4GyerErv = NemRendszeresJovedelem(true, Anyak4GyermekSZJAJogosultsag: true);
-            szDB.NemRendszeresJovedelemDijaTbJarKoteles = NemRendszeresJovedelem(true, TbJarulekKoteles: true);
-            szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom = NemRendszeresJovedelem(true, Jutalom: true, TbJarulekKoteles: true);
+            szDB.NemRendszeresJovedelemDijaNyugdijJarKoteles = NemRendszeresJovedelem(true, CsakNyugJarulekKoteles: true);
+            szDB.NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom = NemRendszeresJovedelem(true, CsakNyugJarulekKoteles: true, CsakJutalomJellegu: true);
+            szDB.NemRendszereJovedelemDijaAnyak4GyerErv = NemRendszeresJovedelem(true, CsakAnyak4GyermekErvenyesitheto: true);
+            szDB.NemRendszeresJovedelemDijaTbJarKoteles = NemRendszeresJovedelem(true, CsakTbJarulekKoteles: true);
+            szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom = NemRendszeresJovedelem(true, CsakJutalomJellegu: true, CsakTbJarulekKoteles: true);
             // The EKHO fields of every benefit are reset first. A benefit skipped by the next
             // loop, or one whose method is not Ekho5, therefore ends up with zeros and not stale
             // values.
@@ -111,7 +111,7 @@ namespace Ber
 
             // First deduction pass, with add set to true. The second pass, with add false, runs
             // only once the payable amount is known.
-            LevonasokSzamitasa(add: true, Ado: OsszesBruttoBer());
+            LevonasokSzamitasa(true, OsszesBruttoBer(), null, null, false);
             LevonasokDija(out decimal LevonasokDijaAdoAlap, out decimal LevonasokDijaNemAdoAlap);
             szDB.LevonasokDijaAdoAlap = LevonasokDijaAdoAlap.Kerekit();
 
@@ -289,8 +289,8 @@ namespace Ber
             szDB.KIVAAdoOsszeg = KIVASzemelyes(out KIVAAlap, out KIVAAdoOsszegAlkalmazott, szDB.NyugdijJarulekAlap, szDB.TermEgeszsegBiztJarulekAlap, szDB.TbJarulekAlap).KerekitNull();
             szDB.KIVAAlap = KIVAAlap.KerekitNull();
             // The pro-rated leave is written to the employment record, not to the payroll record.
-            szDB.JOGVISZONY.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(szDB.JOGVISZONY, szDB.JOGVISZONY.ALAPSZAB.ToIntNull(), szDB.JOGVISZONY.SZABGYER.ToIntNull(),
-                szDB.JOGVISZONY.SzabadsagEgyebAranyositando, szDB.JOGVISZONY.SZABELEV, szDB.JOGVISZONY.SZABEGY.ToIntNull(), szDB.JOGVISZONY.BELEPES, szDB.JOGVISZONY.KILEPES);
+            szDB.JOGVISZONY.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(szDB.JOGVISZONY, szDB.JOGVISZONY.ALAPSZAB, szDB.JOGVISZONY.SZABGYER,
+                szDB.JOGVISZONY.SzabadsagEgyebAranyositando, szDB.JOGVISZONY.SZABELEV, szDB.JOGVISZONY.SZABEGY, szDB.JOGVISZONY.BELEPES, szDB.JOGVISZONY.KILEPES);
             LevonasSzetosztas();
             Szetoszt08hoz();
             return true;
@@ -307,7 +307,7 @@ namespace Ber
             _Naptarak = new SzamfejtesNaptar[] { NaptipusNaptar, FizetettTavolletNaptar, NemFizetettTavolletNaptar };
             if (szDB.MODDATE == null)
             {
-                SzamfejtesAdatokMasolasa(Honap);
+                SzamfejtesAdatokMasolasa(Honap, true);
                 BerelolegBedolgozasa();
                 UjSzamfejtesAdatokMasolasa();
             }

@@ -18,5 +18,9 @@ namespace Ber
         /// </summary>
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
+        /// <summary>
+        /// Parameterless callback signature for close notifications raised by this form.
+        /// </summary>
+        public delegate void BezarEventHandler();
     }
 }

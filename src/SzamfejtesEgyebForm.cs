@@ -36,7 +36,6 @@ namespace Ber
 
         #region Public events and responses
 
-        public delegate void BezarEventHandler(object sender, EventArgs e);
 
         public event BezarEventHandler BezarEvent;
 

@@ -697,7 +697,7 @@ namespace Ber
             {
                 var osszegHoig = (from sz in Adatbazis.DB.PellaLorBer.SZAMFEJT
                                   where sz.IDOSZAK < this.honap && sz.AKTUALIS == true && sz.HOKOZI == false && sz.JOGAZON == this.szDB.JOGAZON
-                                  select sz.VallalkozoiSZJAEloleg).Sum() ?? 0m;
+                                  select (decimal?)sz.VallalkozoiSZJAEloleg).Sum() ?? 0m;
 
                 // The 9% advance is charged on year-to-date profit, held at zero or more, minus
                 // the advances already paid in earlier months. The result is also held at zero or
@@ -717,7 +717,7 @@ namespace Ber
                         sz.AKTUALIS == true &&
                         sz.HOKOZI == false &&
                         sz.JOGAZON == this.szDB.JOGAZON
-                    select sz.VallalkozoiSZJAArbevetel).Max() ?? 0;
+                    select (decimal?)sz.VallalkozoiSZJAArbevetel).Max() ?? 0;
         }
         public decimal EgyeniSZJASzerintAdozoLegnagyobbKoltsege()
         {
@@ -726,7 +726,7 @@ namespace Ber
                         sz.AKTUALIS == true &&
                         sz.HOKOZI == false &&
                         sz.JOGAZON == this.szDB.JOGAZON
-                    select sz.VallalkozoiSZJAKoltseg).Max() ?? 0;
+                    select (decimal?)sz.VallalkozoiSZJAKoltseg).Max() ?? 0;
         }
         public decimal EgyeniSZJASzerintAdozoLegnagyobbVeszteseg()
         {
@@ -735,7 +735,7 @@ namespace Ber
                         sz.AKTUALIS == true &&
                         sz.HOKOZI == false &&
                         sz.JOGAZON == this.szDB.JOGAZON
-                    select sz.VallalkozoiSZJAAthozottVeszteseg).Max() ?? 0;
+                    select (decimal?)sz.VallalkozoiSZJAAthozottVeszteseg).Max() ?? 0;
         }
         public decimal EgyeniSZJASzerintAdozoLegnagyobbErtekcsokkenes()
         {
@@ -744,7 +744,7 @@ namespace Ber
                         sz.AKTUALIS == true &&
                         sz.HOKOZI == false &&
                         sz.JOGAZON == this.szDB.JOGAZON
-                    select sz.VallalkozoiSZJAErtekcsokkenes).Max() ?? 0;
+                    select (decimal?)sz.VallalkozoiSZJAErtekcsokkenes).Max() ?? 0;
         }
 
         protected override decimal OsszevontAdoalapEredeti()

@@ -4,6 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using VelreraBervSegedEszkozok = Ber;
+using VelreraBervShared = Ber;
 
 namespace Ber
 {

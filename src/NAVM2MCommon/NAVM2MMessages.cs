@@ -2,6 +2,7 @@ using NAVM2MDocument;
 using Newtonsoft.Json;
 using System;
 using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
 
 namespace NAVM2MCommon
 {
@@ -36,5 +37,57 @@ namespace NAVM2MCommon
     [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
     [JsonProperty("resultCode", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
     public CreateTokenResult ResultCode { get; set; }
+  }
+
+  /// <summary>Common part of every M2M answer: the request it answers and an optional message.</summary>
+  public class BaseResponseType
+  {
+    [JsonProperty("requestId", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+    public string RequestId { get; set; }
+
+    [JsonProperty("resultMessage", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+    public string ResultMessage { get; set; }
+  }
+
+  /// <summary>Answer that carries the access token for the following calls.</summary>
+  public class TokenBaseResponseType : BaseResponseType
+  {
+    [JsonProperty("accessToken", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+    public string AccessToken { get; set; }
+  }
+
+  public enum CreateTokenResult
+  {
+    [EnumMember(Value = "TOKEN_CREATION_SUCCESS")]
+    TOKEN_CREATION_SUCCESS = 0,
+    [EnumMember(Value = "INVALID_CREDENTIALS")]
+    INVALID_CREDENTIALS = 1,
+    [EnumMember(Value = "INVALID_SIGNATURE")]
+    INVALID_SIGNATURE = 2,
+    [EnumMember(Value = "OTHER_ERROR")]
+    OTHER_ERROR = 3,
+  }
+
+  public enum FileUploadResult
+  {
+    [EnumMember(Value = "UPLOAD_SUCCESS")]
+    UPLOAD_SUCCESS = 0,
+    [EnumMember(Value = "INVALID_FILE")]
+    INVALID_FILE = 1,
+    [EnumMember(Value = "OTHER_ERROR")]
+    OTHER_ERROR = 2,
+  }
+
+  /// <summary>Stored as int in NAVM2MDokumentum.VirusStatusz: keep the values.</summary>
+  public enum VirusScanResult
+  {
+    [EnumMember(Value = "WAITING")]
+    WAITING = 0,
+    [EnumMember(Value = "PASSED")]
+    PASSED = 1,
+    [EnumMember(Value = "FAILED")]
+    FAILED = 2,
+    [EnumMember(Value = "OTHER_ERROR")]
+    OTHER_ERROR = 3,
   }
 }

@@ -1,0 +1,23 @@
+#!/bin/bash
+# Starts Ber under Mono, the way an installed program starts: builds it when needed, lays down what the
+# installer would (the data folder with beallitasok.ini, fr.dat, log.txt and the database files made from
+# src/Model/PellaLorBer.sql through the SQL Server Compact replacement, backup.sdf beside Ber.exe), then runs
+# Ber.exe on the current display, or under Xvfb when there is none. Arguments go to Ber.exe (TEST, JELSZO, ...).
+set -e
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+BIN=src/bin/Debug/net48
+[ -f "$BIN/Ber.exe" ] || dotnet build src/Ber.csproj -v:q -nologo
+DATA="$(csharp -e 'print(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData))')/ElviTo/Ber2025"
+mkdir -p "$DATA"
+touch "$DATA/fr.dat" "$DATA/log.txt"
+[ -f "$DATA/beallitasok.ini" ] || printf 'LokalisAdatbazis=1\r\nSQLCEDBEleresiUt=%s\r\nSQLServerConnectionString=\r\nSQLServerDBNev=GalnoDor\r\nSQLServerUserNev=galnodor\r\nSQLServerJelszo=\r\nHasznalCegLogo=0\r\nCegLogoEleresiUt=\r\nElozoEviINIFile=\r\nANYKHelye=\r\n' "$DATA/GalnoDor.sdf" > "$DATA/beallitasok.ini"
+for db in "$DATA/GalnoDor.sdf" "$DATA/GalnoDor_Demo.sdf" "$BIN/backup.sdf"; do
+  [ -s "$db" ] && continue
+  : > "$db"
+  echo "var c = new System.Data.SqlServerCe.SqlCeConnection(\"Data Source=$db\"); c.Open(); var k = c.CreateCommand();
+k.CommandText = System.IO.File.ReadAllText(\"$BIN/PellaLorBer.sql\"); k.ExecuteNonQuery(); c.Close();" > /tmp/ber-db.cs
+  csharp -r:"$BIN/System.Data.SqlServerCe.dll" -r:System.Data /tmp/ber-db.cs >/dev/null
+done
+cd "$BIN"
+if [ -n "$DISPLAY" ]; then exec mono Ber.exe "$@"; else exec xvfb-run -a mono Ber.exe "$@"; fi
