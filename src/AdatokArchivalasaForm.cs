@@ -401,7 +401,7 @@ namespace Ber
             // into azonCsereLista so the restore can rewrite the archive's references to this
             // table.
             List<System.Data.Objects.DataClasses.EntityObject> fajlbol =
-                visszatoltes.HasznaltTorzsBejegyzesek(tipus);
+                visszatoltes.HasznaltTorzsBejegyzesek(tipus).ToList();
             foreach (var item in fajlbol)
             {
                 // 2017.11.06 Ide felvétel / felvittel paraméter, ha az adatmentési találkozónál akar visszatölteni tömegesen, 

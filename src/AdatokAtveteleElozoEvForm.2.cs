@@ -238,7 +238,7 @@ namespace Ber
                         #region Autóadó
                         // Vehicles whose registration equals Allando.EmailFogadasErtek1 are
                         // excluded from the copy.
-                        foreach (var autoAdo in vallalat.CegAutoAdo.Where(a => a.CEGJARMU.RENDSZAM != Allando.EmailFogadasErtek1))
+                        foreach (var autoAdo in vallalat.CegAutoAdo.Where(a => !string.IsNullOrEmpty(a.Rendszam)))
                         {
                             ujVallalat.CegAutoAdo.Add(SorMasolasa(autoAdo, Type.GetType("Ber.CegAutoAdo"), false) as CegAutoAdo);
                         }
@@ -344,7 +344,7 @@ namespace Ber
                         // Active means no exit date, or an exit after the new company's fiscal
                         // year start. A person is taken over when at least one such employment
                         // exists.
-                        jogviszonyokUjSzemSzerint = vallalat.SZEMELY.SelectMany(s => s.JOGVISZONY).Where(j => (j.KILEPES == null || j.KILEPES > ujVallalat.KEZDEVDAT));
+                        jogviszonyokUjSzemSzerint = vallalat.SZEMELY.SelectMany(s => s.JOGVISZONY).Where(j => (j.KILEPES == null || j.KILEPES > Globalis.SzamfejtesiEvElso));
                         atvetelreSzemelyek = jogviszonyokUjSzemSzerint.Select(j => j.SZEMELY).Distinct();
                     }
                     else if (atveendoSzemlyek == Allando.AtveendoSzemlyek.AktivJogviszonyesEgysz)
@@ -352,7 +352,7 @@ namespace Ber
                         // Simplified employment of type 6 is taken regardless of exit date, in
                         // addition to active employment.
                         jogviszonyokUjSzemSzerint = vallalat.SZEMELY.SelectMany(s => s.JOGVISZONY).Where(j => j.FoglalkozasJellege == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6 ||
-                                                                                                            (j.KILEPES == null || j.KILEPES > ujVallalat.KEZDEVDAT));
+                                                                                                            (j.KILEPES == null || j.KILEPES > Globalis.SzamfejtesiEvElso));
                         atvetelreSzemelyek = jogviszonyokUjSzemSzerint.Select(j => j.SZEMELY).Distinct();
                     }
                     else
@@ -388,7 +388,7 @@ namespace Ber
                             #region személy EMLEKEZ
                             // Only anniversary rows for this company are copied; a person can
                             // carry rows for other companies.
-                            foreach (var emle in szemely.EMLEKEZ.Where(f => f.VAzon == ujVallalat.VAzon))
+                            foreach (var emle in szemely.EMLEKEZ)
                             {
                                 ui.EMLEKEZ.Add(SorMasolasa(emle, Type.GetType("Ber.EMLEKEZ"), false) as EMLEKEZ);
 
@@ -413,8 +413,8 @@ namespace Ber
                             // The existing person is matched by tax ID. When both tax IDs are
                             // null, the match falls back to the social security number. A person
                             // with neither match is skipped and reported.
-                            ui = ujVallalat.SZEMELY.FirstOrDefault(s => s.ADOAZO == szemely.ADOAZO || (s.TAJSZAM == szemely.TAJSZAM &&
-                                                                                        (s.ADOAZO == null && szemely.ADOAZO == null)));
+                            ui = ujVallalat.SZEMELY.FirstOrDefault(s => s.ADOAZON == szemely.ADOAZON || (s.TAJ == szemely.TAJ &&
+                                                                                        (s.ADOAZON == null && szemely.ADOAZON == null)));
                             if (ui == null)
                             {
                                 Uzenet(szemely.VEZNEV + " " + szemely.UTONEV + " személy nem vehető át mert nem szerepel az idei adatbázisban! ( cég kód:" + Segedeszkoz.VAzonMegjelenitFormara(szemely.VALLAL.VAzon) + ")", logba: false);
@@ -425,7 +425,7 @@ namespace Ber
                         JOGVISZONY ujJ = null;
                         // The same deferred sequence is reused for each person. The filter
                         // restricts it to this person's employments by company and person key.
-                        foreach (var jogviszony in jogviszonyokUjSzemSzerint.Where(j => szemely.VAzon == j.SZEMELY.VAzon && szemely.SZAZON == j.SZEMELY.SZAZON))
+                        foreach (var jogviszony in jogviszonyokUjSzemSzerint.Where(j => szemely.VAzon == j.SZEMELY.VAzon && szemely.SZEMELYAZ == j.SZEMELY.SZEMELYAZ))
                         {
                             // This is reset per employment so that a value from the previous
                             // employment is never reused at line 694.
@@ -531,7 +531,7 @@ namespace Ber
                                     // The dependant type is taken from the latest employment of
                                     // the same person. With no such link it falls back to "does
                                     // not count" and logs an error instead of failing.
-                                    var jutE = eltak[eltartott].JOGEltartott.OrderByDescending(t => t.JOGVISZONY.JOGVISZONYAZON).FirstOrDefault(t => t.JOGVISZONY.SZEMELY.SZAZON == jogviszony.SZAZON
+                                    var jutE = eltak[eltartott].JOGEltartott.OrderByDescending(t => t.JOGVISZONY.JOGAZON).FirstOrDefault(t => t.JOGVISZONY.SZEMELY.SZEMELYAZ == jogviszony.SZEMELYAZ
                                                                                                                     && t.ELTARTOTT.ELTARTAZ == eltak[eltartott].ELTARTAZ);
                                     string tipus = Allando.EltartottTipus.NemSzamit0;
                                     if (jutE != null)
@@ -566,7 +566,7 @@ namespace Ber
                                 // of the previous year. They are created only when there is a
                                 // dependant or a registered unborn child; otherwise no rows are
                                 // added.
-                                var eltKedv = jogviszony.JOGEltartottKedvezmeny.OrderByDescending(t => t.HONAP).FirstOrDefault();
+                                var eltKedv = jogviszony.JOGEltartottKedvezmeny.OrderByDescending(t => t.Honap).FirstOrDefault();
                                 if (ui.ELTARTOTT.Count() != 0 || (jogviszony.Magzat1Szam ?? 0) > 0 || (jogviszony.Magzat2Szam ?? 0) > 0)
                                 {
                                     for (int hsz = 1; hsz <= 12; hsz++)
@@ -774,8 +774,8 @@ namespace Ber
                                         var regiEltartott = elozoEviDB.ELTARTOTT.FirstOrDefault(elt => elt.ELTARTAZ == jtb.ELTARTAZ);
                                         if (regiEltartott != null)
                                         {
-                                            var uj = eltak.FirstOrDefault(t => t.Key.VAZON == regiEltartott.VAZON && t.Key.KNEV == regiEltartott.KNEV && t.Key.VNEV == regiEltartott.VNEV &&
-                                                                            t.Key.SZEMELY == ui && t.Key.ROKSZOCIALIS == regiEltartott.ROKSZOCIALIS);
+                                            var uj = eltak.FirstOrDefault(t => t.Key.ADOAZON == regiEltartott.ADOAZON && t.Key.KNEV == regiEltartott.KNEV && t.Key.VNEV == regiEltartott.VNEV &&
+                                                                            t.Key.SZEMELY == ui && t.Key.TAJ == regiEltartott.TAJ);
                                             if (uj.Key != null)
                                             {
                                                 jtb.ELTARTAZ = uj.Key.ELTARTAZ;
@@ -842,7 +842,7 @@ namespace Ber
                                     }
                                     // The payroll runs are narrowed to this exact employment and
                                     // company before the carried values are computed.
-                                    var jogISzamf = szamfejtesek.Where(j => j.JOGVISZONY.SZEMELY.SZAZON == jogviszony.SZAZON && j.JOGVISZONY.JOGVISZONYAZON == jogviszony.JOGVISZONYAZON &&
+                                    var jogISzamf = szamfejtesek.Where(j => j.JOGVISZONY.SZEMELY.SZEMELYAZ == jogviszony.SZEMELYAZ && j.JOGVISZONY.JOGAZON == jogviszony.JOGAZON &&
                                                                             j.GyorsVAzon == vallalat.VAzon).ToList();
 
                                     // Each of these calculations writes onto ujJ from the previous

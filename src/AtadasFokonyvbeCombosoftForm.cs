@@ -270,7 +270,7 @@ namespace Ber
                 }
 
                 // The file name comes from the company and date string.
-                return Export2ExcelClass.Export2Excel(Export, Segedeszkoz.CegDatumosString());
+                return Export2ExcelClass.Export2Excel(Export, Segedeszkoz.CegDatumosString("fokonyvi_feladas"));
             }
             catch (Exception err)
             {

@@ -221,7 +221,7 @@ namespace Ber
                 // Returns false when the export reports failure, in which case no success message
                 // is shown.
                 return Export2ExcelClass.Export2Excel(tetszleges,
-                    Segedeszkoz.CegDatumosString(), false);
+                    Segedeszkoz.CegDatumosString("fokonyvi_feladas"), false);
 
             }
             catch (Exception ex)

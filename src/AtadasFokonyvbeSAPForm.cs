@@ -235,7 +235,7 @@ namespace Ber
 
 
                 // The result of this call decides whether the count message is shown.
-                return Export2ExcelClass.Export2Excel(adatok, Segedeszkoz.CegDatumosString());
+                return Export2ExcelClass.Export2Excel(adatok, Segedeszkoz.CegDatumosString("fokonyvi_feladas"));
 
             }
             catch (Exception ex)

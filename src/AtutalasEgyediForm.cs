@@ -198,7 +198,7 @@ namespace Ber
                 // The number is checked without separators; an empty value passes and is
                 // reformatted like a valid one.
                 string s = cell.FormattedValue.ToString().Replace("-", "").Replace(" ", "");
-                if (s.NotNullOrEmpty() && !s.BankszamlaEllenorzes())
+                if (s.NotNullOrEmpty() && !s.BankszamlaEllenorzes(false, false))
                     cell.ErrorText = "Hibás bankszámlaszám!";
                 else
                 {

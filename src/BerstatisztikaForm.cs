@@ -418,7 +418,7 @@ namespace Ber
                 statisztika.RiportAdatok.Where(r => r.Sor != "06").AsQueryable() :
                 statisztika.RiportAdatok.AsQueryable();
 
-            var rNy = new RiportNyomtatas(rEgy0: fo, rEgy1: new RiportEgyszeru("DataSet", al, riportadatok));
+            var rNy = new RiportNyomtatas(foRiport: fo, alRiport: new RiportEgyszeru("DataSet", al, riportadatok));
 
             var fnyf = new NyomtatasBeallitasForm(true, false);
             fnyf.FileNev = Segedeszkoz.CegDatumosString("berstatisztika_reszletezes");
@@ -640,7 +640,7 @@ namespace Ber
                         statisztika.RiportAdatok.Where(r => r.Sor != "06").AsQueryable() :
                         statisztika.RiportAdatok.AsQueryable();
 
-                    var rNy = new RiportNyomtatas(rEgy0: fo, rEgy1: new RiportEgyszeru("DataSet", al, riportadatok));
+                    var rNy = new RiportNyomtatas(foRiport: fo, alRiport: new RiportEgyszeru("DataSet", al, riportadatok));
 
 
                     var fname = Segedeszkoz.CegDatumosString("berstatisztika_reszletezes") + "_" + Segedeszkoz.KoltseghelyKodbol(kod);

@@ -311,7 +311,7 @@ namespace Ber
             return _Value;
         }
 
-        public ElectraString(string ertek, int hossz, int toltoHossz)
+        public ElectraString(string ertek, int hossz, int toltoHossz = 0)
         {
             // Text is left-aligned and space-padded, then cut, so over-long values are truncated,
             // e.g. "ATUTALX" at width 6 gives "ATUTAL".
@@ -319,7 +319,7 @@ namespace Ber
             _Value = _Value.Left(hossz + toltoHossz);
         }
 
-        public ElectraString(int value, int hossz, int toltoHossz, char toltoKarakter = ' ')
+        public ElectraString(int value, int hossz, int toltoHossz = 0, char toltoKarakter = ' ')
         {
             _Value = value.ToString();
             // Numbers are zero-padded on the left to hossz, then filled with toltoKarakter; e.g. 7

@@ -104,7 +104,7 @@ namespace Ber
                 // years back through March. May to December always count. The other months count
                 // only when no run with the same IDOSZAK exists.
                 if (kezdoDatum.Month > Segedeszkoz.HonapEleje().Month || !this.szamfejtesekCache
-                    .FirstOrDefault(s => s.JOGAZON == jogvisszony.JOGAZON && s.IDOSZAK == kezdoDatum.Month).NotNull())
+                    .Any(s => s.JOGAZON == jogvisszony.JOGAZON && s.IDOSZAK == kezdoDatum.Month))
                 {
                     honapok.Add(kezdoDatum);
                 }

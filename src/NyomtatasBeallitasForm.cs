@@ -54,7 +54,7 @@ namespace Ber
         private List<Stream> Gyujto = new List<Stream>();
         PrintDialog printDialog = new PrintDialog();
 
-        public NyomtatasBeallitasForm(bool vanExcelExport, bool csomagNyomtatas, bool kotegeltNyomtatas = false)
+        public NyomtatasBeallitasForm(bool vanExcelExport, bool csomagNyomtatas = false, bool kotegeltNyomtatas = false)
         {
             InitializeComponent();
             BillentyukezelesOsFormon = true;
@@ -310,7 +310,7 @@ namespace Ber
             }
         }
 
-        public void RiportNyomtatasElkeszit(ref RiportNyomtatas riport, string NemCsomagFileNev, short peldanySzam)
+        public void RiportNyomtatasElkeszit(ref RiportNyomtatas riport, string NemCsomagFileNev, short peldanySzam = 1)
         {
             try
             {
@@ -404,7 +404,7 @@ namespace Ber
         /// Same flow as the RiportNyomtatasElkeszit overload above, for RTF content, without Excel
         /// output and without disposing the viewer.
         /// </summary>
-        public void RiportNyomtatasElkeszit(ref RTFViewer riport, string NemCsomagFileNev, short peldanySzam)
+        public void RiportNyomtatasElkeszit(ref RTFViewer riport, string NemCsomagFileNev, short peldanySzam = 1)
         {
             try
             {

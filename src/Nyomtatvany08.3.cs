@@ -98,7 +98,7 @@ namespace Ber
         /// </summary>
         public int LetrehozCeges(NyomtatvanyElemDictionary ceges, nyomtatvany ny08A)
         {
-            FejlecKitoltes08A(ny08A);
+            FejlecKitoltes08A(ny08A, true);
             // A plain correction is marked "H"; self-revision and the combined type are both
             // marked "O".
             if (Tipus == BevallasTipus.helyesbites)

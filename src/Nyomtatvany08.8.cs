@@ -32,7 +32,7 @@ namespace Ber
                 szem["biztositas_ig_fejlec11"].Value = datumforma(veg);
 
                 szem["nyugdijkod11"].Value = sz.AlkMinNyugdijKod ?? "0";
-                szem["alk_minosege_azonosito11"].Value = Nyomtatvany08.AlkalmazasMinosegeKod(sz);
+                szem["alk_minosege_azonosito11"].Value = AlkalmazasMinosegeKod(sz);
                 szem["jogviszony_tol_rovid_fejlec11"].Value = this.JogviszonyTolRovidFejelc(sz);
                 szem["jogviszony_sorszam11"].Value = jogviszonySzama.ToString("D3");
 

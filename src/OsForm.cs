@@ -272,6 +272,41 @@ namespace Ber
         }
 
         /// <summary>
+        /// Az ablakot a megadott irányba kicsúsztatja, majd bezárja.
+        /// </summary>
+        public void Close(MegjelenitesiMod mod)
+        {
+            Megjelenites = mod;
+            Eltuntet();
+        }
+
+        /// <summary>
+        /// A tároló (és beágyazott tárolói) vezérlőinek Validating/Validated eseményeit futtatja, mint a
+        /// Form.ValidateChildren az egész ablakra. Igaz, ha egyik ellenőrzés sem jelzett hibát.
+        /// </summary>
+        public bool ValidateChildren(Control tarolo)
+        {
+            bool jo = true;
+            MethodInfo validating = typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo validated = typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (Control c in tarolo.Controls)
+            {
+                if (c.CausesValidation && c.Enabled)
+                {
+                    CancelEventArgs e = new CancelEventArgs();
+                    validating.Invoke(c, new object[] { e });
+                    if (e.Cancel)
+                        jo = false;
+                    else
+                        validated.Invoke(c, new object[] { EventArgs.Empty });
+                }
+                if (c.HasChildren && !ValidateChildren(c))
+                    jo = false;
+            }
+            return jo;
+        }
+
+        /// <summary>
         /// Beállítja és megjeleníti a felugró ablakot a főablakban: a megjelenés iránya mod, animacio
         /// esetén becsúszik, foAblakKozepere esetén a főablak közepére, különben az aktív ablak közepére kerül.
         /// </summary>

@@ -746,7 +746,7 @@ namespace Ber
             var sorAzon = AdatGridView.CurrentCell.OwningRow.Tag.ToString();
 
             KontirElem kontirelem =  Adatbazis.DB.PellaLorBer.KontirElem.FirstOrDefault(k => k.Azonosito == sorAzon);
-            int honap = AdatGridView.CurrentCell.OwningColumn.Name.Substring(2).toDecimal().toInt();
+            int honap = AdatGridView.CurrentCell.OwningColumn.Name.Substring(2).toInt();
             decimal be = (AdatGridView.CurrentCell.FormattedValue == null ? "" : AdatGridView.CurrentCell.FormattedValue.ToString()).toDecimal();
             felosztasForm = new KontirElemFelosztasForm(kontirelem, honap, be);
             felosztasForm.BezarEvent += FelosztasBezarva;

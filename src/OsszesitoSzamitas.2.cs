@@ -121,7 +121,7 @@ namespace Ber
             {
                 // Only records with a non-zero social contribution tax base contribute. The sum is
                 // cast to decimal and rounded by KerekitNull.
-                ossz["g_apakozt"] = (decimal)apaQuery.Where(sza => sza.SzocHoAdoAlap != 0).Sum(sza => sza.SzocialisHozzajarulasiAdoAlapjaKotelezo);
+                ossz["g_apakozt"] = (decimal)apaQuery.Where(sza => sza.SzocHoAdoAlap != 0).Sum(sza => sza.SzocHoAdoAlap);
                 ossz["g_apakozt"] = ossz["g_apakozt"].KerekitNull();
             }
             if (ossz["g_apaber"] != 0) ossz.Elements["f2a"].FeltetellelLatszik_mostLatszik = true;
@@ -199,7 +199,7 @@ namespace Ber
             ossz["g_apaber_koz"] = sz.Where(s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany(s => s.SZTAVOL).Where(s => s.TAVOKAZ == 21 || s.TAVOKAZ == 52).Sum(s => s.KeziOsszeg ?? s.Osszeg);
             if (apaQuery2.Count() > 0)
             {
-                ossz["g_apakozt_koz"] = (decimal)apaQuery2.Where(sza => sza.SzocHoAdoAlap != 0).Sum(sza => sza.SzocialisHozzajarulasiAdoAlapjaKotelezo);
+                ossz["g_apakozt_koz"] = (decimal)apaQuery2.Where(sza => sza.SzocHoAdoAlap != 0).Sum(sza => sza.SzocHoAdoAlap);
                 ossz["g_apakozt_koz"] = ossz["g_apakozt_koz"].KerekitNull();
             }
 

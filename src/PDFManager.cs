@@ -38,8 +38,7 @@ namespace Ber {
                         // User and owner passwords are equal, so opening the file also grants
                         // owner rights and the permission flags below give no real limit.
                         biztonsag.OwnerPassword = jelszo;
-                        biztonsag.DocumentSecurityLevel = PdfDocumentSecurityLevel.Encrypted128Bit;
-                        biztonsag.PermitAccessibilityExtractContent = false;
+                        letoltendo.SecurityHandler.SetEncryptionToV2With128Bits();
                         biztonsag.PermitAnnotations = false;
                         biztonsag.PermitAssembleDocument = false;
                         biztonsag.PermitExtractContent = false;
@@ -74,8 +73,7 @@ namespace Ber {
                         PdfSecuritySettings biztonsag = letoltendo.SecuritySettings;
                         biztonsag.UserPassword = jelszo;
                         biztonsag.OwnerPassword = jelszo;
-                        biztonsag.DocumentSecurityLevel = PdfDocumentSecurityLevel.Encrypted128Bit;
-                        biztonsag.PermitAccessibilityExtractContent = false;
+                        letoltendo.SecurityHandler.SetEncryptionToV2With128Bits();
                         biztonsag.PermitAnnotations = false;
                         biztonsag.PermitAssembleDocument = false;
                         biztonsag.PermitExtractContent = false;
@@ -107,8 +105,7 @@ namespace Ber {
                     PdfSecuritySettings biztonsag = letoltendo.SecuritySettings;
                     biztonsag.UserPassword = jelszo;
                     biztonsag.OwnerPassword = jelszo;
-                    biztonsag.DocumentSecurityLevel = PdfDocumentSecurityLevel.Encrypted128Bit;
-                    biztonsag.PermitAccessibilityExtractContent = false;
+                    letoltendo.SecurityHandler.SetEncryptionToV2With128Bits();
                     biztonsag.PermitAnnotations = false;
                     biztonsag.PermitAssembleDocument = false;
                     biztonsag.PermitExtractContent = false;

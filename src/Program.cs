@@ -120,7 +120,7 @@ namespace Ber
             // Ha csak egy licensz van, akkor azonnal odaírjuk, nem kérdezünk rá hogy melyiket akarja
             if (Globalis.Tulajdonos.LicenszekSzama() <= 1 || (args.GetLength(0) > 0 && string.Compare(args[0], "MENT", StringComparison.OrdinalIgnoreCase) == 0 /* Háttérben fut */))
             {
-                List<Tulajdonos.RegisztraciosAdat> licenszekInternal = Globalis.Tulajdonos.Licenszek();
+                List<Tulajdonos.RegisztraciosAdat> licenszekInternal = Globalis.Tulajdonos.Licenszek(true);
 
                 if (licenszekInternal.Count > 0)
                 {
@@ -226,7 +226,7 @@ namespace Ber
                             throw new Exception();  
                         }
 
-                        List<Tulajdonos.RegisztraciosAdat> lic = Globalis.Tulajdonos.Licenszek();
+                        List<Tulajdonos.RegisztraciosAdat> lic = Globalis.Tulajdonos.Licenszek(true);
 
                         // The index is compared with the count rather than the count minus one, so
                         // valid values run from 1 to the number of licences.
@@ -290,7 +290,7 @@ namespace Ber
                         }
                     }
 
-                    Mentes mentes = new Mentes(verzioCelBekerulo: args[1], vallalatAzonositok: vAzonok, mentesKezi: true);
+                    Mentes mentes = new Mentes(args[1], vAzonok);
                     string hibausz = mentes.Ment(true);
                     if (hibausz == "")
                     {

@@ -2606,13 +2606,111 @@ namespace Ber
             System.Data.OleDb.OleDbConnection myConnection
                  = new System.Data.OleDb.OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source="
         + Path + ";Extended Properties=dBASE III;");
-            myConnection.Open();
+            try
+            {
+                myConnection.Open();
+            }
+            catch (Exception ex) when (!(ex is System.Data.OleDb.OleDbException))
+            {
+                // No Jet OLE DB provider here (e.g. under Mono): the .dbf files are read directly.
+                log.Info("Jet OLE DB nem érhető el, a dBase táblák közvetlen olvasása: " + ex.Message);
+                return DBFLekerdezes(Path, SQL);
+            }
 
             System.Data.OleDb.OleDbDataAdapter myCommand = new System.Data.OleDb.OleDbDataAdapter(SQL, myConnection);
             System.Data.DataTable myDataTable = new System.Data.DataTable();
             myCommand.FillSchema(myDataTable, System.Data.SchemaType.Mapped);
             myCommand.Fill(myDataTable);
             return myDataTable;
+        }
+
+        /// <summary>
+        /// Runs the simple queries of the DOS imports on dBase III files without OLE DB:
+        /// "select * | col,... FROM t1[,t2...] [WHERE filter]". Each table is the file t.dbf in the
+        /// folder (DOS code page 852); several tables are cross-joined, their columns also named
+        /// "t.col"; the WHERE part is evaluated as a DataTable filter expression.
+        /// </summary>
+        private static System.Data.DataTable DBFLekerdezes(string mappa, string sql)
+        {
+            Match m = Regex.Match(sql, @"^\s*select\s+(.+?)\s+from\s+(.+?)(?:\s+where\s+(.+?))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success)
+                throw new NotSupportedException("Nem értelmezhető lekérdezés: " + sql);
+            System.Data.DataTable eredmeny = null;
+            foreach (string tablaNev in m.Groups[2].Value.Split(',').Select(s => s.Trim()))
+            {
+                System.Data.DataTable tabla = DBFBeolvas(mappa, tablaNev);
+                if (eredmeny == null) { eredmeny = tabla; continue; }
+                // Cross join: the qualified names let the filter tell same-named columns apart.
+                var osszes = new System.Data.DataTable();
+                foreach (var t in new[] { eredmeny, tabla })
+                    foreach (System.Data.DataColumn c in t.Columns)
+                        osszes.Columns.Add(osszes.Columns.Contains(c.ColumnName) ? t.TableName + "." + c.ColumnName : c.ColumnName, c.DataType);
+                foreach (System.Data.DataRow a in eredmeny.Rows)
+                    foreach (System.Data.DataRow b in tabla.Rows)
+                        osszes.Rows.Add(a.ItemArray.Concat(b.ItemArray).ToArray());
+                eredmeny = osszes;
+            }
+            if (m.Groups[3].Success)
+            {
+                // "t.col" becomes [t.col], or plain col when the join did not need the qualifier.
+                string szuro = Regex.Replace(m.Groups[3].Value, @"\b(\w+)\.(\w+)\b", k =>
+                    eredmeny.Columns.Contains(k.Value) ? "[" + k.Value + "]" : k.Groups[2].Value);
+                var szurt = eredmeny.Clone();
+                foreach (System.Data.DataRow r in eredmeny.Select(szuro))
+                    szurt.ImportRow(r);
+                eredmeny = szurt;
+            }
+            string oszlopok = m.Groups[1].Value.Trim();
+            if (oszlopok == "*")
+                return eredmeny;
+            return eredmeny.DefaultView.ToTable(false, oszlopok.Split(',').Select(s => s.Trim()).ToArray());
+        }
+
+        /// <summary>
+        /// Reads a dBase III table: C as text, N/F as decimal, D as date, L as bool (empty fields
+        /// as DBNull); deleted records are skipped.
+        /// </summary>
+        private static System.Data.DataTable DBFBeolvas(string mappa, string tablaNev)
+        {
+            string fajl = Directory.GetFiles(mappa).FirstOrDefault(f => string.Equals(Path.GetFileName(f), tablaNev + ".dbf", StringComparison.OrdinalIgnoreCase));
+            if (fajl == null)
+                throw new FileNotFoundException("Hiányzó dBase tábla: " + tablaNev, Path.Combine(mappa, tablaNev + ".dbf"));
+            byte[] adat = File.ReadAllBytes(fajl);
+            System.Text.Encoding kodolas = System.Text.Encoding.GetEncoding(852);
+            int rekordokSzama = BitConverter.ToInt32(adat, 4), fejHossz = BitConverter.ToInt16(adat, 8), rekordHossz = BitConverter.ToInt16(adat, 10);
+            var tabla = new System.Data.DataTable(tablaNev);
+            var mezok = new List<Tuple<char, int, int>>();
+            for (int p = 32, eltolas = 1; p < fejHossz - 1 && adat[p] != 0x0D; p += 32)
+            {
+                string nev = kodolas.GetString(adat, p, 11).Split('\0')[0].Trim();
+                char tipus = (char)adat[p + 11];
+                tabla.Columns.Add(nev, tipus == 'N' || tipus == 'F' ? typeof(decimal) : tipus == 'D' ? typeof(DateTime) : tipus == 'L' ? typeof(bool) : typeof(string));
+                mezok.Add(Tuple.Create(tipus, eltolas, (int)adat[p + 16]));
+                eltolas += adat[p + 16];
+            }
+            for (int r = 0; r < rekordokSzama; r++)
+            {
+                int kezdet = fejHossz + r * rekordHossz;
+                if (kezdet + rekordHossz > adat.Length) break;
+                if (adat[kezdet] == (byte)'*') continue;
+                object[] sor = new object[mezok.Count];
+                for (int i = 0; i < mezok.Count; i++)
+                {
+                    string s = kodolas.GetString(adat, kezdet + mezok[i].Item2, mezok[i].Item3).Trim();
+                    char tipus = mezok[i].Item1;
+                    DateTime d;
+                    if (tipus == 'N' || tipus == 'F')
+                        sor[i] = s == "" ? (object)DBNull.Value : decimal.Parse(s, NumberStyles.Float, CultureInfo.InvariantCulture);
+                    else if (tipus == 'D')
+                        sor[i] = DateTime.TryParseExact(s, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? (object)d : DBNull.Value;
+                    else if (tipus == 'L')
+                        sor[i] = s == "" || s == "?" ? (object)DBNull.Value : "TtYyIi".IndexOf(s[0]) >= 0;
+                    else
+                        sor[i] = kodolas.GetString(adat, kezdet + mezok[i].Item2, mezok[i].Item3).TrimEnd();
+                }
+                tabla.Rows.Add(sor);
+            }
+            return tabla;
         }
 
         public static string CleanFileName(string fileName)

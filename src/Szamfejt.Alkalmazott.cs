@@ -63,7 +63,7 @@ namespace Ber
 
                 if (!szDB.EKHOSzerintAdozik)
                 {
-                    decimal VegkielegitesSzaznapokelott = szDB.SZNEMREND.Where(s => s.NEMRJELL == NemRendszJelleg.Vegkielegites6).Sum(s => s.KeziOsszeg ?? s.OSSZEG).GetValueOrDefault();
+                    decimal VegkielegitesSzaznapokelott = szDB.SZNEMREND.Where(s => s.NEMRJELL == NemRendszJelleg.Vegkielegites6).Sum(s => (decimal?)(s.KeziOsszeg ?? s.OSSZEG)).GetValueOrDefault();
 
                     // Sick-leave pay, the sick-leave correction and the severance amount are taken
                     // out of the tax base to give the gross base that every discount below is

@@ -81,7 +81,7 @@ namespace Ber
                 // result is floored at zero.
                 VoltElozo = elozok.Count() > 0;
                 var Kedv = elozok.Sum(sz => (decimal?)sz.HazasKedvezmenyErteke).GetValueOrDefault();   // csak egyszer a legelsőnél van bejegyezve
-                HazasTobblet = elozok.Sum(sz => sz.HazasKedvIgenybeNemVettErteke).GetValueOrDefault();   // csak egyszer a legelsőnél van bejegyezve
+                HazasTobblet = elozok.Sum(sz => (decimal?)sz.HazasKedvIgenybeNemVettErteke).GetValueOrDefault();   // csak egyszer a legelsőnél van bejegyezve
 
                 kedvezmeny = kedvezmeny - (decimal)Kedv;
                 kedvezmeny = kedvezmeny.HaNegativLegyenNulla();
@@ -247,7 +247,7 @@ namespace Ber
 
                 VoltElozo = elozok.Count() > 0;
                 var KedvEJ = elozok.Sum(sz => (decimal?)sz.EltartottKedvezmenyErteke).GetValueOrDefault();      // csak egyszer a legelsőnél van bejegyezve
-                EltartottKedvIgNemVett = elozok.Sum(sz => sz.EltartottKedvIgenybeNemVettErteke).GetValueOrDefault();                       // csak egyszer a legelsőnél van bejegyezve
+                EltartottKedvIgNemVett = elozok.Sum(sz => (decimal?)sz.EltartottKedvIgenybeNemVettErteke).GetValueOrDefault();                       // csak egyszer a legelsőnél van bejegyezve
 
                 kedvezmeny = kedvezmeny - (decimal)KedvEJ;
                 kedvezmeny = kedvezmeny.HaNegativLegyenNulla();

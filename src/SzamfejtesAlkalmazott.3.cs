@@ -296,7 +296,7 @@ namespace Ber
         /// <returns></returns>
         public static decimal BerpotlekTulorakSzama(SZAMFEJT sz)
         {
-            var SZBP = Adatbazis.DB.AktualisSzamfejtesekJogviszony((string)sz.JOGVISZONY.JOGAZON, 1, sz.IDOSZAK)
+            var SZBP = Adatbazis.DB.AktualisSzamfejtesekJogviszony(sz.JOGVISZONY.JOGAZON, 1, sz.IDOSZAK)
                                                         .SelectMany(szb => szb.SZBERPOT)
                                                         .Where(p => p.POTLEK.POTLJELL == (string)Allando.BerpotlekJelleg.Tulora1)
                                                         .Sum(p => (decimal?)p.ORA) ?? 0;
@@ -338,14 +338,14 @@ namespace Ber
             // absence, minus paid holiday and paid incapacity hours. Unpaid absence that falls on
             // a personal working day still counts, and holiday hours during the release period for
             // hourly-paid staff are taken off.
-            ledolgozottMunkorak = (decimal)Adatbazis.DB.AktualisSzamfejtesekJogviszony((string)sz.JOGVISZONY.JOGAZON, (short)kezdet.Month, ido).ToList()
+            ledolgozottMunkorak = (decimal)Adatbazis.DB.AktualisSzamfejtesekJogviszony(sz.JOGVISZONY.JOGAZON, (short)kezdet.Month, ido).ToList()
                                                       .Sum(k => (k.KeziLedolgozottOrakSzama != null ? (decimal)k.KeziLedolgozottOrakSzama :
                                                                                    (decimal)k.LedolgozottOrakSzama) + k.FizetettTavolletOrakSzama
                                                                                    - k.FizUnnOra - k.FizKereseptelenTavolOra
                                                                                    + k.NemFizTavOrakAmiMunkanapSzemelyesNaptarban // beszámít
                                                                                    - k.FelmentesiIdoreEsoUnnepnapOrakOraberesnek);
             if (kellSzamfejtettTulora)
-                marSzamfejtettTulorak = (decimal?)Adatbazis.DB.AktualisSzamfejtesekJogviszony((string)sz.JOGVISZONY.JOGAZON, (short)kezdet.Month, ido)
+                marSzamfejtettTulorak = (decimal?)Adatbazis.DB.AktualisSzamfejtesekJogviszony(sz.JOGVISZONY.JOGAZON, (short)kezdet.Month, ido)
                                                           .SelectMany(szb => szb.SZBERPOT)
                                                           .Where(p => p.POTLEK.POTLJELL == (string)Allando.BerpotlekJelleg.Tulora1)
                                                           .Sum(p => p.ORA) ?? 0;

@@ -335,10 +335,10 @@ namespace Ber
 
                         if (VanAtfedesazIdoszakokKozott(hetkezdet, hetudatum, tkezdet, tvege))
                         {
-                            int MunkanapokSzama = MunkanapokSzamaCegesNaptarbol(Kesobbi(hetkezdet, kezdet), Korabbi(hetudatum, veg), false);
+                            int MunkanapokSzama = MunkanapokSzamaCegesNaptarbol(Segedeszkoz.Kesobbi(hetkezdet, kezdet), Segedeszkoz.Korabbi(hetudatum, veg), false);
                             if (MunkanapokSzama > 0)
                             {
-                                int AtfedesAI1munkanapok = MunkanapokSzamaCegesNaptarbol(Kesobbi(hetkezdet, tkezdet), Korabbi(hetudatum, tvege), false);
+                                int AtfedesAI1munkanapok = MunkanapokSzamaCegesNaptarbol(Segedeszkoz.Kesobbi(hetkezdet, tkezdet), Segedeszkoz.Korabbi(hetudatum, tvege), false);
                                 // For each overlapping absence of code 41 or 11, a quarter of the
                                 // mandatory monthly wage is deducted in proportion to the week's
                                 // working days covered. For example 2 of 5 days deducts 0.4 ×

@@ -475,7 +475,7 @@ namespace Ber
                 errorProviderSzulDatum.SetError(adoTextBox, "");
 
             DateTime szuletes = new DateTime();
-            if (!Segedeszkoz.AdoAzonositoEllenorzes(adoTextBox.Text, out szuletes))
+            if (!Segedeszkoz.AdoAzonositoEllenorzes(adoTextBox.Text, ref szuletes))
             {
                 errorProviderAll.SetError(adoTextBox, "Hibás azonosító");
                 return;
@@ -561,7 +561,7 @@ namespace Ber
             DateTime szuldatum = new DateTime();
             // The error is set only when the tax ID parses and its decoded date differs from the
             // date in the box. An invalid tax ID leaves this warning cleared.
-            if (Segedeszkoz.AdoAzonositoEllenorzes(Adoszam, out szuldatum) && szuldatum != DatumValidalas(DatumBox))
+            if (Segedeszkoz.AdoAzonositoEllenorzes(Adoszam, ref szuldatum) && szuldatum != DatumValidalas(DatumBox))
                 errorProviderSzulDatum.SetError(DatumBox, $"Az adóazonosítóban kódolt születési dátum({szuldatum.toStringSpecHu(false)}) nem egyezik az itt megadottal!");
             else
                 errorProviderSzulDatum.SetError(DatumBox, "");
@@ -693,7 +693,7 @@ namespace Ber
         {
             DateTime elso = new DateTime();
             // An empty dependant tax ID is allowed. A non-empty one must pass the check.
-            if (eAdoTextBox.Text != "" && !Segedeszkoz.AdoAzonositoEllenorzes(eAdoTextBox.Text, out elso))
+            if (eAdoTextBox.Text != "" && !Segedeszkoz.AdoAzonositoEllenorzes(eAdoTextBox.Text, ref elso))
             {
                 errorProviderAll.SetError(eAdoTextBox, "Hibás azonosító" + Segedeszkoz.KotelezoSzoveg(eAdoTextBox));
                 return;

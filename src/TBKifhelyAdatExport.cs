@@ -340,7 +340,7 @@ namespace Ber
                 // The check is exact decimal equality, and an empty record set sums to 0.
                 return Adatbazis.DB.Jogviszonyok(false, false).SelectMany(j => j.TBKifhelyReszletAdat)
                     .Where(r => r.Honap == Globalis.AktualisHonapInt && (r.MAKIdToBeDeleted == "" || r.MAKIdToBeDeleted == null))
-                    .Sum(r => r.MAKGrossAmount).GetValueOrDefault() == Cegadat;
+                    .Sum(r => (decimal?)r.MAKGrossAmount).GetValueOrDefault() == Cegadat;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace Ber
             string fomodTag = "";
             // The employment character and mode are both derived together from the legacy codes.
             // The public-work flag is set when either KOZCELU or KOZFOGL is "I".
-            KonvertalFoglalkoztatas(regiJogviszony["FOGJEL"].ToString(), regiJogviszony["FOMENY"].ToString(), regiJogviszony["EGYSZFOGL"].ToString(), regiJogviszony["BEDOLG"].ToString() == "I", regiJogviszony["KOZCELU"].ToString() == "I" || regiJogviszony["KOZFOGL"].ToString() == "I", ref foglevoTag, ref fomodTag);
+            KonvertalFoglalkoztatas(regiJogviszony["FOGJEL"].ToString(), regiJogviszony["FOMENY"].ToString(), regiJogviszony["EGYSZFOGL"].ToString(), regiJogviszony["BEDOLG"].ToString() == "I", regiJogviszony["KOZCELU"].ToString() == "I" || regiJogviszony["KOZFOGL"].ToString() == "I", out foglevoTag, out fomodTag);
 
             ujJogviszony.FoglalkozasJellege = foglevoTag;
             ujJogviszony.FOGMOD = fomodTag;

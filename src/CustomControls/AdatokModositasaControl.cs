@@ -67,9 +67,9 @@ namespace Ber.CustomControls {
                         r.Cells["DATUM"].Value = s.MODDATE.toStringSpecHu();
                         r.Cells["MODOSITO"].Value = s.MODNEV;
                     } else {
-                        r.Cells["EADAT"].VakMezo();
-                        r.Cells["DATUM"].VakMezo();
-                        r.Cells["MODOSITO"].VakMezo();
+                        r.Cells["EADAT"].VakMezo(true);
+                        r.Cells["DATUM"].VakMezo(true);
+                        r.Cells["MODOSITO"].VakMezo(true);
                     }
                     r.Tag = m.ID;
                 }

@@ -189,7 +189,7 @@ namespace Ber.CustomControls
 					// Uses the current quarter. If the company ends within it, the end date
 					// replaces the quarter's end, so the month used is the last month the company
 					// was active.
-					Segedeszkoz.NegyedEv negyedEv = Segedeszkoz.NegyedEvKiszamol(0, DateTime.Now, zarasDatum: false);
+					Segedeszkoz.NegyedEv negyedEv = Segedeszkoz.NegyedEvKiszamol(0, DateTime.Now, CegVegeSzamit: false);
 					if (sor.CEGVEGE.HasValue && sor.CEGVEGE.Value.In(negyedEv.Kezdet, negyedEv.Veg))
 					{
 						negyedEv.Veg = sor.CEGVEGE.Value;
@@ -252,8 +252,9 @@ namespace Ber.CustomControls
 			{
 				return null;
 			}
+			string vAzon = (string)base.CurrentCell.OwningRow.Tag;
 			return (from v in Adatbazis.DB.PellaLorBer.VALLAL
-				where v.VAzon == (string)base.CurrentCell.OwningRow.Tag
+				where v.VAzon == vAzon
 				select v).FirstOrDefault();
 		}
 

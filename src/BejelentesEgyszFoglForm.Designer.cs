@@ -1,0 +1,167 @@
+namespace Ber
+{
+    partial class BejelentesEgyszFoglForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelFH90 = new System.Windows.Forms.Label();
+            this.tabControl = new System.Windows.Forms.TabControl();
+            this.beallitasokTabPage = new System.Windows.Forms.TabPage();
+            this.RiportTabPage = new System.Windows.Forms.TabPage();
+            this.GridView = new Ber.CustomControls.JogviszonyGrid(this.components);
+            this.RTFViewer = new Ber.CustomControls.RTFViewer();
+            this.megseButton = new System.Windows.Forms.Button();
+            this.ListaLabel = new System.Windows.Forms.Label();
+            this.ListaChBox = new Ber.ChooseBox();
+            this.okButton = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelFH90
+            // 
+            this.labelFH90.BackColor = System.Drawing.Color.Transparent;
+            this.labelFH90.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelFH90.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labelFH90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelFH90.Location = new System.Drawing.Point(0, 0);
+            this.labelFH90.Name = "labelFH90";
+            this.labelFH90.Size = new System.Drawing.Size(1000, 35);
+            this.labelFH90.TabIndex = 0;
+            this.labelFH90.Text = "Bejelentés egyszerűsített foglalkoztatásról";
+            // 
+            // tabControl
+            // 
+            this.tabControl.Controls.Add(this.beallitasokTabPage);
+            this.tabControl.Controls.Add(this.RiportTabPage);
+            this.tabControl.Location = new System.Drawing.Point(0, 40);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.Size = new System.Drawing.Size(1000, 580);
+            this.tabControl.TabIndex = 1;
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
+            // 
+            // beallitasokTabPage
+            // 
+            this.beallitasokTabPage.UseVisualStyleBackColor = true;
+            this.beallitasokTabPage.Controls.Add(this.GridView);
+            this.beallitasokTabPage.Name = "beallitasokTabPage";
+            this.beallitasokTabPage.TabIndex = 2;
+            this.beallitasokTabPage.Text = "Foglalkoztatottak";
+            // 
+            // RiportTabPage
+            // 
+            this.RiportTabPage.UseVisualStyleBackColor = true;
+            this.RiportTabPage.Controls.Add(this.RTFViewer);
+            this.RiportTabPage.Name = "RiportTabPage";
+            this.RiportTabPage.TabIndex = 3;
+            this.RiportTabPage.Text = "Igazolás";
+            // 
+            // GridView
+            // 
+            this.GridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GridView.MultiSelect = false;
+            this.GridView.KeresesEngedelyezett = true;
+            this.GridView.Location = new System.Drawing.Point(5, 5);
+            this.GridView.Name = "GridView";
+            this.GridView.Size = new System.Drawing.Size(980, 540);
+            this.GridView.TabIndex = 4;
+            // 
+            // RTFViewer
+            // 
+            this.RTFViewer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RTFViewer.Name = "RTFViewer";
+            this.RTFViewer.TabIndex = 5;
+            // 
+            // megseButton
+            // 
+            this.megseButton.BackColor = System.Drawing.Color.Transparent;
+            this.megseButton.UseVisualStyleBackColor = false;
+            this.megseButton.Location = new System.Drawing.Point(10, 627);
+            this.megseButton.Name = "megseButton";
+            this.megseButton.Size = new System.Drawing.Size(150, 27);
+            this.megseButton.TabIndex = 6;
+            this.megseButton.Text = "Kilépés (Esc)";
+            this.megseButton.Click += new System.EventHandler(this.megseButton_Click);
+            // 
+            // ListaLabel
+            // 
+            this.ListaLabel.AutoSize = true;
+            this.ListaLabel.BackColor = System.Drawing.Color.Transparent;
+            this.ListaLabel.Location = new System.Drawing.Point(450, 632);
+            this.ListaLabel.Name = "ListaLabel";
+            this.ListaLabel.TabIndex = 7;
+            this.ListaLabel.Text = "Összesítő lista:";
+            // 
+            // ListaChBox
+            // 
+            this.ListaChBox.Erteke = Ber.ChooseBox.Ertekek.IN;
+            this.ListaChBox.MaxLength = 1;
+            this.ListaChBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.ListaChBox.ToolTipPosition = Ber.ChooseBox.TooltipElhelyzese.Jobb;
+            this.ListaChBox.ToolTipString = "I - Igen\nN - Nem";
+            this.ListaChBox.Location = new System.Drawing.Point(580, 629);
+            this.ListaChBox.Name = "ListaChBox";
+            this.ListaChBox.Size = new System.Drawing.Size(19, 23);
+            this.ListaChBox.TabIndex = 8;
+            this.ListaChBox.Text = "N";
+            // 
+            // okButton
+            // 
+            this.okButton.BackColor = System.Drawing.Color.Transparent;
+            this.okButton.UseVisualStyleBackColor = false;
+            this.okButton.Location = new System.Drawing.Point(840, 627);
+            this.okButton.Name = "okButton";
+            this.okButton.Size = new System.Drawing.Size(150, 27);
+            this.okButton.TabIndex = 9;
+            this.okButton.Text = "Nyomtat (Ctrl-Ent)";
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
+            // 
+            // BejelentesEgyszFoglForm
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1000, 663);
+            this.Controls.Add(this.okButton);
+            this.Controls.Add(this.ListaChBox);
+            this.Controls.Add(this.ListaLabel);
+            this.Controls.Add(this.megseButton);
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.labelFH90);
+            this.Megjelenites = Ber.OsForm.MegjelenitesiMod.Jobbrol;
+            this.Name = "BejelentesEgyszFoglForm";
+            this.Text = "BejelentesEgyszFoglForm";
+            this.MegjelentEvent += new Ber.OsForm.MegjelentEventHandler(this.BejelentesEgyszFoglForm_MegjelentEvent);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label labelFH90;
+        private System.Windows.Forms.TabControl tabControl;
+        private System.Windows.Forms.TabPage beallitasokTabPage;
+        private System.Windows.Forms.TabPage RiportTabPage;
+        private Ber.CustomControls.JogviszonyGrid GridView;
+        private Ber.CustomControls.RTFViewer RTFViewer;
+        private System.Windows.Forms.Button megseButton;
+        private System.Windows.Forms.Label ListaLabel;
+        private Ber.ChooseBox ListaChBox;
+        private System.Windows.Forms.Button okButton;
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Windows.Forms;
+using ClassExtensions;
+
+namespace Ber
+{
+    /// <summary>
+    /// Declaration forms for employees: the forms come from the embedded list
+    /// (CSVReader.Nyilatkozatok, each naming its RTF template); the chosen one is filled with the
+    /// data of the relationship in focus, or printed for every checked relationship.
+    /// </summary>
+    public partial class NyilatkozatokForm : OsForm
+    {
+        public delegate void BezarEventHandler();
+        public event BezarEventHandler BezarEvent;
+
+        public NyilatkozatokForm()
+        {
+            InitializeComponent();
+            BillentyukezelesOsFormon = true;
+            EscGomb = megseButton;
+            CtrlEnterGomb = okButton;
+            FoTabControl = tabControl;
+
+            foreach (Konstans.Nyilatkozatok nyilatkozat in CSVReader.Nyilatkozatok)
+            {
+                NyilatkozatGridView.Rows.AddTagged(nyilatkozat, nyilatkozat.Megnevezes, nyilatkozat.Megjegyzes);
+            }
+        }
+
+        private void NyilatkozatokForm_MegjelentEvent()
+        {
+            GridView.Kivalasztas = true;
+            GridView.GridBetoltese();
+            ActiveControl = NyilatkozatGridView;
+        }
+
+        private Konstans.Nyilatkozatok AktualisNyilatkozat()
+        {
+            return NyilatkozatGridView.CurrentRow == null ? null : (Konstans.Nyilatkozatok)NyilatkozatGridView.CurrentRow.Tag;
+        }
+
+        private void Betolt(Konstans.Nyilatkozatok nyilatkozat, int jogAzon, bool lathato)
+        {
+            RTFViewer.Clear();
+            RTFViewer.Riport = new RTFRiportEgyszeru(nyilatkozat.FileNev, jogAzon);
+            RTFViewer.ReadOnly = !nyilatkozat.Szerkesztheto;
+            RTFViewer.Betolt(true, lathato);
+        }
+
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Konstans.Nyilatkozatok nyilatkozat = AktualisNyilatkozat();
+            if (tabControl.SelectedTab == RiportTabPage && nyilatkozat != null)
+            {
+                Betolt(nyilatkozat, GridView.AktualisJogviszony() ?? -1, true);
+            }
+        }
+
+        private void okButton_Click(object sender, EventArgs e)
+        {
+            Konstans.Nyilatkozatok nyilatkozat = AktualisNyilatkozat();
+            if (nyilatkozat == null) return;
+
+            NyomtatasBeallitasForm nyomtatas = new NyomtatasBeallitasForm(false, true, false);
+            nyomtatas.FileNev = Segedeszkoz.CegDatumosString(System.IO.Path.GetFileNameWithoutExtension(nyilatkozat.FileNev));
+            Enabled = false;
+            PopupFormBeallitas(nyomtatas, MegjelenitesiMod.Lentrol, false, true);
+            nyomtatas.VarAmigKeszenlesz();
+            Enabled = true;
+            Focus();
+            if (nyomtatas.DialogResult == DialogResult.Cancel) return;
+
+            short peldany = (short)(nyilatkozat.Peldanyszam ?? 1);
+            using (new HourGlass())
+            {
+                // An edited declaration on the preview page is printed as it stands.
+                if (tabControl.SelectedTab == RiportTabPage && nyilatkozat.Szerkesztheto)
+                {
+                    nyomtatas.RiportNyomtatasElkeszit(ref RTFViewer, nyomtatas.FileNev, peldany);
+                }
+                else
+                {
+                    foreach (JOGVISZONY jogviszony in GridView.KivalsztottVagyAktivJogviszonyObjektumok())
+                    {
+                        Betolt(nyilatkozat, jogviszony.JOGAZON, false);
+                        nyomtatas.RiportNyomtatasElkeszit(ref RTFViewer, nyomtatas.FileNev + "_" + Segedeszkoz.TeljesNev(jogviszony.SZEMELY, Segedeszkoz.NevTipus.Mostani), peldany);
+                    }
+                }
+                nyomtatas.OsszefuzesElkeszit();
+            }
+        }
+
+        private void megseButton_Click(object sender, EventArgs e)
+        {
+            BezarEvent?.Invoke();
+            Close();
+        }
+    }
+}
