@@ -11,10 +11,14 @@ namespace Ber
     /// Egy visszatöltendő (mentésből vagy más programból átvett) törzsbejegyzés összevetése a meglévőkkel
     /// (SorOsszehasonlito): a felhasználó új bejegyzésként veheti fel, egy meglévőre cserélheti, vagy - ha a
     /// hívó engedi - kihagyhatja. Az eredmény az akcio, eredetiAzon és ujAzon mezőkben marad a bezárás után.
-    /// A nested Akcio enum a form másik részében van.
     /// </summary>
     public partial class SorOsszehasonlitForm : OsForm
     {
+        /// <summary>
+        /// A felhasználó választása: a bejegyzés visszatöltése/felvétele új kóddal, vagy csere egy meglévőre.
+        /// </summary>
+        public enum Akcio { Felvisszatoltes, Hozzaad, Cserel }
+
         private readonly EntityObject bazis;
         private readonly Allando.TorzsTipus tipus;
 
