@@ -18,6 +18,7 @@ for db in "$DATA/GalnoDor.sdf" "$DATA/GalnoDor_Demo.sdf" "$BIN/backup.sdf"; do
   echo "var c = new System.Data.SqlServerCe.SqlCeConnection(\"Data Source=$db\"); c.Open(); var k = c.CreateCommand();
 k.CommandText = System.IO.File.ReadAllText(\"$BIN/PellaLorBer.sql\"); k.ExecuteNonQuery(); c.Close();" > /tmp/ber-db.cs
   csharp -r:"$BIN/System.Data.SqlServerCe.dll" -r:System.Data /tmp/ber-db.cs >/dev/null
+  [ -s "$db" ] || { echo "Could not lay down $db" >&2; rm -f "$db"; exit 1; }
 done
 cd "$BIN"
 if [ -n "$DISPLAY" ]; then exec mono Ber.exe "$@"; else exec xvfb-run -a mono Ber.exe "$@"; fi

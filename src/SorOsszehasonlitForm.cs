@@ -90,6 +90,11 @@ namespace Ber
 
         private void KulonbsegekMutatasa()
         {
+            // Disposing the grids clears the selection, which raises SelectionChanged once more.
+            if (Disposing || IsDisposed || kulonbsegGrid.IsDisposed || kulonbsegGrid.ColumnCount == 0)
+            {
+                return;
+            }
             kulonbsegGrid.Rows.Clear();
             if (!(lehetosegGrid.CurrentRow?.Tag is EntityObject lehetoseg))
             {
