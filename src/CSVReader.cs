@@ -1,4 +1,4 @@
-using Ber.Konstans;
+﻿using Ber.Konstans;
 using static ClassExtensions.MyExtensions;
 using System;
 using System.Collections.Generic;
@@ -374,7 +374,10 @@ namespace Ber
             // The resource name is "Ber.Konstans.CSV." plus nev plus ".csv".
             // GetManifestResourceStream returns null when no such embedded file exists, and the
             // StreamReader constructor then throws.
-            using (System.IO.StreamReader f = new System.IO.StreamReader(_assembly.GetManifestResourceStream(@"Ber.Konstans.CSV." + nev + ".csv")))
+            // The shipped CSV tables are not in the source tree: a missing one reads as an empty table.
+            System.IO.Stream adatfolyam = _assembly.GetManifestResourceStream(@"Ber.Konstans.CSV." + nev + ".csv");
+            if (adatfolyam == null) return s;
+            using (System.IO.StreamReader f = new System.IO.StreamReader(adatfolyam))
             {
                 var adatsorok = f.ReadToEnd();
 

@@ -62,6 +62,27 @@ namespace Ber
             NemKEllEllenorizniSzamraOszlop = new List<DataGridViewColumn>();
           
         }
+        // The forms fill check box cells with 1/0 and read them back as (bool)FormattedValue. .NET formats
+        // the number to a bool; Mono hands back the number itself, so such values are stored as bools here.
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount && i < Rows.Count; i++)
+                foreach (DataGridViewCell c in Rows[i].Cells)
+                    JeloloErtekBoolra(c);
+            base.OnRowsAdded(e);
+        }
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                JeloloErtekBoolra(Rows[e.RowIndex].Cells[e.ColumnIndex]);
+            base.OnCellValueChanged(e);
+        }
+        private static void JeloloErtekBoolra(DataGridViewCell c)
+        {
+            if (c is DataGridViewCheckBoxCell && c.Value != null && c.Value != DBNull.Value && !(c.Value is bool) && !(c.Value is CheckState)
+                && (c.Value is int || c.Value is short || c.Value is long || c.Value is byte))
+                c.Value = Convert.ToBoolean(c.Value);
+        }
         protected override void OnLostFocus(EventArgs e)
         {
             if (dynamicBackGround)

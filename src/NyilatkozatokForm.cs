@@ -11,6 +11,8 @@ namespace Ber
     /// </summary>
     public partial class NyilatkozatokForm : OsForm
     {
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+
         public delegate void BezarEventHandler();
         public event BezarEventHandler BezarEvent;
 
@@ -22,9 +24,17 @@ namespace Ber
             CtrlEnterGomb = okButton;
             FoTabControl = tabControl;
 
-            foreach (Konstans.Nyilatkozatok nyilatkozat in CSVReader.Nyilatkozatok)
+            try
             {
-                NyilatkozatGridView.Rows.AddTagged(nyilatkozat, nyilatkozat.Megnevezes, nyilatkozat.Megjegyzes);
+                foreach (Konstans.Nyilatkozatok nyilatkozat in CSVReader.Nyilatkozatok)
+                {
+                    NyilatkozatGridView.Rows.AddTagged(nyilatkozat, nyilatkozat.Megnevezes, nyilatkozat.Megjegyzes);
+                }
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+                MsgBox.Hiba("Hiba a nyilatkozatok listájának betöltése közben!", "Hiba!");
             }
         }
 

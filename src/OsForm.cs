@@ -642,7 +642,8 @@ namespace Ber
             }
             foreach (Control c in kontrolok.OrderBy(k => TabSorrend(k), StringComparer.Ordinal))
             {
-                if (c.Enabled && Latszik(c) && !string.IsNullOrEmpty(hibajelzo.GetError(c)))
+                // A tab page never carries an error; Mono's GetError would add its error window to the TabControl and throw.
+                if (c.Enabled && !(c is TabPage) && Latszik(c) && !string.IsNullOrEmpty(hibajelzo.GetError(c)))
                 {
                     hibasKontrol = c;
                     return false;

@@ -166,7 +166,7 @@ namespace Ber
             // 
             this.nevLabel.Name = "nevLabel";
             this.nevLabel.Location = new System.Drawing.Point(120, 10);
-            this.nevLabel.Size = new System.Drawing.Size(330, 18);
+            this.nevLabel.Size = new System.Drawing.Size(310, 18);
             this.nevLabel.Text = "";
             this.nevLabel.AutoSize = false;
             this.nevLabel.BackColor = System.Drawing.Color.Transparent;
@@ -184,7 +184,7 @@ namespace Ber
             // 
             this.adoLabel.Name = "adoLabel";
             this.adoLabel.Location = new System.Drawing.Point(120, 34);
-            this.adoLabel.Size = new System.Drawing.Size(330, 18);
+            this.adoLabel.Size = new System.Drawing.Size(310, 18);
             this.adoLabel.Text = "";
             this.adoLabel.AutoSize = false;
             this.adoLabel.BackColor = System.Drawing.Color.Transparent;
@@ -202,7 +202,7 @@ namespace Ber
             // 
             this.idoszakLabel.Name = "idoszakLabel";
             this.idoszakLabel.Location = new System.Drawing.Point(555, 10);
-            this.idoszakLabel.Size = new System.Drawing.Size(150, 18);
+            this.idoszakLabel.Size = new System.Drawing.Size(130, 18);
             this.idoszakLabel.Text = "";
             this.idoszakLabel.AutoSize = false;
             this.idoszakLabel.BackColor = System.Drawing.Color.Transparent;
@@ -220,7 +220,7 @@ namespace Ber
             // 
             this.fogjelLabel.Name = "fogjelLabel";
             this.fogjelLabel.Location = new System.Drawing.Point(555, 34);
-            this.fogjelLabel.Size = new System.Drawing.Size(150, 18);
+            this.fogjelLabel.Size = new System.Drawing.Size(130, 18);
             this.fogjelLabel.Text = "";
             this.fogjelLabel.AutoSize = false;
             this.fogjelLabel.BackColor = System.Drawing.Color.Transparent;
@@ -238,7 +238,7 @@ namespace Ber
             // 
             this.fogmodLabel.Name = "fogmodLabel";
             this.fogmodLabel.Location = new System.Drawing.Point(815, 34);
-            this.fogmodLabel.Size = new System.Drawing.Size(280, 18);
+            this.fogmodLabel.Size = new System.Drawing.Size(160, 18);
             this.fogmodLabel.Text = "";
             this.fogmodLabel.AutoSize = false;
             this.fogmodLabel.BackColor = System.Drawing.Color.Transparent;
@@ -316,8 +316,8 @@ namespace Ber
             // JogviszonyButton
             // 
             this.JogviszonyButton.Name = "JogviszonyButton";
-            this.JogviszonyButton.Location = new System.Drawing.Point(450, 5);
-            this.JogviszonyButton.Size = new System.Drawing.Size(150, 27);
+            this.JogviszonyButton.Location = new System.Drawing.Point(396, 124);
+            this.JogviszonyButton.Size = new System.Drawing.Size(140, 25);
             this.JogviszonyButton.Text = "Jogviszony";
             this.JogviszonyButton.UseVisualStyleBackColor = true;
             this.JogviszonyButton.TabIndex = 7;

@@ -2146,6 +2146,7 @@ namespace Ber
             this.BROWSEGOMB.HeaderText = "";
             this.BROWSEGOMB.Text = "...";
             this.BROWSEGOMB.UseColumnTextForButtonValue = true;
+            this.BROWSEGOMB.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.BROWSEGOMB.Width = 40;
             // 
             // CSATMEGJ

@@ -27,6 +27,8 @@ namespace Ber.CustomControls
 		private void OnDispose(object sender, EventArgs e)
 		{
 			// Runs on Disposed. It expects the image set in the container constructor.
+			// Mono disposes the viewer twice (container, then the parent's controls): the second pass finds no image.
+			if (pictureBox.Image == null) return;
 			pictureBox.Image.Dispose();
 			pictureBox.Image = null;
 		}

@@ -56,7 +56,8 @@ namespace System.Data.SqlServerCe
     [SqliteFunction(Name = "NOCASE", FuncType = FunctionType.Collation)]
     sealed class NoCase : SqliteFunction
     {
-        public override int Compare(string param1, string param2) { return string.Compare(param1, param2, StringComparison.OrdinalIgnoreCase); }
+        // SQL CE's default collation is case-insensitive and accent-sensitive, and sorts accented letters beside their base letter.
+        public override int Compare(string param1, string param2) { return System.Globalization.CultureInfo.InvariantCulture.CompareInfo.Compare(param1, param2, System.Globalization.CompareOptions.IgnoreCase); }
     }
 
     [SqliteFunction(Name = "upper", Arguments = 1, FuncType = FunctionType.Scalar)]
