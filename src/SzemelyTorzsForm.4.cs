@@ -117,7 +117,7 @@ namespace Ber
 
             cimIrszamTextBox.Text = szemely.IRSZAM;
             cimHelysegTextBox.Text = szemely.HELYSEG;
-            cimKoztTextBox.Text = szemely.UTCA;
+            cimKoztTextBox.Text = szemely.KOZTNEV;
             ListaErtek(koztJellListaControl, szemely.KOZTER);
             cimHszTextBox.Text = szemely.HAZSZAM;
             cimEpuletTextBox.Text = szemely.EPULET;
@@ -127,7 +127,7 @@ namespace Ber
             levCimChBox.Text = szemely.LEVVAN == true ? "I" : "N";
             lCimIrszamTextBox.Text = szemely.LIRSZAM;
             lCimHelysegTextBox.Text = szemely.LHELYSEG;
-            lCimKoztTextBox.Text = szemely.LUTCA;
+            lCimKoztTextBox.Text = szemely.LKOZTNEV;
             ListaErtek(lKoztJellListaControl, szemely.LKOZTER);
             lCimHszTextBox.Text = szemely.LHAZSZAM;
             lCimEpuletTextBox.Text = szemely.LEPULET;
@@ -225,7 +225,7 @@ namespace Ber
 
             szemely.IRSZAM = cimIrszamTextBox.Text.Trim();
             szemely.HELYSEG = cimHelysegTextBox.Text.Trim();
-            szemely.UTCA = cimKoztTextBox.Text.Trim();
+            szemely.KOZTNEV = cimKoztTextBox.Text.Trim();
             szemely.KOZTER = koztJellListaControl.KivalasztottElem;
             szemely.HAZSZAM = cimHszTextBox.Text.Trim();
             szemely.EPULET = cimEpuletTextBox.Text.Trim();
@@ -235,7 +235,7 @@ namespace Ber
             szemely.LEVVAN = levCimChBox.IGEN;
             szemely.LIRSZAM = lCimIrszamTextBox.Text.Trim();
             szemely.LHELYSEG = lCimHelysegTextBox.Text.Trim();
-            szemely.LUTCA = lCimKoztTextBox.Text.Trim();
+            szemely.LKOZTNEV = lCimKoztTextBox.Text.Trim();
             szemely.LKOZTER = lKoztJellListaControl.KivalasztottElem;
             szemely.LHAZSZAM = lCimHszTextBox.Text.Trim();
             szemely.LEPULET = lCimEpuletTextBox.Text.Trim();

@@ -49,21 +49,21 @@ namespace Ber
             ReportDataSource ds = new ReportDataSource();
             ds.Name = AdatForrasNev;
 
-            // FirstOrDefault returns null for an unknown key, and the header tuple below
+            // FirstOrDefault returns null for an unknown key, and the header row below
             // dereferences jv at once.
             JOGVISZONY jv = DB.PellaLorBer.JOGVISZONY.FirstOrDefault(j => j.JOGAZON == JogAzon);
             List<object> l = new List<object>();
-            (string CegNev, string CegCim, string Adoszam, string SzemelyNev, string Adoazonosito, string Kelt, string Datum) cim =
-            (
-             DB.vallalat.VNEV,
-             Segedeszkoz.TeljesCim(DB.vallalat),
-             Segedeszkoz.AdoszamFormazasa(DB.vallalat.ADOSZAM),
-             Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani),
-             jv.SZEMELY.ADOAZON,
-             (DB.vallalat.HELYSEG != "" ? DB.vallalat.HELYSEG + ", " : ""),
-             Globalis.AktualisSzamfejtesiDatum.toStringSpecHu(true)
-            );
-            // The header is a single tuple row inside a list, so the report's main dataset always
+            var cim = new
+            {
+             CegNev = DB.vallalat.VNEV,
+             CegCim = Segedeszkoz.TeljesCim(DB.vallalat),
+             Adoszam = Segedeszkoz.AdoszamFormazasa(DB.vallalat.ADOSZAM),
+             SzemelyNev = Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani),
+             Adoazonosito = jv.SZEMELY.ADOAZON,
+             Kelt = (DB.vallalat.HELYSEG != "" ? DB.vallalat.HELYSEG + ", " : ""),
+             Datum = Globalis.AktualisSzamfejtesiDatum.toStringSpecHu(true)
+            };
+            // The header is a single row inside a list, so the report's main dataset always
             // has exactly one row.
             l.Add(cim);
             ds.Value = l;

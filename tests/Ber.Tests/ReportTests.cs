@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Ber.CustomControls;
+using PdfSharp.Pdf.IO;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>Report jobs: an RDLC list, a company-frame report with its subreport, an RTF template, each written to a file.</summary>
+    public class ReportTests
+    {
+        private static readonly string Mappa = Path.Combine(ProgramFixture.Mappa, "riportok");
+
+        /// <summary>Enters the company as UgyfelKivalasztForm does, in March of the payroll year.</summary>
+        private static void Belepes(string vazon)
+        {
+            ProgramFixture.Ceg(vazon, "Riport " + vazon + " Kft.");
+            Globalis.AktualisHonap = "3";
+            Globalis.AktualisSzamfejtesiDatum = new DateTime(Globalis.SzamfejtesiEvInt, 3, 31);
+            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(vazon));
+        }
+
+        /// <summary>A person with one employment as the person and employment master forms save them.</summary>
+        private static JOGVISZONY Dolgozo(string vazon, string vezNev, string utoNev, decimal haviber)
+        {
+            Belepes(vazon);
+            JOGVISZONY j = Adatbazis.DB.Szemelyek().SelectMany(s => s.JOGVISZONY).FirstOrDefault();
+            if (j != null) return j;
+            var sz = new SZEMELY
+            {
+                VAzon = vazon, VEZNEV = vezNev, UTONEV = utoNev, ADOAZON = "8123456789", ALLAMPOLG = "348", TAJ = "123456788",
+                TELEFON = "", EMAIL = "", BANKSZ = "", NYUGTSZ = "", NYUGDKOD = Allando.NyugdijKod08.NemReszesul0,
+                IRSZAM = "1111", HELYSEG = "Budapest", KOZTNEV = "Fo", KOZTER = "utca", HAZSZAM = "1",
+            };
+            Adatbazis.DB.vallalat.SZEMELY.Add(sz);
+            j = new JOGVISZONY
+            {
+                KERETHO = 0, NAPKEZD = "0800", NAPVEG = "1630", KIFNAP = "", FEORREGI = "", MinimumJarulekAlap = "", MinimumJarulekAlapTagSzocho = "",
+                FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2, FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1,
+                BELEPES = Globalis.SzamfejtesiEvElso, HAVIBER = haviber, HETIMIDO = 40,
+                TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT, ALAPSZAB = 20,
+                SZABELEV = 0, SZABGYER = 0, SZABEGY = 0, SzabadsagEgyebAranyositando = 0, SzabadsagApasagi = 0, SzabadsagSzuloi = 0,
+            };
+            // A raise from April 1 keeps the old wage up to March 31 (JogviszonyTorzsForm.ValtozasTortenetRogzitese).
+            j.EHAVIBER.Add(new EHAVIBER { EBER = haviber - 50000, DATUM = new DateTime(Globalis.SzamfejtesiEvInt, 3, 31), MODDATE = DateTime.Now, MODNEV = "teszt" });
+            sz.JOGVISZONY.Add(j);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            return j;
+        }
+
+        /// <summary>Closes the message boxes a job shows (their modal loop would block the test) and keeps their text.</summary>
+        private sealed class Uzenetek : IDisposable
+        {
+            private readonly Timer ora = new Timer { Interval = 300 };
+            public readonly List<string> Szovegek = new List<string>();
+            public Uzenetek()
+            {
+                ora.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { Szovegek.Add(Szoveg(f)); f.Close(); }
+                };
+                ora.Start();
+            }
+            private static string Szoveg(Control c) => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(Szoveg));
+            public void Dispose() => ora.Dispose();
+        }
+
+        private static string PdfSzoveg(string file, string jelszo = null)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", (jelszo == null ? "" : "-upw " + jelszo + " ") + "\"" + file + "\" -")
+            { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
+        [Fact]
+        public void DeductionListPrintsThisCompanysRowsToPasswordProtectedPdf()
+        {
+            ProgramFixture.Inditas();
+            using var uzenetek = new Uzenetek();
+            ProgramFixture.Ceg("R02", "Masik Kft.");
+            Belepes("R01");
+            var db = Adatbazis.DB.PellaLorBer;
+            // As LevonasokSzerkForm saves a company deduction, one for each company.
+            foreach (var (kod, vazon, nev) in new[] { (901, "R01", "Szakszervezeti tagdij"), (902, "R02", "Masik ceg levonasa") })
+                if (!db.Levonas.Any(l => l.LEVAZON == kod))
+                    db.Levonas.AddObject(new Levonas { LEVAZON = kod, VAzon = vazon, LEVNEV = nev, BRUNET = "N", MODDATE = DateTime.Now, MODNEV = "teszt" });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // LevonasokForm.ListaButton_Click with "only this company's" (I) rows.
+            var sorok = db.Levonas.OrderBy(l => l.LEVAZON).Where(l => l.VAzon == Globalis.AktualisVAzon);
+            string file = Path.Combine(Mappa, "levonasok.pdf");
+            using (var rny = new RiportNyomtatas(new RiportEgyszeru("DataSet", "LevonasokReport.rdlc", sorok)))
+                rny.Print(1, NyomtatasBeallitasForm.KimenetTipus.PDF, file, false, null, 0, 0, "titok", false);
+            Assert.Empty(uzenetek.Szovegek);
+
+            Assert.ThrowsAny<Exception>(() => PdfReader.Open(file, PdfDocumentOpenMode.Import).Dispose());
+            Assert.True(PdfReader.Open(file, "titok", PdfDocumentOpenMode.Import).PageCount >= 1);
+            string szoveg = PdfSzoveg(file, "titok");
+            Assert.Contains("Szakszervezeti tagdij", szoveg);
+            Assert.Contains("901", szoveg);
+            Assert.DoesNotContain("Masik ceg levonasa", szoveg);
+        }
+
+        [Fact]
+        public void PersonListPrintsInCompanyFrameWithSubreport()
+        {
+            ProgramFixture.Inditas();
+            using var uzenetek = new Uzenetek();
+            Dolgozo("R03", "Kiss", "Anna", 450000);
+
+            // SzemelyekListaForm.listaButton_Click, then ReportForm's print to an unprotected PDF file.
+            var keret = new RiportKeretVallalati("SZEMÉLYTÖRZS LISTA");
+            var szemelyek = new SzemelyekRiport(false);
+            szemelyek.ParameterHozzaad(new Microsoft.Reporting.WinForms.ReportParameter("DatumEltuntet", "True"));
+            string file = Path.Combine(Mappa, "szemelyek.pdf");
+            using (var rny = new RiportNyomtatas(keret, szemelyek))
+                rny.Print(1, NyomtatasBeallitasForm.KimenetTipus.PDF, file, false, null, 0, 0, "", false);
+
+            Assert.Empty(uzenetek.Szovegek);
+            string szoveg = PdfSzoveg(file);
+            Assert.Contains("SZEMÉLYTÖRZS LISTA", szoveg);
+            Assert.Contains("R03 Riport R03 Kft.", szoveg);   // frame: VAzonMegjelenitFormara(VAzon) + " " + VNEV
+            Assert.Contains("Kiss Anna", szoveg);            // subreport row
+            Assert.Contains("123 456 788", szoveg);          // TAJ formatted in threes
+            Assert.Contains("400000", szoveg);               // wage in force on March 31: the stored 450000 - 50000
+            Assert.DoesNotContain("450000", szoveg);
+        }
+
+        [Fact]
+        public void PersonnelCardIsFilledAndSaved()
+        {
+            ProgramFixture.Inditas();
+            using var uzenetek = new Uzenetek();
+            JOGVISZONY j = Dolgozo("R04", "Nagy", "Bela", 350000);
+
+            // TorzskartonForm.okButton_Click: the viewer fills the card, then RiportNyomtatasElkeszit saves it as Word.
+            using var viewer = new RTFViewer();
+            viewer.Riport = new TorzsKarton(j);
+            viewer.Betolt(true, false);
+            string file = Path.Combine(Mappa, "torzskarton.doc");
+            viewer.Print(1, NyomtatasBeallitasForm.KimenetTipus.WORD, file);
+
+            Assert.Empty(uzenetek.Szovegek);
+            string szoveg = new RichTextBox { Rtf = File.ReadAllText(file) }.Text;
+            Assert.Contains("Nagy Bela", szoveg);
+            Assert.Contains("08.00-16.30", szoveg);   // MUNKAIDO: NAPKEZD "0800", NAPVEG "1630" -> first two + "." + last two
+            Assert.Contains("alap:20 ", szoveg);      // SZABADSAGOK: "- alap:" + ALAPSZAB
+            Assert.DoesNotContain("[!", szoveg);
+            Assert.DoesNotContain("HIBA!", szoveg);
+        }
+    }
+}
