@@ -285,17 +285,17 @@ namespace Ber {
                 valltipListaUserControl.KivalasztottAzonEx = vallalat.VTIPUS;
             }
             catch { ErvenytelenDBErtek(valltipListaUserControl); }
-            CegjegyzekszamTextBox.Text = vallalat.Cegjegyzekszam;
+            CegjegyzekszamTextBox.Text = vallalat.Cegjegyzekszam ?? "";
             // The primary account is the row whose NemElsodleges is null or false. AdatokMentese
             // uses the same test, and both must stay in step or a second primary row is created.
             BANKSZAM gyszeml = context.BANKSZAM.FirstOrDefault(v => v.VAzon == vallalat.VAzon && (v.NemElsodleges == null || v.NemElsodleges == false));
             if (gyszeml != null)
             {
                 szamlavezetoTextBox.Text = gyszeml.BANKNEV;
-                szamlaSzamTextBox.Text = gyszeml.SZAMLASZAM;
+                szamlaSzamTextBox.Text = gyszeml.SZAMLASZAM ?? "";
             }
 
-            cimIrszamTextBox.Text = vallalat.IRSZAM;
+            cimIrszamTextBox.Text = vallalat.IRSZAM ?? "";
             cimHelysegTextBox.Text = vallalat.HELYSEG;
             cimKoztTextBox.Text = vallalat.UTCA;
             try
@@ -307,7 +307,7 @@ namespace Ber {
             cimEpuletTextBox.Text = vallalat.EPULET;
             cimLepcsohazTextBox.Text = vallalat.LEPCSO;
             cimEmeletTextBox.Text = vallalat.EMELET;
-            cimAjtoTextBox.Text = vallalat.AJTO;
+            cimAjtoTextBox.Text = vallalat.AJTO ?? "";
 
             // The mailing-address fields are filled and enabled only when the flag is set.
             // Otherwise they keep their designer defaults.
@@ -323,7 +323,7 @@ namespace Ber {
                 lCimKoztTextBox.Enabled = true;
                 lCimLepcsohazTextBox.Enabled = true;
                 lKoztJellListaControl.Enabled = true;
-                lCimIrszamTextBox.Text = vallalat.LIRSZAM;
+                lCimIrszamTextBox.Text = vallalat.LIRSZAM ?? "";
                 lCimHelysegTextBox.Text = vallalat.LHELYSEG;
                 lCimKoztTextBox.Text = vallalat.LUTCA;
                 try
@@ -335,10 +335,10 @@ namespace Ber {
                 lCimEpuletTextBox.Text = vallalat.LEPULET;
                 lCimLepcsohazTextBox.Text = vallalat.LLEPCSO;
                 lCimEmeletTextBox.Text = vallalat.LEMELET;
-                lCimAjtoTextBox.Text = vallalat.LAJTO;
+                lCimAjtoTextBox.Text = vallalat.LAJTO ?? "";
             }
-            adoSzamTextBox.Text = vallalat.ADOSZAM;
-            tbTorzsSzamTextBox.Text = vallalat.TBTORZSSZ;
+            adoSzamTextBox.Text = vallalat.ADOSZAM ?? "";
+            tbTorzsSzamTextBox.Text = vallalat.TBTORZSSZ ?? "";
             try
             {
                 mepListaUserControl.KivalasztottAzonEx = vallalat.MEP;
@@ -362,7 +362,7 @@ namespace Ber {
             catch { ErvenytelenDBErtek(ktghelyListaControl); }
             FelosztasMasolasChBox.Text = vallalat.KtghelyFelosztasMasolas == true ? "I" : "N";
             tbFolyoSzamlTextBox.Text = vallalat.TBFOLYO;
-            RNYTextBox.Text = vallalat.RNY;
+            RNYTextBox.Text = vallalat.RNY ?? "";
             betegszabiTextBox.Text = vallalat.BETSZABSZ.toStringHu(0);
             alakDatumTextBox.Text = vallalat.ALAKUL.toStringSpecHu();
             try

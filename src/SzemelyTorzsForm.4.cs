@@ -100,7 +100,7 @@ namespace Ber
             szulDatumTextBox.Text = szemely.SZULIDO.toStringSpecHu();
             ListaErtek(nemeListControl, szemely.NEME == null ? "" : szemely.NEME == true ? "1" : "2");
             adoTextBox.Text = szemely.ADOAZON;
-            tajTextBox.Text = szemely.TAJ;
+            tajTextBox.Text = szemely.TAJ ?? "";
             allampolgTextBox.Text = szemely.ALLAMPOLG;
             kulfIlletosegTextBox.Text = szemely.KulfoldiIlletoseg;
             EUAdoazonTextBox.Text = szemely.EUAdoazonosito;
@@ -113,7 +113,7 @@ namespace Ber
             bankNevTextBox.Text = szemely.SzamlavezetoBankNeve;
             KulfoldiSzamlaChBox.Text = szemely.KulfoldiBankszFormatum == true ? "I" : "N";
             KulfoldiSzamlaChBox_Validated(null, null);
-            szamalaszamTextBox.Text = szemely.BANKSZ;
+            szamalaszamTextBox.Text = szemely.BANKSZ ?? "";
 
             cimIrszamTextBox.Text = szemely.IRSZAM;
             cimHelysegTextBox.Text = szemely.HELYSEG;
@@ -159,7 +159,7 @@ namespace Ber
             haztSzulNevTextBox.Text = szemely.HazasTSzuletesiNev;
             haztSzulhelyTextBox.Text = szemely.HazasTSzuletesiHely;
             haztAnyjaNevTextBox.Text = szemely.HazasTAnyjaNeve;
-            haztTAJTextBox.Text = szemely.HazasTTaj;
+            haztTAJTextBox.Text = szemely.HazasTTaj ?? "";
             hallgatoeTextBox_Validating(null, null);
             DiakIgSzamaTextBox.Text = szemely.DiakIgazolvanySzama;
 
@@ -417,7 +417,7 @@ namespace Ber
             aCsNevTextBox.Text = eltartott.ACSNEV;
             aUto1TextBox.Text = eltartott.AUTONEV1;
             aUto2TextBox.Text = eltartott.AUTONEV2;
-            eTajTextBox.Text = eltartott.TAJ;
+            eTajTextBox.Text = eltartott.TAJ ?? "";
             eAdoTextBox.Text = eltartott.ADOAZON;
             eSzulIdoTextBox.Text = eltartott.SZULIDO.toStringSpecHu();
             eSzulHelyTextBox.Text = eltartott.SZULHELY;

@@ -51,6 +51,7 @@ namespace Ber.Tests
             if (v != null) return v;
             v = VALLAL.CreateVALLAL(vazon, nev, "1", "", 0, false, "", "", "", 1);
             v.KELLKTG = Allando.KoltseghelyTipusa.Nincs1;
+            v.TBj56ATipus = "";
             db.VALLAL.AddObject(v);
             Assert.True(Adatbazis.DB.SaveDB(false));
             return v;
