@@ -15,8 +15,11 @@ touch "$DATA/fr.dat" "$DATA/log.txt"
 for db in "$DATA/GalnoDor.sdf" "$DATA/GalnoDor_Demo.sdf" "$BIN/backup.sdf"; do
   [ -s "$db" ] && continue
   : > "$db"
+  # backup.sdf is the empty container a backup is filled into (Mentes.cs copies every row itself): schema only.
+  SQL="$BIN/PellaLorBer.sql"
+  [ "$db" = "$BIN/backup.sdf" ] && { grep -v '^INSERT INTO' "$SQL" > /tmp/ber-backup.sql; SQL=/tmp/ber-backup.sql; }
   echo "var c = new System.Data.SqlServerCe.SqlCeConnection(\"Data Source=$db\"); c.Open(); var k = c.CreateCommand();
-k.CommandText = System.IO.File.ReadAllText(\"$BIN/PellaLorBer.sql\"); k.ExecuteNonQuery(); c.Close();" > /tmp/ber-db.cs
+k.CommandText = System.IO.File.ReadAllText(\"$SQL\"); k.ExecuteNonQuery(); c.Close();" > /tmp/ber-db.cs
   csharp -r:"$BIN/System.Data.SqlServerCe.dll" -r:System.Data /tmp/ber-db.cs >/dev/null
   [ -s "$db" ] || { echo "Could not lay down $db" >&2; rm -f "$db"; exit 1; }
 done

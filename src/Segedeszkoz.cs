@@ -2603,6 +2603,12 @@ namespace Ber
         {
             // Opens the folder as a dBASE III source and fills a table with the query's schema and
             // rows.
+            // Mono has no OleDb: even constructing a connection throws, and so does its finalizer, which
+            // ends the process. There the .dbf files are read directly.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                return DBFLekerdezes(Path, SQL);
+            }
             System.Data.OleDb.OleDbConnection myConnection
                  = new System.Data.OleDb.OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source="
         + Path + ";Extended Properties=dBASE III;");
