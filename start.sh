@@ -23,5 +23,9 @@ k.CommandText = System.IO.File.ReadAllText(\"$SQL\"); k.ExecuteNonQuery(); c.Clo
   csharp -r:"$BIN/System.Data.SqlServerCe.dll" -r:System.Data /tmp/ber-db.cs >/dev/null
   [ -s "$db" ] || { echo "Could not lay down $db" >&2; rm -f "$db"; exit 1; }
 done
+# Stand-in for the employer's SMTP server (stubs/SmtpSink): 127.0.0.1:2525, each mail saved as .eml in $DATA/levelek.
+SINK=stubs/SmtpSink/bin/Debug/net48/SmtpSink.exe
+[ -f "$SINK" ] || dotnet build stubs/SmtpSink/SmtpSink.csproj -v:q -nologo
+(echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || { mono "$SINK" 2525 "$DATA/levelek" & }
 cd "$BIN"
 if [ -n "$DISPLAY" ]; then exec mono Ber.exe "$@"; else exec xvfb-run -a mono Ber.exe "$@"; fi

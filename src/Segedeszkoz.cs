@@ -2638,7 +2638,7 @@ namespace Ber
         /// </summary>
         private static System.Data.DataTable DBFLekerdezes(string mappa, string sql)
         {
-            Match m = Regex.Match(sql, @"^\s*select\s+(.+?)\s+from\s+(.+?)(?:\s+where\s+(.+?))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match m = Regex.Match(sql, @"^\s*select\s+(.+?)\s+from\s+(.+?)(?:\s+where\s+(.+?))?(?:\s+order\s+by\s+(.+?))?\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (!m.Success)
                 throw new NotSupportedException("Nem értelmezhető lekérdezés: " + sql);
             System.Data.DataTable eredmeny = null;
@@ -2665,6 +2665,11 @@ namespace Ber
                 foreach (System.Data.DataRow r in eredmeny.Select(szuro))
                     szurt.ImportRow(r);
                 eredmeny = szurt;
+            }
+            if (m.Groups[4].Success)
+            {
+                eredmeny.DefaultView.Sort = m.Groups[4].Value;
+                eredmeny = eredmeny.DefaultView.ToTable();
             }
             string oszlopok = m.Groups[1].Value.Trim();
             if (oszlopok == "*")

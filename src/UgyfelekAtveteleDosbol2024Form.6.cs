@@ -383,7 +383,7 @@ LEVFT23,LEVSZ23,LEVKOD24, LEVFT24,LEVSZ24
                 {
                     // Only companies that have a "<VKOD>.24" data folder next to the company table
                     // are listed.
-                    if (System.IO.Directory.Exists(eleresiUtTextBox.Text + @"\" + row["VKOD"]?.ToString() + ".24"))
+                    if (System.IO.Directory.Exists(System.IO.Path.Combine(eleresiUtTextBox.Text, row["VKOD"]?.ToString() + ".24")))
                         VallalatGridView.Rows.Add(new object[] {
                         row["VKOD"],
                         row["VNEV"],
@@ -453,7 +453,7 @@ LEVFT23,LEVSZ23,LEVKOD24, LEVFT24,LEVSZ24
                 if (TesztUjVAzonTextBox.Text.NullOrEmpty())
                     TesztUjVAzonTextBox.Text = regiVAzon;
 
-                vallalatPath = eleresiUtTextBox.Text + @"\" + regiVAzon + ".24";
+                vallalatPath = System.IO.Path.Combine(eleresiUtTextBox.Text, regiVAzon + ".24");
 
                 SzemelyGridView.Rows.Clear();
                 DataTable szemelyTabla = null;
