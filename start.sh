@@ -18,6 +18,7 @@ for db in "$DATA/GalnoDor.sdf" "$DATA/GalnoDor_Demo.sdf" "$BIN/backup.sdf"; do
   # backup.sdf is the empty container a backup is filled into (Mentes.cs copies every row itself): schema only.
   SQL="$BIN/PellaLorBer.sql"
   [ "$db" = "$BIN/backup.sdf" ] && { grep -v '^INSERT INTO' "$SQL" > /tmp/ber-backup.sql; SQL=/tmp/ber-backup.sql; }
+  [ "$db" = "$DATA/GalnoDor_Demo.sdf" ] && { cat "$SQL" "$BIN/PellaLorBer_Demo.sql" > /tmp/ber-demo.sql; SQL=/tmp/ber-demo.sql; }
   echo "var c = new System.Data.SqlServerCe.SqlCeConnection(\"Data Source=$db\"); c.Open(); var k = c.CreateCommand();
 k.CommandText = System.IO.File.ReadAllText(\"$SQL\"); k.ExecuteNonQuery(); c.Close();" > /tmp/ber-db.cs
   csharp -r:"$BIN/System.Data.SqlServerCe.dll" -r:System.Data /tmp/ber-db.cs >/dev/null

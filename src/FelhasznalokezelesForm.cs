@@ -190,7 +190,8 @@ namespace Ber
 
             Control hibaSzoveg;
 
-            if (VaneHiba(this, errorProviderAll, out hibaSzoveg) == true)
+            // VaneHiba returns false when a control has an error (as at every other caller).
+            if (VaneHiba(this, errorProviderAll, out hibaSzoveg) == false)
             {
                 HibasKontrolKezeles(hibaSzoveg);
                 return;
