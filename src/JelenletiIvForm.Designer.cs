@@ -15,7 +15,8 @@ namespace Ber
 
         private void InitializeComponent()
         {
-            this.GridView = new Ber.CustomControls.JogviszonyGrid();
+            this.components = new System.ComponentModel.Container();
+            this.GridView = new Ber.CustomControls.JogviszonyGrid(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.honapCalcBox = new CalcBox();
             this.label2 = new System.Windows.Forms.Label();

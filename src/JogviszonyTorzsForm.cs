@@ -330,6 +330,9 @@ namespace Ber
                 SzabadsagEgyebAranyositando = 0,
                 SzabadsagApasagi = 0,
                 SzabadsagSzuloi = 0,
+                // Required columns; the same defaults as the import of an empty old value.
+                MinimumJarulekAlap = Allando.MinJarulekAlap.GarantaltMinimalberG,
+                MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN,
             };
             uj.ALAPSZAB = (short)Segedeszkoz.SzabadsagSzamitas(szemely.SZULIDO, fogjelLista.KivalasztottAzon, false, false);
             uj.IALAPSZAB = uj.ALAPSZAB != 0;

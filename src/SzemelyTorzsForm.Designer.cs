@@ -227,7 +227,7 @@ namespace Ber
             this.EmlekElmentButton = new System.Windows.Forms.Button();
             this.EmlekElvetButton = new System.Windows.Forms.Button();
             this.jogviszonyTabPage = new System.Windows.Forms.TabPage();
-            this.jogViszDataGridView = new Ber.CustomControls.JogviszonyGrid();
+            this.jogViszDataGridView = new Ber.CustomControls.JogviszonyGrid(this.components);
             this.FelvitelJogviszonyButton = new System.Windows.Forms.Button();
             this.JogviszonyModositasButton = new System.Windows.Forms.Button();
             this.JogviszonyTorlesButton = new System.Windows.Forms.Button();
