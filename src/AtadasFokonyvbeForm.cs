@@ -24,6 +24,12 @@ namespace Ber
         private const string FELAD_FILE = "FELAD.PAR";
 
         /// <summary>
+        /// Under Mono (no OleDb) the export folder, into which Segedeszkoz.DBFParancs writes the
+        /// tables directly.
+        /// </summary>
+        private string dbfMappa;
+
+        /// <summary>
         /// Logger shared by all instances; it is named after this form's type.
         /// </summary>
         private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
@@ -190,14 +196,17 @@ namespace Ber
         {
             // With the Jet dBase IV provider, the data source is a folder, and each table is a
             // .DBF file inside it.
-            OleDbConnection dBaseConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + utvonal + ";Extended Properties=dBase IV");
+            // Mono has no OleDb (even constructing a connection throws): there the connection
+            // stays null and the tables are written by Segedeszkoz.DBFParancs.
+            dbfMappa = utvonal;
+            OleDbConnection dBaseConnection = Type.GetType("Mono.Runtime") != null ? null : new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + utvonal + ";Extended Properties=dBase IV");
 
             try
             {
                 int feladdFelNFsor = 0;
                 using (new HourGlass())
                 {
-                    dBaseConnection.Open();
+                    dBaseConnection?.Open();
 
                     // The tables are created fresh on every run. This is why OKButton_Click
                     // removes old files first.
@@ -381,7 +390,7 @@ namespace Ber
             }
             finally
             {
-                dBaseConnection.Close();
+                dBaseConnection?.Close();
             }
             return true;
         }
@@ -404,12 +413,17 @@ namespace Ber
                 string bizsz = bizonylatSzam.Left(10);
                 string szov = szoveg.Left(25);
 
-
+                string sql = @"Insert INTO FELNF (NAPLO, SORSZAM, BIZEV, HONAP, BIZDAT, BIZSZAM, SZOVEG) Values  (?,?,?,?,?,?,?); ";
+                if (dBaseConnection == null)
+                {
+                    Segedeszkoz.DBFParancs(dbfMappa, sql, nevlegfoszv, sorsz, ev, ho, nap, bizsz, szov);
+                    return true;
+                }
                 OleDbCommand insertFonevek = new OleDbCommand
                 {
                     Connection = dBaseConnection,
                     CommandType = System.Data.CommandType.Text,
-                    CommandText = @"Insert INTO FELNF (NAPLO, SORSZAM, BIZEV, HONAP, BIZDAT, BIZSZAM, SZOVEG) Values  (?,?,?,?,?,?,?); "
+                    CommandText = sql
                 };
                 insertFonevek.Parameters.AddWithValue("@NAPLO", nevlegfoszv);
                 insertFonevek.Parameters.AddWithValue("@SORSZAM", sorsz);
@@ -442,11 +456,17 @@ namespace Ber
                 string fokszaam = fokszam.Left(8);
                 string gyujtos = gyujto != null ? gyujto.Left(8) : "";
 
+                string sql = @"Insert INTO FELNT (NAPLO, SORSZAM, TK, FOKSZAM, OSSZ, GYUJTO) Values  (?,?,?,?,?,?); ";
+                if (dBaseConnection == null)
+                {
+                    Segedeszkoz.DBFParancs(dbfMappa, sql, nevlegfoszv, sorsz, TK, fokszaam, osszeg.GetValueOrDefault(), gyujtos);
+                    return true;
+                }
                 OleDbCommand insertAdatok = new OleDbCommand
                 {
                     Connection = dBaseConnection,
                     CommandType = System.Data.CommandType.Text,
-                    CommandText = @"Insert INTO FELNT (NAPLO, SORSZAM, TK, FOKSZAM, OSSZ, GYUJTO) Values  (?,?,?,?,?,?); "
+                    CommandText = sql
                 };
                 insertAdatok.Parameters.AddWithValue("@NAPLO", nevlegfoszv);
                 insertAdatok.Parameters.AddWithValue("@SORSZAM", sorsz);
@@ -473,7 +493,7 @@ namespace Ber
         {
             try
             {
-                OleDbCommand commandFonevek = new OleDbCommand("Create Table FELNF (" +
+                string fonevekSql = "Create Table FELNF (" +
                                                                "NAPLO char(1), " +
                                                                "SORSZAM char(4), " +
                                                                "BIZEV char(2), " +
@@ -481,11 +501,8 @@ namespace Ber
                                                                "BIZDAT char(2), " +
                                                                "BIZSZAM char(10), " +
                                                                "SZOVEG char(25), " +
-                                                               "TELJDAT date)", dBaseConnection);
-                commandFonevek.ExecuteNonQuery();
-
-
-                OleDbCommand commandAdatok = new OleDbCommand("Create Table FELNT (" +
+                                                               "TELJDAT date)";
+                string adatokSql = "Create Table FELNT (" +
                                                               "NAPLO char(1), " +
                                                               "SORSZAM char(4), " +
                                                               "TK char(1), " +
@@ -494,8 +511,15 @@ namespace Ber
                                                               "ALAPAFA char(2), " +
                                                               "AFAGYKOD char(2), " +
                                                               "AFAKOD  char(2), " +
-                                                              "GYUJTO char(8))", dBaseConnection);
-                commandAdatok.ExecuteNonQuery();
+                                                              "GYUJTO char(8))";
+                if (dBaseConnection == null)
+                {
+                    Segedeszkoz.DBFParancs(dbfMappa, fonevekSql);
+                    Segedeszkoz.DBFParancs(dbfMappa, adatokSql);
+                    return true;
+                }
+                new OleDbCommand(fonevekSql, dBaseConnection).ExecuteNonQuery();
+                new OleDbCommand(adatokSql, dBaseConnection).ExecuteNonQuery();
 
             }
             catch (Exception ex)

@@ -2724,6 +2724,100 @@ namespace Ber
             return tabla;
         }
 
+        /// <summary>
+        /// Carries out, without OLE DB (under Mono), the two commands the ledger exports send to
+        /// the Jet dBase driver: "Create Table t (col char(n)|date|float|decimal(p,s)|numeric(p,s)|
+        /// logical, ...)" creates t.DBF in the folder (dBase III, code page 852; it fails if the
+        /// file exists), and "Insert INTO t (col, ...) Values (?, ...)" appends one record with
+        /// ertekek in the column order. Text longer than its field is cut.
+        /// </summary>
+        internal static void DBFParancs(string mappa, string sql, params object[] ertekek)
+        {
+            System.Text.Encoding kodolas = System.Text.Encoding.GetEncoding(852);
+            Match m = Regex.Match(sql, @"^\s*create\s+table\s+(\S+)\s*\((.+)\)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (m.Success)
+            {
+                var mezok = new List<byte[]>();
+                foreach (Match o in Regex.Matches(m.Groups[2].Value, @"(\w+)\s+(\w+)\s*(?:\(\s*(\d+)\s*(?:,\s*(\d+)\s*)?\))?"))
+                {
+                    string tipus = o.Groups[2].Value.ToLowerInvariant();
+                    char t = tipus == "date" ? 'D' : tipus == "logical" || tipus == "bit" ? 'L' : tipus == "char" || tipus == "varchar" || tipus == "text" ? 'C' : 'N';
+                    int hossz = t == 'D' ? 8 : t == 'L' ? 1 : o.Groups[3].Success ? int.Parse(o.Groups[3].Value) : t == 'C' ? 255 : 20;
+                    int tizedes = t != 'N' ? 0 : o.Groups[4].Success ? int.Parse(o.Groups[4].Value) : o.Groups[3].Success ? 0 : 5;
+                    byte[] mezo = new byte[32];
+                    byte[] nev = kodolas.GetBytes(o.Groups[1].Value.ToUpperInvariant());
+                    Array.Copy(nev, mezo, Math.Min(nev.Length, 10));
+                    mezo[11] = (byte)t;
+                    mezo[16] = (byte)hossz;
+                    mezo[17] = (byte)tizedes;
+                    mezok.Add(mezo);
+                }
+                byte[] fej = new byte[32];
+                fej[0] = 0x03;
+                fej[1] = (byte)(DateTime.Today.Year - 1900); fej[2] = (byte)DateTime.Today.Month; fej[3] = (byte)DateTime.Today.Day;
+                BitConverter.GetBytes((short)(32 + 32 * mezok.Count + 1)).CopyTo(fej, 8);
+                BitConverter.GetBytes((short)(1 + mezok.Sum(f => f[16]))).CopyTo(fej, 10);
+                fej[29] = 0x64; // language driver: code page 852
+                string fajlNev = m.Groups[1].Value.Contains(".") ? m.Groups[1].Value : m.Groups[1].Value.ToUpperInvariant() + ".DBF";
+                using (var fs = new FileStream(Path.Combine(mappa, fajlNev), FileMode.CreateNew))
+                {
+                    fs.Write(fej, 0, 32);
+                    foreach (byte[] mezo in mezok)
+                        fs.Write(mezo, 0, 32);
+                    fs.WriteByte(0x0D);
+                    fs.WriteByte(0x1A);
+                }
+                return;
+            }
+            m = Regex.Match(sql, @"^\s*insert\s+into\s+(\S+)\s*\((.+?)\)\s*values", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success)
+                throw new NotSupportedException("Nem értelmezhető dBase parancs: " + sql);
+            string tabla = m.Groups[1].Value.Contains(".") ? m.Groups[1].Value : m.Groups[1].Value + ".dbf";
+            string fajl = Directory.GetFiles(mappa).FirstOrDefault(f => string.Equals(Path.GetFileName(f), tabla, StringComparison.OrdinalIgnoreCase));
+            if (fajl == null)
+                throw new FileNotFoundException("Hiányzó dBase tábla: " + tabla, Path.Combine(mappa, tabla));
+            List<string> oszlopok = m.Groups[2].Value.Split(',').Select(s => s.Trim().ToUpperInvariant()).ToList();
+            using (var fs = new FileStream(fajl, FileMode.Open, FileAccess.ReadWrite))
+            {
+                byte[] fej = new byte[32];
+                fs.Read(fej, 0, 32);
+                int rekordokSzama = BitConverter.ToInt32(fej, 4), fejHossz = BitConverter.ToInt16(fej, 8), rekordHossz = BitConverter.ToInt16(fej, 10);
+                byte[] leiras = new byte[fejHossz - 32];
+                fs.Read(leiras, 0, leiras.Length);
+                byte[] rekord = Enumerable.Repeat((byte)' ', rekordHossz).ToArray();
+                for (int p = 0, eltolas = 1; p + 32 <= leiras.Length && leiras[p] != 0x0D; p += 32)
+                {
+                    string nev = kodolas.GetString(leiras, p, 11).Split('\0')[0].Trim();
+                    char tipus = (char)leiras[p + 11];
+                    int hossz = leiras[p + 16], tizedes = leiras[p + 17];
+                    int i = oszlopok.IndexOf(nev);
+                    object ertek = i >= 0 && i < ertekek.Length ? ertekek[i] : null;
+                    string szoveg = "";
+                    if (ertek != null && ertek != DBNull.Value)
+                    {
+                        if (tipus == 'D')
+                            szoveg = Convert.ToDateTime(ertek).ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                        else if (tipus == 'L')
+                            szoveg = Convert.ToBoolean(ertek) ? "T" : "F";
+                        else if (tipus == 'N' || tipus == 'F')
+                            szoveg = Convert.ToDecimal(ertek).ToString("F" + tizedes, CultureInfo.InvariantCulture).PadLeft(hossz);
+                        else
+                            szoveg = Convert.ToString(ertek, CultureInfo.InvariantCulture);
+                    }
+                    byte[] bajtok = kodolas.GetBytes(szoveg);
+                    if (bajtok.Length > hossz && (tipus == 'N' || tipus == 'F'))
+                        throw new OverflowException("A(z) " + nev + " mezőbe nem fér el az érték: " + szoveg);
+                    Array.Copy(bajtok, 0, rekord, eltolas, Math.Min(bajtok.Length, hossz));
+                    eltolas += hossz;
+                }
+                fs.Seek(fejHossz + (long)rekordokSzama * rekordHossz, SeekOrigin.Begin);
+                fs.Write(rekord, 0, rekordHossz);
+                fs.WriteByte(0x1A);
+                fs.Seek(4, SeekOrigin.Begin);
+                fs.Write(BitConverter.GetBytes(rekordokSzama + 1), 0, 4);
+            }
+        }
+
         public static string CleanFileName(string fileName)
         {
             // Removes characters that are invalid in file names and dots. Spaces, dashes,
