@@ -139,8 +139,10 @@ namespace Ber
                      if(MsgBox.Kerdes("Felül kívánja írni a korábbi feladást?", "Kérdés", MessageBoxDefaultButton.Button2) == MsgBoxDialogResult.No) return false; else File.Delete(Path.Combine(Utvonal,Tablanev+".dbf"));
                 // With the Jet dBase driver the folder is the data source and each .dbf file in it
                 // is a table.
-                OleDbConnection DBaseConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source="+ Utvonal + ";Extended Properties=dBase IV ");
-                DBaseConnection.Open();
+                // Mono has no OleDb (even constructing a connection throws): there the connection
+                // stays null and the table is written by Segedeszkoz.DBFParancs.
+                OleDbConnection DBaseConnection = Type.GetType("Mono.Runtime") != null ? null : new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source="+ Utvonal + ";Extended Properties=dBase IV ");
+                DBaseConnection?.Open();
                 // CREATE TABLE fails if the file still exists, which is why the old .dbf is
                 // removed first.
                 if (!DBaseTablaLetrehozasa(DBaseConnection, Tablanev + ".dbf")) return false;
@@ -153,7 +155,7 @@ namespace Ber
                     TetelSora(DBaseConnection, tetel, true, ref BTS, Tablanev);
                     TetelSora(DBaseConnection, tetel, false, ref BTS, Tablanev);
                 }
-                DBaseConnection.Close();
+                DBaseConnection?.Close();
             }
             catch (Exception ex)
             {
@@ -168,10 +170,18 @@ namespace Ber
         {
             try
             {
+                string sql = "Insert INTO " + filenev + " (NAPLO,BIZSZAM,BTS,EV,KONYVHO,KOTEG,IKTNAP,BIZDAT,BIZKELT,TK,FOKSZLA,FOKESZLA,KTGHELY,KTGNEV,ALAPN,MEGJ) Values  (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?); ";
+                if (dBaseConnection == null)
+                {
+                    Segedeszkoz.DBFParancs(programHelyeTextBox.Text, sql, tetel.NAPLO, tetel.BIZSZAM, Segedeszkoz.Right("   " + BTS++.toStringOsszeg(), 3), tetel.EV, tetel.KONYVHO, tetel.KOTEG,
+                        DateTime.Parse(tetel.IKTNAP), DateTime.Parse(tetel.BIZDAT), DateTime.Parse(tetel.BIZKELT), tartozik ? "T" : "K", tartozik ? tetel.FOKSZLA : tetel.FOKESZLA,
+                        !tartozik ? tetel.FOKSZLA : tetel.FOKESZLA, tetel.KTGHELY, tetel.KTGNEV ?? "", tetel.ALAPN, tetel.MEGJ ?? "");
+                    return true;
+                }
                 OleDbCommand AddNewRow = new OleDbCommand();
                 AddNewRow.Connection = dBaseConnection; 
                 AddNewRow.CommandType = CommandType.Text;
-                AddNewRow.CommandText = "Insert INTO " + filenev + " (NAPLO,BIZSZAM,BTS,EV,KONYVHO,KOTEG,IKTNAP,BIZDAT,BIZKELT,TK,FOKSZLA,FOKESZLA,KTGHELY,KTGNEV,ALAPN,MEGJ) Values  (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?); ";
+                AddNewRow.CommandText = sql;
                 AddNewRow.Parameters.AddWithValue("@NAPLO", tetel.NAPLO);
                 AddNewRow.Parameters.AddWithValue("@BIZSZAM", tetel.BIZSZAM);
                 // BTS is padded to three characters; from 1000 rows on, Right keeps only the last
@@ -221,8 +231,11 @@ namespace Ber
             {
                 // The full column layout is created, but only the columns named in the insert are
                 // filled; the rest stay empty.
-                OleDbCommand create = new OleDbCommand("Create Table " + fileNev + " (NAPLO char(3),BIZSZAM char(10),BTS char(3),EV char(4),KONYVHO char(2),KOTEG char(2),IKTNAP date,BIZDAT date,BIZKELT date,FIZHAT date,TK char(1),FOKSZLA  char(12),PARTNER char(12),NEV1 char(50),NEV2 char(50),IRSZAM char(15),VAROS char(30),UTCA char(30),HSZ char(10),ADOSZAM char(13),EADOSZAM char(14),JELZO char(2),AFASZLA char(9),KTGSZLA char(9),ONELSZ char(3),ONELSZNEV char(30),KTGHELY char(9),KTGNEV char(30),MUNKASZ char(20),MSZNEV char(30),SZLASZAM char(20),ALAPBIZ char(20),FIZMOD char(1),ALAPN float,ALAPM float,ALAP0 float,ALAP1 float,ALAP2 float,ALAP3 float,ALAP4 float,ADO1 float,ADO2 float,ADO3 float,ADO4 float,MEGJ char(50),FOKESZLA char(9),EPARTNER char(12),DEVIZA char(3),ARFBANK char(8),ARFDATUM date,ARFTIP char(1),ARFERTEK float,DALAPN float,ANCSOP1 char(3),ANEGYS1 char(20),EGYNEV1 char(30),ANCSOP2 char(3),ANEGYS2 char(20),EGYNEV2 char(30),ANCSOP3 char(3),ANEGYS3 char(20),EGYNEV3 char(30),SZERSZAM char(20),SZERNEV char(30),PJSZAM char(10),PJNEV char(30),AFADAT date,AFAIDO date,ADONEM char(1),PUAFA char(1),ATIP char(1),KPPART char(12),HAROMSZG char(1))", dBaseConnection);
-                create.ExecuteNonQuery();
+                string sql = "Create Table " + fileNev + " (NAPLO char(3),BIZSZAM char(10),BTS char(3),EV char(4),KONYVHO char(2),KOTEG char(2),IKTNAP date,BIZDAT date,BIZKELT date,FIZHAT date,TK char(1),FOKSZLA  char(12),PARTNER char(12),NEV1 char(50),NEV2 char(50),IRSZAM char(15),VAROS char(30),UTCA char(30),HSZ char(10),ADOSZAM char(13),EADOSZAM char(14),JELZO char(2),AFASZLA char(9),KTGSZLA char(9),ONELSZ char(3),ONELSZNEV char(30),KTGHELY char(9),KTGNEV char(30),MUNKASZ char(20),MSZNEV char(30),SZLASZAM char(20),ALAPBIZ char(20),FIZMOD char(1),ALAPN float,ALAPM float,ALAP0 float,ALAP1 float,ALAP2 float,ALAP3 float,ALAP4 float,ADO1 float,ADO2 float,ADO3 float,ADO4 float,MEGJ char(50),FOKESZLA char(9),EPARTNER char(12),DEVIZA char(3),ARFBANK char(8),ARFDATUM date,ARFTIP char(1),ARFERTEK float,DALAPN float,ANCSOP1 char(3),ANEGYS1 char(20),EGYNEV1 char(30),ANCSOP2 char(3),ANEGYS2 char(20),EGYNEV2 char(30),ANCSOP3 char(3),ANEGYS3 char(20),EGYNEV3 char(30),SZERSZAM char(20),SZERNEV char(30),PJSZAM char(10),PJNEV char(30),AFADAT date,AFAIDO date,ADONEM char(1),PUAFA char(1),ATIP char(1),KPPART char(12),HAROMSZG char(1))";
+                if (dBaseConnection == null)
+                    Segedeszkoz.DBFParancs(programHelyeTextBox.Text, sql);
+                else
+                    new OleDbCommand(sql, dBaseConnection).ExecuteNonQuery();
             }
             catch (Exception ex)
             {

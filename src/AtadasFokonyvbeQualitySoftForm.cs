@@ -162,13 +162,15 @@ namespace Ber
             // Data Source is the folder; with dBase III each table is a file in it, so the table
             // import becomes IMPORT.DBF, the file OKButton_Click checks and deletes. Code page 852
             // sets the encoding of the Hungarian text.
-            OleDbConnection dBaseConnection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + mappa + ";Extended Properties=dBase III;" + "Locale Identifier=852;");
+            // Mono has no OleDb (even constructing a connection throws): there the connection
+            // stays null and the table is written by Segedeszkoz.DBFParancs.
+            OleDbConnection dBaseConnection = Type.GetType("Mono.Runtime") != null ? null : new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + mappa + ";Extended Properties=dBase III;" + "Locale Identifier=852;");
             try
             {
                 Cursor = Cursors.WaitCursor;
                 Application.DoEvents();
 
-                dBaseConnection.Open();
+                dBaseConnection?.Open();
                 // Creating the table fails if IMPORT.DBF is still there, which is why
                 // OKButton_Click removes an older file first.
                 if (!DBaseTablaLetrehozasa(dBaseConnection))
@@ -187,7 +189,7 @@ namespace Ber
             }
             finally
             {
-                dBaseConnection.Close();
+                dBaseConnection?.Close();
             }
 
             return true;
@@ -197,14 +199,21 @@ namespace Ber
         {
             try
             {
+                // Jet OLE DB binds parameters by position, not by name, so the order of
+                // AddWithValue calls must follow this column list exactly.
+                string sql = "Insert INTO import " +
+                                            "( szamlaszam,  datum,  szallido,  alap00,  nosszes,  bosszes,  megjegyzes,  tartozik,  kovetel,  munkaszam,  naplokod) Values " +
+                                            " (?,?,?,?,?,?,?,?,?,?,?); ";
+                if (dBaseConnection == null)
+                {
+                    Segedeszkoz.DBFParancs(programHelyeTextBox.Text, sql, "Bérfelad" + Globalis.AktualisHonap, tetel.Datum, tetel.Datum, tetel.Osszeg, tetel.Osszeg, tetel.Osszeg,
+                        tetel.Szoveg, tetel.TartozikSzamla, tetel.KovetelSzamla, tetel.Koltseghely, tetel.Naplokod);
+                    return true;
+                }
                 OleDbCommand cmd = new OleDbCommand();
                 cmd.Connection = dBaseConnection;
                 cmd.CommandType = CommandType.Text;
-                // Jet OLE DB binds parameters by position, not by name, so the order of
-                // AddWithValue calls must follow this column list exactly.
-                cmd.CommandText = "Insert INTO import " +
-                                            "( szamlaszam,  datum,  szallido,  alap00,  nosszes,  bosszes,  megjegyzes,  tartozik,  kovetel,  munkaszam,  naplokod) Values " +
-                                            " (?,?,?,?,?,?,?,?,?,?,?); ";
+                cmd.CommandText = sql;
                 // Every row carries the same document number built from the current month, so one
                 // export forms a single document in the ledger.
                 cmd.Parameters.AddWithValue("@szamlaszam", "Bérfelad" + Globalis.AktualisHonap);
@@ -235,8 +244,11 @@ namespace Ber
                 // The dBase III layout of the import table; only eleven of its columns are filled
                 // by DBSor, so widths here bound what the truncations in Atad must keep within
                 // (megjegyzes 30, tartozik and kovetel 8, naplokod 2).
-                OleDbCommand cmd = new OleDbCommand("Create Table import (szamlaszam char(14),pnev char(42),irsz char(8),hely char(30),utcahsz char(30),datum date,szallido date,esedek date,afa1 char(2),afa2 char(2),afa0 char(2),alap000 Numeric(12,1),alap00  Numeric(12,1),alap1  Numeric(12,1),ado1  Numeric(12,1),alap2  Numeric(12,1),ado2  Numeric(12,1),alap0  Numeric(12,1),ado0  Numeric(12,1),nosszes  Numeric(13,1),bosszes  Numeric(13,1),megjegyzes char(30),kbszam char(14),konyvkod char(8),deviza char(3),arfolyam  Numeric(11,5),tartozik char(8),kovetel char(8),afaszam char(8),munkaszam char(8),adoszam char(15),naplokod char(2),devizaossz  Numeric(13,4),afa_kod char(2),fszsorrend char(1),a_afadat date)", dBaseConnection);
-                cmd.ExecuteNonQuery();
+                string sql = "Create Table import (szamlaszam char(14),pnev char(42),irsz char(8),hely char(30),utcahsz char(30),datum date,szallido date,esedek date,afa1 char(2),afa2 char(2),afa0 char(2),alap000 Numeric(12,1),alap00  Numeric(12,1),alap1  Numeric(12,1),ado1  Numeric(12,1),alap2  Numeric(12,1),ado2  Numeric(12,1),alap0  Numeric(12,1),ado0  Numeric(12,1),nosszes  Numeric(13,1),bosszes  Numeric(13,1),megjegyzes char(30),kbszam char(14),konyvkod char(8),deviza char(3),arfolyam  Numeric(11,5),tartozik char(8),kovetel char(8),afaszam char(8),munkaszam char(8),adoszam char(15),naplokod char(2),devizaossz  Numeric(13,4),afa_kod char(2),fszsorrend char(1),a_afadat date)";
+                if (dBaseConnection == null)
+                    Segedeszkoz.DBFParancs(programHelyeTextBox.Text, sql);
+                else
+                    new OleDbCommand(sql, dBaseConnection).ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Data.Objects;
 using System.Linq;
@@ -333,6 +333,10 @@ namespace Ber
                 // Required columns; the same defaults as the import of an empty old value.
                 MinimumJarulekAlap = Allando.MinJarulekAlap.GarantaltMinimalberG,
                 MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN,
+                // The payroll copies these into required SZAMFEJT columns.
+                ELLEVONMOD = Allando.SZJAFizetesModja.IgenI,
+                EltartottKedvMegosztasMod = Allando.EltartottMegosztasMod.Nincs1,
+                ALKMINAZON = "",
             };
             uj.ALAPSZAB = (short)Segedeszkoz.SzabadsagSzamitas(szemely.SZULIDO, fogjelLista.KivalasztottAzon, false, false);
             uj.IALAPSZAB = uj.ALAPSZAB != 0;
