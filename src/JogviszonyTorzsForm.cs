@@ -335,7 +335,6 @@ namespace Ber
                 MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN,
                 // The payroll copies these into required SZAMFEJT columns.
                 ELLEVONMOD = Allando.SZJAFizetesModja.IgenI,
-                EltartottKedvMegosztasMod = Allando.EltartottMegosztasMod.Nincs1,
                 ALKMINAZON = "",
             };
             uj.ALAPSZAB = (short)Segedeszkoz.SzabadsagSzamitas(szemely.SZULIDO, fogjelLista.KivalasztottAzon, false, false);

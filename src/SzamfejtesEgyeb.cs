@@ -71,8 +71,8 @@ namespace Ber
                     if (ejFizetesTipus != null)
                     {
                         ej.EGYEBAZ = ejFizetesTipus.EGYEBAZ;
-                        Szamfejtes.MasolEgyebJut2Szamf(ej.EGYEBJUT, ref ej);
                     }
+                    Szamfejtes.MasolEgyebJut2Szamf(ej.EGYEBJUT, ref ej);
                 }
             }
             foreach (JOGLEVON l in szDB.JOGVISZONY.JOGLEVON)
