@@ -422,6 +422,7 @@ namespace Ber
                     // the cell is read back after the swap because the old reference is no longer
                     // in the row.
                     Rows[sorSzam].Cells[oszlop] = new DataGridViewTextBoxCell();
+                    if (Rows[sorSzam].Cells.Count > Columns.Count) Rows[sorSzam].Cells.RemoveAt(oszlop + 1); // Mono's setter inserts without removing the old cell
                     cell = Rows[sorSzam].Cells[oszlop];
                 }
 

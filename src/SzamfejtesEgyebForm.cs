@@ -194,7 +194,8 @@ namespace Ber
             {
                 UjSzamfejtes = false;
                 UresLegyenaJogcim = false;
-                var regiSzamfejtes = Adatbazis.DB.PellaLorBer.SZAMFEJT.FirstOrDefault(szf => szf.SZAMFAZON == SzamfejtesAzon.GetValueOrDefault(0));
+                int szamfAzon = SzamfejtesAzon.GetValueOrDefault(0);
+                var regiSzamfejtes = Adatbazis.DB.PellaLorBer.SZAMFEJT.FirstOrDefault(szf => szf.SZAMFAZON == szamfAzon);
                 if (Onellelorzes)
                 {
                     // For a self-revision the form edits a saved copy, not the settlement that was
