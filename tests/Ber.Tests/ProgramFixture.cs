@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -47,7 +48,7 @@ namespace Ber.Tests
         public static VALLAL Ceg(string vazon, string nev)
         {
             var db = Adatbazis.DB.PellaLorBer;
-            VALLAL v = db.VALLAL.FirstOrDefaultEx(x => x.VAzon == vazon);
+            VALLAL v = db.VALLAL.FirstOrDefault(x => x.VAzon == vazon);
             if (v != null) return v;
             v = VALLAL.CreateVALLAL(vazon, nev, "1", "", 0, false, "", "", "", 1);
             v.KELLKTG = Allando.KoltseghelyTipusa.Nincs1;
@@ -55,14 +56,6 @@ namespace Ber.Tests
             db.VALLAL.AddObject(v);
             Assert.True(Adatbazis.DB.SaveDB(false));
             return v;
-        }
-    }
-
-    internal static class Segito
-    {
-        public static T FirstOrDefaultEx<T>(this System.Linq.IQueryable<T> q, System.Linq.Expressions.Expression<Func<T, bool>> f)
-        {
-            return System.Linq.Queryable.FirstOrDefault(q, f);
         }
     }
 }
