@@ -93,7 +93,7 @@ namespace Ber
                     SzamfejtettEgyebMegh = key.TermeszetbeniTipus != Allando.TermeszetbeniTipus.EgyesMeghatarozott3 &&
                     key.TermeszetbeniTipus != Allando.TermeszetbeniTipus.Egyeb4 ?
                         group.Sum(g => (decimal?)(g.KeziAdoAlap ?? g.AdoAlap)) ?? 0 : 0,
-                    SzamfejtettEgyebMegh2 = key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.EgyesMeghatarozott3 &&
+                    SzamfejtettEgyebMegh2 = key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.EgyesMeghatarozott3 ||
                     key.TermeszetbeniTipus == Allando.TermeszetbeniTipus.Egyeb4 ?
                         group.Sum(g => (decimal?)(g.KeziOsszeg ?? g.OSSZEG)) ?? 0 : 0,
                 })
