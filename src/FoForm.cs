@@ -769,8 +769,7 @@ namespace Ber
             menuForm.Show(false);
             // The chart is created only once while it is null. EltuntetesAblakMenu nulls it, so it
             // is recreated on each menu rebuild.
-            // Mono's chart control is not implemented (Chart.BeginInit throws), so no chart is shown there.
-            if (Properties.Settings.Default.LatszanakGrafikonok && grafikonForm == null && Globalis.Tulajdonos.MaxVerziosFunkciok && Type.GetType("Mono.Runtime") == null)
+            if (Properties.Settings.Default.LatszanakGrafikonok && grafikonForm == null && Globalis.Tulajdonos.MaxVerziosFunkciok)
             {
                 grafikonForm = new GrafikonForm();
                 grafikonForm.MdiParent = this;
