@@ -773,6 +773,7 @@ namespace Ber
             {
                 grafikonForm = new GrafikonForm();
                 grafikonForm.MdiParent = this;
+                grafikonForm.Location = new Point(menuForm.Right, 0);
                 grafikonForm.Show(false);
                 grafikonForm.Enabled = true;
             }

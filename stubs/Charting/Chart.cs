@@ -220,10 +220,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 double yMin = double.IsNaN(area.AxisY.Minimum) ? Math.Min(values.DefaultIfEmpty(0).Min(), 0) : area.AxisY.Minimum;
                 double yMax = double.IsNaN(area.AxisY.Maximum) ? Math.Max(values.DefaultIfEmpty(0).Max(), 0) : area.AxisY.Maximum;
                 if (yMax <= yMin)
-                    yMax = yMin + 1;
+                    yMax = yMin + 5;
                 double step = Math.Pow(10, Math.Floor(Math.Log10((yMax - yMin) / 5)));
                 double ratio = (yMax - yMin) / 5 / step;
                 step *= ratio <= 1 ? 1 : ratio <= 2 ? 2 : ratio <= 5 ? 5 : 10;
+                // Whole-number values (headcounts, thousands of forints) keep whole-number grid lines.
+                if (values.All(v => v == Math.Floor(v)))
+                    step = Math.Max(step, 1);
                 if (double.IsNaN(area.AxisY.Maximum))
                     yMax = Math.Ceiling(yMax / step) * step;
                 if (double.IsNaN(area.AxisY.Minimum))
