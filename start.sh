@@ -28,5 +28,14 @@ done
 SINK=stubs/SmtpSink/bin/Debug/net48/SmtpSink.exe
 [ -f "$SINK" ] || dotnet build stubs/SmtpSink/SmtpSink.csproj -v:q -nologo
 (echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || { mono "$SINK" 2525 "$DATA/levelek" & }
+# Stand-ins for the MNB exchange-rate service (stubs/MnbArfolyam, rates from its arfolyamok.txt) and the NAV M2M
+# gateway (stubs/NavM2M, registrations and uploads kept in $DATA/navm2m), at the addresses Ber.exe.config names.
+standin() {
+  local exe=stubs/$1/bin/Debug/net48/$1.exe hp=${2#*://}; hp=${hp%%/*}
+  [ -f "$exe" ] || dotnet build stubs/$1/$1.csproj -v:q -nologo
+  (echo > /dev/tcp/${hp%:*}/${hp##*:}) 2>/dev/null || { mono "$exe" "${@:2}" & }
+}
+standin MnbArfolyam "$(sed -n 's/.*name="BasicHttpBinding_MNBArfolyamServiceSoap" address="\([^"]*\)".*/\1/p' "$BIN/Ber.exe.config")" stubs/MnbArfolyam/arfolyamok.txt
+standin NavM2M "$(sed -n 's/.*key="NAVM2MUrl" value="\([^"]*\)".*/\1/p' "$BIN/Ber.exe.config")" "$DATA/navm2m"
 cd "$BIN"
 if [ -n "$DISPLAY" ]; then exec mono Ber.exe "$@"; else exec xvfb-run -a mono Ber.exe "$@"; fi
