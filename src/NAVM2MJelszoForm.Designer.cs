@@ -18,8 +18,6 @@ namespace Ber
             this.felhasznaloLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.jelszoTextBox = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.alairoKulcsTextBox = new System.Windows.Forms.TextBox();
             this.MegseButton = new System.Windows.Forms.Button();
             this.OKButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
@@ -53,32 +51,14 @@ namespace Ber
             this.jelszoTextBox.Size = new System.Drawing.Size(300, 23);
             this.jelszoTextBox.TabIndex = 2;
             // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.BackColor = System.Drawing.Color.Transparent;
-            this.label2.Location = new System.Drawing.Point(16, 79);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(104, 16);
-            this.label2.TabIndex = 3;
-            this.label2.Text = "Aláíró kulcs:";
-            // 
-            // alairoKulcsTextBox
-            // 
-            this.alairoKulcsTextBox.Location = new System.Drawing.Point(200, 76);
-            this.alairoKulcsTextBox.UseSystemPasswordChar = true;
-            this.alairoKulcsTextBox.Name = "alairoKulcsTextBox";
-            this.alairoKulcsTextBox.Size = new System.Drawing.Size(300, 23);
-            this.alairoKulcsTextBox.TabIndex = 4;
-            // 
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(240, 126);
+            this.MegseButton.Location = new System.Drawing.Point(240, 94);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
-            this.MegseButton.TabIndex = 5;
+            this.MegseButton.TabIndex = 3;
             this.MegseButton.Text = "Mégse (Esc)";
             this.MegseButton.UseVisualStyleBackColor = false;
             this.MegseButton.Click += new System.EventHandler(this.MegseButton_Click);
@@ -86,11 +66,11 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(370, 126);
+            this.OKButton.Location = new System.Drawing.Point(370, 94);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
-            this.OKButton.TabIndex = 6;
+            this.OKButton.TabIndex = 4;
             this.OKButton.Text = "OK (Ctrl-Ent)";
             this.OKButton.UseVisualStyleBackColor = false;
             this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
@@ -101,11 +81,9 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(520, 170);
+            this.ClientSize = new System.Drawing.Size(520, 138);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
-            this.Controls.Add(this.alairoKulcsTextBox);
-            this.Controls.Add(this.label2);
             this.Controls.Add(this.jelszoTextBox);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.felhasznaloLabel);
@@ -120,8 +98,6 @@ namespace Ber
         private System.Windows.Forms.Label felhasznaloLabel;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox jelszoTextBox;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox alairoKulcsTextBox;
         private System.Windows.Forms.Button MegseButton;
         private System.Windows.Forms.Button OKButton;
     }

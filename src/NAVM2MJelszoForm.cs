@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Ber
 {
     /// <summary>
-    /// A NAV M2M kapcsolat jelszavának és aláíró kulcsának bekérése (NAVM2MCredentials, modálisan).
+    /// A NAV M2M kapcsolat jelszavának bekérése (NAVM2MCredentials, modálisan); a jelszó nyitja ki a tárolt aláíró kulcsot.
     /// Mégse esetén mindkettő null marad, így a következő használat újra kérdez.
     /// </summary>
     public partial class NAVM2MJelszoForm : OsForm
@@ -29,8 +29,19 @@ namespace Ber
                 errorProviderAll.SetError(jelszoTextBox, "A jelszó megadása kötelező");
                 return;
             }
+            // The signing key is kept encrypted with this password (BeallitasokForm.AktivalButton_Click); a wrong
+            // password does not open it. Before activation there is no key yet.
+            string kulcs = KozosParameter.Lekerdez("NAVM2MAlairoKulcs", false);
+            try
+            {
+                AlairoKulcs = kulcs == null ? null : EncryptionHelper.Decrypt(kulcs, jelszoTextBox.Text);
+            }
+            catch (Exception)
+            {
+                errorProviderAll.SetError(jelszoTextBox, "Hibás jelszó");
+                return;
+            }
             Jelszo = jelszoTextBox.Text;
-            AlairoKulcs = alairoKulcsTextBox.Text;
             DialogResult = DialogResult.OK;
             Close();
         }

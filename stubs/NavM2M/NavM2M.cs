@@ -194,10 +194,11 @@ namespace NavM2M
             }
             catch (XmlException e)
             {
+                // The document is made all the same; its prevalidation fails, which its status then tells.
                 a["status"] = "PREVALIDATION_ERROR";
                 a["message"] = "A dokumentum nem jól formált XML: " + e.Message;
                 Ment(a["id"], a);
-                return new { resultCode = "UNSUCCESSFUL_VALIDATION", resultMessage = a["message"] };
+                return new { resultCode = "CREATE_DOCUMENT_SUCCESS" };
             }
         }
 
