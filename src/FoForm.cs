@@ -2263,6 +2263,8 @@ namespace Ber
             else if (menuSzoveg == "Kilépés")
             {
                 Close();
+                // A cancelled close leaves the menu without focus under Mono; this gives it back.
+                Activate();
             }
             else if (menuSzoveg == "Tételes lista")
             {

@@ -354,13 +354,16 @@ namespace Ber
 		private void KulfoldiSzamlaChBox_Validated(object sender, EventArgs e)
 		{
 			// A foreign account takes up to 31 alphanumeric characters; a domestic one uses the
-			// three groups of eight digits.
+			// three groups of eight digits. Under Mono a new Mask clears the text, so the typed
+			// number is put back.
+			string szamla = szamalaszamTextBox.Text;
 			if (KulfoldiSzamlaChBox.IGEN)
 				szamalaszamTextBox.Mask = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
 			else
 			{
 				szamalaszamTextBox.Mask = "00000000-00000000-00000000";
 			}
+			szamalaszamTextBox.Text = szamla;
 		}
 		#endregion
 

@@ -49,6 +49,7 @@ namespace Ber
             titulusLista.ListaMegadas(new Allando.Titulus());
             nemeListControl.ListaMegadas(new List<ListBoxDataSource> { new ListBoxDataSource("1", "Férfi"), new ListBoxDataSource("2", "Nő") });
             iskVegzLista.ListaMegadas(new Allando.IskolaiVegzettseg());
+            allampolgLista.ListaMegadas(CSVReader.Orszag.OrderBy(o => o.AllamNev).AsQueryable(), "OrszagAzon", "AllamNev");
             nyugdKodLista.ListaMegadas(new Allando.NyugdijKod08());
             haztTipusLista.ListaMegadas(new Allando.HazastarsTipus());
             eKodListaControl.ListaMegadas(new Allando.EltartottTipus());
@@ -81,7 +82,7 @@ namespace Ber
                     szemely = Adatbazis.DB.PellaLorBer.SZEMELY.FirstOrDefault(s => s.SZEMELYAZ == AktualisSzemelyAzon);
                 if (szemely == null)
                 {
-                    szemely = new SZEMELY() { VAzon = Globalis.AktualisVAzon, VEZNEV = "", UTONEV = "", ADOAZON = "" };
+                    szemely = new SZEMELY() { VAzon = Globalis.AktualisVAzon, VEZNEV = "", UTONEV = "", ADOAZON = "", ALLAMPOLG = "348" };
                     Adatbazis.DB.vallalat.SZEMELY.Add(szemely);
                 }
             }
@@ -101,7 +102,7 @@ namespace Ber
             ListaErtek(nemeListControl, szemely.NEME == null ? "" : szemely.NEME == true ? "1" : "2");
             adoTextBox.Text = szemely.ADOAZON;
             tajTextBox.Text = szemely.TAJ ?? "";
-            allampolgTextBox.Text = szemely.ALLAMPOLG;
+            ListaErtek(allampolgLista, szemely.ALLAMPOLG);
             kulfIlletosegTextBox.Text = szemely.KulfoldiIlletoseg;
             EUAdoazonTextBox.Text = szemely.EUAdoazonosito;
             telefonTextBox.Text = szemely.TELEFON;
@@ -210,7 +211,7 @@ namespace Ber
             szemely.NEME = nemeListControl.KivalasztottAzon == "1" ? true : nemeListControl.KivalasztottAzon == "2" ? false : (bool?)null;
             szemely.ADOAZON = adoTextBox.Text.Trim();
             szemely.TAJ = tajTextBox.Text.Trim();
-            szemely.ALLAMPOLG = allampolgTextBox.Text.Trim();
+            szemely.ALLAMPOLG = allampolgLista.KivalasztottAzon;
             szemely.KulfoldiIlletoseg = kulfIlletosegTextBox.Text.Trim();
             szemely.EUAdoazonosito = EUAdoazonTextBox.Text.Trim();
             szemely.TELEFON = telefonTextBox.Text.Trim();
@@ -221,7 +222,7 @@ namespace Ber
             szemely.OMAzonosito = OMAzonositoTextBox.Text.Trim();
             szemely.SzamlavezetoBankNeve = bankNevTextBox.Text.Trim();
             szemely.KulfoldiBankszFormatum = KulfoldiSzamlaChBox.IGEN;
-            szemely.BANKSZ = szamalaszamTextBox.MaskCompleted || KulfoldiSzamlaChBox.IGEN ? szamalaszamTextBox.Text.Trim() : "";
+            szemely.BANKSZ = KulfoldiSzamlaChBox.IGEN ? szamalaszamTextBox.Text.Trim() : new string(szamalaszamTextBox.Text.Where(char.IsDigit).ToArray());
 
             szemely.IRSZAM = cimIrszamTextBox.Text.Trim();
             szemely.HELYSEG = cimHelysegTextBox.Text.Trim();

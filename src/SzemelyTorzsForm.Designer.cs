@@ -44,7 +44,7 @@ namespace Ber
             this.label15 = new System.Windows.Forms.Label();
             this.tajTextBox = new System.Windows.Forms.MaskedTextBox();
             this.label16 = new System.Windows.Forms.Label();
-            this.allampolgTextBox = new System.Windows.Forms.TextBox();
+            this.allampolgLista = new Ber.ListaUserControl();
             this.label17 = new System.Windows.Forms.Label();
             this.kulfIlletosegTextBox = new System.Windows.Forms.TextBox();
             this.label18 = new System.Windows.Forms.Label();
@@ -523,12 +523,12 @@ namespace Ber
             this.label16.AutoSize = false;
             this.label16.BackColor = System.Drawing.Color.Transparent;
             // 
-            // allampolgTextBox
+            // allampolgLista
             // 
-            this.allampolgTextBox.Name = "allampolgTextBox";
-            this.allampolgTextBox.Location = new System.Drawing.Point(648, 38);
-            this.allampolgTextBox.Size = new System.Drawing.Size(220, 23);
-            this.allampolgTextBox.TabIndex = 17;
+            this.allampolgLista.Name = "allampolgLista";
+            this.allampolgLista.Location = new System.Drawing.Point(648, 38);
+            this.allampolgLista.Size = new System.Drawing.Size(290, 25);
+            this.allampolgLista.TabIndex = 17;
             // 
             // label17
             // 
@@ -2319,7 +2319,7 @@ namespace Ber
             this.szemelyTabPage.Controls.Add(this.label15);
             this.szemelyTabPage.Controls.Add(this.tajTextBox);
             this.szemelyTabPage.Controls.Add(this.label16);
-            this.szemelyTabPage.Controls.Add(this.allampolgTextBox);
+            this.szemelyTabPage.Controls.Add(this.allampolgLista);
             this.szemelyTabPage.Controls.Add(this.label17);
             this.szemelyTabPage.Controls.Add(this.kulfIlletosegTextBox);
             this.szemelyTabPage.Controls.Add(this.label18);
@@ -2562,7 +2562,7 @@ namespace Ber
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.MaskedTextBox tajTextBox;
         private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.TextBox allampolgTextBox;
+        private Ber.ListaUserControl allampolgLista;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.TextBox kulfIlletosegTextBox;
         private System.Windows.Forms.Label label18;
