@@ -161,6 +161,8 @@ namespace Ber
                     GridBetoltese();
                     AtutaltBerLEvonasListafeltoltese();
                 }
+                else
+                    OKButton.Enabled = false;
             }
             else
             {

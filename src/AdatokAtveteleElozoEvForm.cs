@@ -104,6 +104,8 @@ namespace Ber
                     return Adatbazis.AdatbazisContextFelepiteseElozoEvi(ref elozoEviDB, elozoEviKozosApplikaciosAdatok);
 
                 }
+                // Prior-year settings that cannot be read end in the message below.
+                throw new System.IO.FileNotFoundException("Az előző évi beállítások nem olvashatók: " + System.IO.Path.Combine(elozoEviKozosApplikaciosAdatok.ApplicationFolderPath, elozoEviKozosApplikaciosAdatok.BeallitasokFileNev));
             }
             catch (Exception e)
             {

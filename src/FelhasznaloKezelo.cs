@@ -99,18 +99,18 @@ namespace Ber
         }
 
         /// <summary>
-        /// A felhasználó által elérhető cégek: adminisztrátornak mind, másnak a FelhasznaloCege szerintiek.
+        /// A felhasználó által elérhető cégek (Adatbazis.Vallalatok: a törölt és a példa cég nélkül): adminisztrátornak mind, másnak a FelhasznaloCege szerintiek.
         /// </summary>
         public List<VALLAL> EngedelyezettVallalatok()
         {
             var db = Adatbazis.DB.PellaLorBer;
             if (felhasznalo == null || Admin())
             {
-                return db.VALLAL.ToList();
+                return Adatbazis.DB.Vallalatok().ToList();
             }
             int id = felhasznalo.ID;
             List<string> vazonok = db.FelhasznaloCege.Where(fc => fc.Felhasznalo == id).Select(fc => fc.VAzon).ToList();
-            return db.VALLAL.Where(v => vazonok.Contains(v.VAzon)).ToList();
+            return Adatbazis.DB.Vallalatok().Where(v => vazonok.Contains(v.VAzon)).ToList();
         }
 
         /// <summary>

@@ -57,8 +57,8 @@ namespace Ber
                 kamat.Datumig = Segedeszkoz.DatumStringbol(row.Cells[METTOL.Index].FormattedValue.ToString()) ?? Segedeszkoz.TavoliJovo;
                 kamat.Kamat = Segedeszkoz.toDecimal(row.Cells[KAMAT.Index].FormattedValue.ToString());
             }
-            Adatbazis.DB.SaveDB();
-            megseButton.PerformClick();
+            if (Adatbazis.DB.SaveDB())
+                megseButton.PerformClick();
         }
 
         private void GridView_RowValidated(object sender, DataGridViewCellEventArgs e)

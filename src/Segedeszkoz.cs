@@ -2674,7 +2674,8 @@ namespace Ber
             string oszlopok = m.Groups[1].Value.Trim();
             if (oszlopok == "*")
                 return eredmeny;
-            return eredmeny.DefaultView.ToTable(false, oszlopok.Split(',').Select(s => s.Trim()).ToArray());
+            // A column named twice (the 2024 import's person query names SZEMSZAM and EKHOHAT twice) is kept once; callers read it by name.
+            return eredmeny.DefaultView.ToTable(false, oszlopok.Split(',').Select(s => s.Trim()).Distinct(StringComparer.OrdinalIgnoreCase).ToArray());
         }
 
         /// <summary>
