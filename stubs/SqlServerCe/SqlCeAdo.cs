@@ -115,6 +115,8 @@ namespace System.Data.SqlServerCe
         {
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, FailIfMissing = failIfMissing }.ToString());
             c.Open();
+            // SQL CE enforces the foreign keys (and their cascades); SQLite does so only when asked, per connection.
+            using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA foreign_keys = ON"; cmd.ExecuteNonQuery(); }
             return c;
         }
 

@@ -170,8 +170,8 @@ namespace Ber.Tests
                 ctx.SaveChanges();
                 Assert.Equal(kovetkezo, sz.JOGVISZONY.Single().JOGAZON);
 
-                // As Adatbazis.VallalatAtsorszamozasa moves a company's rows to a new code.
-                Assert.Equal(1, ctx.ExecuteStoreCommand("UPDATE [SZEMELY] SET [VAzon] = {0} WHERE [VAzon] = {1}", "104", "103"));
+                // As Adatbazis.VallalatAtsorszamozasa moves a company to a new code; its rows follow the key.
+                Assert.Equal(1, ctx.ExecuteStoreCommand("UPDATE [VALLAL] SET [VAzon] = {0} WHERE [VAzon] = {1}", "104", "103"));
             }
             using (var ctx = UjContext())
                 Assert.Equal("Szabó", ctx.SZEMELY.Single(s => s.VAzon == "104").VEZNEV);
