@@ -44,6 +44,9 @@ namespace Ber
             ValidateChildren();
             if (GridView.errorProvider.GetError(GridView) != "") return;
 
+            // A new rate takes the next code after the stored ones, as FoForm numbers the downloaded rates
+            // (Frissites asks for the rates above the highest code).
+            int kovetkezoID = Adatbazis.DB.PellaLorBer.JegybankiAlapKamat.Max(k => (int?)k.ID) ?? 0;
             foreach (DataGridViewRow row in GridView.Rows)
             {
                 if (row.IsNewRow) continue;
@@ -51,8 +54,9 @@ namespace Ber
                 if (!Globalis.Felhasznalo.Admin() && kamat != null) continue;
                 if (kamat == null)
                 {
-                    kamat = new JegybankiAlapKamat();
+                    kamat = new JegybankiAlapKamat { ID = ++kovetkezoID };
                     Adatbazis.DB.PellaLorBer.AddToJegybankiAlapKamat(kamat);
+                    row.Tag = kamat;
                 }
                 kamat.Datumig = Segedeszkoz.DatumStringbol(row.Cells[METTOL.Index].FormattedValue.ToString()) ?? Segedeszkoz.TavoliJovo;
                 kamat.Kamat = Segedeszkoz.toDecimal(row.Cells[KAMAT.Index].FormattedValue.ToString());
