@@ -28,6 +28,11 @@ namespace Ber
             this.label6 = new System.Windows.Forms.Label();
             this.tavdijLista = new ListaUserControl();
             this.tuloraCheckBox = new System.Windows.Forms.CheckBox();
+            this.tulora100CheckBox = new System.Windows.Forms.CheckBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.nevAngolTextBox = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.nevNemetTextBox = new System.Windows.Forms.TextBox();
             this.MegseButton = new System.Windows.Forms.Button();
             this.OKButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
@@ -150,11 +155,36 @@ namespace Ber
             this.tuloraCheckBox.Size = new System.Drawing.Size(400, 22);
             this.tuloraCheckBox.TabIndex = 12;
             this.tuloraCheckBox.Text = "Túlóra díjának alapjába beszámít";
+            this.tulora100CheckBox.Location = new System.Drawing.Point(190, 238);
+            this.tulora100CheckBox.Name = "tulora100CheckBox";
+            this.tulora100CheckBox.Size = new System.Drawing.Size(400, 22);
+            this.tulora100CheckBox.TabIndex = 15;
+            this.tulora100CheckBox.Text = "Túlóra órabére 100 %-ig az általános munkarend szerint";
+            this.label7.AutoSize = true;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
+            this.label7.Location = new System.Drawing.Point(16, 273);
+            this.label7.Name = "label7";
+            this.label7.Text = "Angol megnevezés:";
+            this.nevAngolTextBox.Location = new System.Drawing.Point(190, 270);
+            this.nevAngolTextBox.MaxLength = 50;
+            this.nevAngolTextBox.Name = "nevAngolTextBox";
+            this.nevAngolTextBox.Size = new System.Drawing.Size(400, 23);
+            this.nevAngolTextBox.TabIndex = 16;
+            this.label8.AutoSize = true;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
+            this.label8.Location = new System.Drawing.Point(16, 305);
+            this.label8.Name = "label8";
+            this.label8.Text = "Német megnevezés:";
+            this.nevNemetTextBox.Location = new System.Drawing.Point(190, 302);
+            this.nevNemetTextBox.MaxLength = 50;
+            this.nevNemetTextBox.Name = "nevNemetTextBox";
+            this.nevNemetTextBox.Size = new System.Drawing.Size(400, 23);
+            this.nevNemetTextBox.TabIndex = 17;
             // 
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(340, 246);
+            this.MegseButton.Location = new System.Drawing.Point(340, 342);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
@@ -166,7 +196,7 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(470, 246);
+            this.OKButton.Location = new System.Drawing.Point(470, 342);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
@@ -181,9 +211,14 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(620, 290);
+            this.ClientSize = new System.Drawing.Size(620, 386);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
+            this.Controls.Add(this.nevNemetTextBox);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.nevAngolTextBox);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.tulora100CheckBox);
             this.Controls.Add(this.tuloraCheckBox);
             this.Controls.Add(this.tavdijLista);
             this.Controls.Add(this.label6);
@@ -219,6 +254,11 @@ namespace Ber
         private System.Windows.Forms.Label label6;
         private ListaUserControl tavdijLista;
         private System.Windows.Forms.CheckBox tuloraCheckBox;
+        private System.Windows.Forms.CheckBox tulora100CheckBox;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox nevAngolTextBox;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox nevNemetTextBox;
         private System.Windows.Forms.Button MegseButton;
         private System.Windows.Forms.Button OKButton;
     }

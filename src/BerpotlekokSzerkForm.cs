@@ -62,6 +62,9 @@ namespace Ber
                 szorzoCalcBox.ValueDecimal = potlek.POTSZORZO ?? 0;
                 tavdijLista.KivalasztottAzon = (potlek.TAVDIJBA ?? 0).ToString();
                 tuloraCheckBox.Checked = potlek.TULORABA;
+                tulora100CheckBox.Checked = potlek.Tulora100AlattAltMunkarend;
+                nevAngolTextBox.Text = potlek.NevAngol;
+                nevNemetTextBox.Text = potlek.NevNemet;
             }
             ValidateChildren();
         }
@@ -110,6 +113,9 @@ namespace Ber
             potlek.POTSZORZO = (short)szorzoCalcBox.ValueDecimal;
             potlek.TAVDIJBA = int.TryParse(tavdijLista.KivalasztottAzon, out int tavdij) ? tavdij : 0;
             potlek.TULORABA = tuloraCheckBox.Checked;
+            potlek.Tulora100AlattAltMunkarend = tulora100CheckBox.Checked;
+            potlek.NevAngol = nevAngolTextBox.Text.Trim();
+            potlek.NevNemet = nevNemetTextBox.Text.Trim();
             potlek.MODDATE = DateTime.Now;
             potlek.MODNEV = Globalis.Felhasznalo.Nev;
 

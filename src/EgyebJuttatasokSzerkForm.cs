@@ -32,6 +32,9 @@ namespace Ber
         private void EgyebJuttatasokSzerkForm_Load(object sender, EventArgs e)
         {
             modLista.ListaMegadas(new Allando.EgyebjutSzamitasiMod());
+            termTipusLista.ListaMegadas(new Allando.TermeszetbeniTipus());
+            n08SorLista.ListaMegadas(new Allando.Egyebjut08Sor());
+            biztositoLista.ListaMegadas(Adatbazis.DB.PellaLorBer.Biztosito.ToList(), "Azon", "Nev");
             Adatbazis.DB.Ujratolt(Adatbazis.DB.PellaLorBer.EGYEBJUT);
 
             if (AktualisEgyebJutAzon == -1)
@@ -59,6 +62,26 @@ namespace Ber
                 haviBerenKivuliCheckBox.Checked = elem.HaviBerenKivuli;
                 szochoCheckBox.Checked = elem.SZOCHOKOT ?? false;
                 nyjCheckBox.Checked = elem.NYJKOT ?? false;
+                nevAngolTextBox.Text = elem.NevAngol;
+                nevNemetTextBox.Text = elem.NevNemet;
+                termTipusLista.KivalasztottAzon = elem.TermeszetbeniTipus;
+                n08SorLista.KivalasztottAzon = elem.N08Sor;
+                adlapSorTextBox.Text = elem.ADLAPSOR;
+                biztositoLista.KivalasztottAzon = elem.Biztosito.ToString();
+                // A blank box stands for a value not set (null).
+                szjaCalcBox.Value = elem.SZJAMerteke.ToString();
+                levSzazCalcBox.Value = elem.LevonhatoSzazalek.ToString();
+                levFtCalcBox.Value = elem.LevonhatoFT.ToString();
+                levEurCalcBox.Value = elem.LevonhatoEUR.ToString();
+                berenKivuliFtCalcBox.Value = elem.BerenKivuliErthatFT.ToString();
+                berenKivuliSzazCalcBox.Value = elem.BerenKivuliErthatSzaz.ToString();
+                euroradijCalcBox.Value = elem.EUROradij.ToString();
+                rendszeresCheckBox.Checked = elem.TAPIGNR ?? false;
+                szochoJuttCheckBox.Checked = elem.SzochjJuttatasokUtaniMunkaltatoKoteles ?? false;
+                szochoMaganCheckBox.Checked = elem.SzochjMaganszemelyKoteles ?? false;
+                levonasAlapjaCheckBox.Checked = elem.LevonasAlapja ?? false;
+                nemFoglCheckBox.Checked = elem.NemEredmenyezFoglalk ?? false;
+                anyakCheckBox.Checked = elem.Anyak4GyermekNEMErvenyesitheto ?? false;
             }
             ValidateChildren();
         }
@@ -107,6 +130,25 @@ namespace Ber
             elem.HaviBerenKivuli = haviBerenKivuliCheckBox.Checked;
             elem.SZOCHOKOT = szochoCheckBox.Checked;
             elem.NYJKOT = nyjCheckBox.Checked;
+            elem.NevAngol = nevAngolTextBox.Text.Trim();
+            elem.NevNemet = nevNemetTextBox.Text.Trim();
+            elem.TermeszetbeniTipus = termTipusLista.KivalasztottAzon;
+            elem.N08Sor = n08SorLista.KivalasztottAzon;
+            elem.ADLAPSOR = adlapSorTextBox.Text.Trim();
+            elem.Biztosito = int.TryParse(biztositoLista.KivalasztottAzon, out int biztosito) ? biztosito : (int?)null;
+            elem.SZJAMerteke = szjaCalcBox.ValueDecimalUres;
+            elem.LevonhatoSzazalek = levSzazCalcBox.ValueDecimalUres;
+            elem.LevonhatoFT = levFtCalcBox.ValueDecimalUres;
+            elem.LevonhatoEUR = levEurCalcBox.ValueDecimalUres;
+            elem.BerenKivuliErthatFT = berenKivuliFtCalcBox.ValueDecimalUres;
+            elem.BerenKivuliErthatSzaz = berenKivuliSzazCalcBox.ValueDecimalUres;
+            elem.EUROradij = euroradijCalcBox.ValueDecimalUres;
+            elem.TAPIGNR = rendszeresCheckBox.Checked;
+            elem.SzochjJuttatasokUtaniMunkaltatoKoteles = szochoJuttCheckBox.Checked;
+            elem.SzochjMaganszemelyKoteles = szochoMaganCheckBox.Checked;
+            elem.LevonasAlapja = levonasAlapjaCheckBox.Checked;
+            elem.NemEredmenyezFoglalk = nemFoglCheckBox.Checked;
+            elem.Anyak4GyermekNEMErvenyesitheto = anyakCheckBox.Checked;
             elem.MODDATE = DateTime.Now;
             elem.MODNEV = Globalis.Felhasznalo.Nev;
 

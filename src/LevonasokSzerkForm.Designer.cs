@@ -25,6 +25,12 @@ namespace Ber
             this.kifkorlatCheckBox = new System.Windows.Forms.CheckBox();
             this.vht63CheckBox = new System.Windows.Forms.CheckBox();
             this.birvegzCheckBox = new System.Windows.Forms.CheckBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.adlapSorTextBox = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.nevAngolTextBox = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.nevNemetTextBox = new System.Windows.Forms.TextBox();
             this.MegseButton = new System.Windows.Forms.Button();
             this.OKButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
@@ -117,11 +123,41 @@ namespace Ber
             this.birvegzCheckBox.Size = new System.Drawing.Size(400, 22);
             this.birvegzCheckBox.TabIndex = 9;
             this.birvegzCheckBox.Text = "Bírósági végzés";
+            this.label4.AutoSize = true;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
+            this.label4.Location = new System.Drawing.Point(16, 241);
+            this.label4.Name = "label4";
+            this.label4.Text = "Kilépő adatlap sor:";
+            this.adlapSorTextBox.Location = new System.Drawing.Point(190, 238);
+            this.adlapSorTextBox.MaxLength = 4;
+            this.adlapSorTextBox.Name = "adlapSorTextBox";
+            this.adlapSorTextBox.Size = new System.Drawing.Size(70, 23);
+            this.adlapSorTextBox.TabIndex = 12;
+            this.label5.AutoSize = true;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
+            this.label5.Location = new System.Drawing.Point(16, 273);
+            this.label5.Name = "label5";
+            this.label5.Text = "Angol megnevezés:";
+            this.nevAngolTextBox.Location = new System.Drawing.Point(190, 270);
+            this.nevAngolTextBox.MaxLength = 50;
+            this.nevAngolTextBox.Name = "nevAngolTextBox";
+            this.nevAngolTextBox.Size = new System.Drawing.Size(400, 23);
+            this.nevAngolTextBox.TabIndex = 13;
+            this.label6.AutoSize = true;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
+            this.label6.Location = new System.Drawing.Point(16, 305);
+            this.label6.Name = "label6";
+            this.label6.Text = "Német megnevezés:";
+            this.nevNemetTextBox.Location = new System.Drawing.Point(190, 302);
+            this.nevNemetTextBox.MaxLength = 50;
+            this.nevNemetTextBox.Name = "nevNemetTextBox";
+            this.nevNemetTextBox.Size = new System.Drawing.Size(400, 23);
+            this.nevNemetTextBox.TabIndex = 14;
             // 
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(340, 246);
+            this.MegseButton.Location = new System.Drawing.Point(340, 342);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
@@ -133,7 +169,7 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(470, 246);
+            this.OKButton.Location = new System.Drawing.Point(470, 342);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
@@ -148,9 +184,15 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(620, 290);
+            this.ClientSize = new System.Drawing.Size(620, 386);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
+            this.Controls.Add(this.nevNemetTextBox);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.nevAngolTextBox);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.adlapSorTextBox);
+            this.Controls.Add(this.label4);
             this.Controls.Add(this.birvegzCheckBox);
             this.Controls.Add(this.vht63CheckBox);
             this.Controls.Add(this.kifkorlatCheckBox);
@@ -180,6 +222,12 @@ namespace Ber
         private System.Windows.Forms.CheckBox kifkorlatCheckBox;
         private System.Windows.Forms.CheckBox vht63CheckBox;
         private System.Windows.Forms.CheckBox birvegzCheckBox;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox adlapSorTextBox;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox nevAngolTextBox;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox nevNemetTextBox;
         private System.Windows.Forms.Button MegseButton;
         private System.Windows.Forms.Button OKButton;
     }

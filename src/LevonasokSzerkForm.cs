@@ -61,6 +61,9 @@ namespace Ber
                 kifkorlatCheckBox.Checked = elem.KIFKORLAT ?? false;
                 vht63CheckBox.Checked = elem.Vht63szerint;
                 birvegzCheckBox.Checked = elem.BIRVEGZ ?? false;
+                adlapSorTextBox.Text = elem.ADLAPSOR;
+                nevAngolTextBox.Text = elem.NevAngol;
+                nevNemetTextBox.Text = elem.NevNemet;
             }
             ValidateChildren();
         }
@@ -113,6 +116,9 @@ namespace Ber
             elem.KIFKORLAT = kifkorlatCheckBox.Checked;
             elem.Vht63szerint = vht63CheckBox.Checked;
             elem.BIRVEGZ = birvegzCheckBox.Checked;
+            elem.ADLAPSOR = adlapSorTextBox.Text.Trim();
+            elem.NevAngol = nevAngolTextBox.Text.Trim();
+            elem.NevNemet = nevNemetTextBox.Text.Trim();
             elem.MODDATE = DateTime.Now;
             elem.MODNEV = Globalis.Felhasznalo.Nev;
 
