@@ -314,7 +314,7 @@ namespace Ber
             this.anyakCheckBox.Name = "anyakCheckBox";
             this.anyakCheckBox.Size = new System.Drawing.Size(440, 22);
             this.anyakCheckBox.TabIndex = 30;
-            this.anyakCheckBox.Text = "Anyák kedvezménye (4 gyermek, 25/30 év alatt) nem érvényesíthető";
+            this.anyakCheckBox.Text = "Anyák kedvezménye nem érvényesíthető";
             // 
             // MegseButton
             // 
