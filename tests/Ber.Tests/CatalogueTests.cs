@@ -10,12 +10,11 @@ namespace Ber.Tests
     public class CatalogueTests
     {
         private static T Mezo<T>(Form f, string nev) => (T)f.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-        private static object Segito(string nev, params object[] p) => typeof(PayrollTests).GetMethod(nev, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, p);
 
         [Fact]
         public void SzepCardBenefitFromTheCatalogueShowsOnTheNonCashList()
         {
-            Segito("Belepes", "804");
+            PayrollTests.Belepes("804");
             // EgyebJuttatasokForm.FelvitelButton_Click: a new entry, filled as a user fills it, saved with OK.
             var uj = new EgyebJuttatasokSzerkForm(-1);
             uj.Show();
@@ -38,10 +37,10 @@ namespace Ber.Tests
             }
 
             // A March payroll of an employee given 15000 of it, then Lista nem pénzbeli juttatásokról.
-            var j = (JOGVISZONY)Segito("Jogviszony", (string)Allando.FoglalkoztatasJellege.Alkalmazott2, (string)Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000m, 0m);
+            var j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000m);
             j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = kod, OSSZEG = 15000, OsszegSzamitasiMod = "" });
             Assert.True(Adatbazis.DB.SaveDB(false));
-            Segito("Szamfejt", j, (Func<SZAMFEJT, Szamfejtes>)(sz => new SzamfejtesAlkalmazott(sz, 3, false)));
+            PayrollTests.Szamfejt(j, sz => new SzamfejtesAlkalmazott(sz, 3, false));
             object sor = ((System.Collections.IEnumerable)new NemPenzbeliJuttatasokRiport().AdatForras().Single().Value).Cast<object>().Single();
             Assert.Equal(15000m, sor.GetType().GetProperty("SzamfejtettSZEPKartya").GetValue(sor));
         }

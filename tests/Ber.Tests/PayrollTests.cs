@@ -20,7 +20,7 @@ namespace Ber.Tests
         }
 
         /// <summary>Enters the company for March as UgyfelKivalasztForm does and gives it the month's calendar.</summary>
-        private static void Belepes(string vazon)
+        internal static void Belepes(string vazon)
         {
             ProgramFixture.Inditas();
             ProgramFixture.Ceg(vazon, "Bér " + vazon + " Kft.");
@@ -44,7 +44,7 @@ namespace Ber.Tests
         }
 
         /// <summary>A person with one employment, with the fields the person and employment forms save.</summary>
-        private static JOGVISZONY Jogviszony(string fogjel, string fogmod, decimal haviber, decimal oraber = 0)
+        internal static JOGVISZONY Jogviszony(string fogjel, string fogmod, decimal haviber, decimal oraber = 0)
         {
             SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Próba", "Péter", "8412345678", Globalis.AktualisVAzon, false);
             sz.SZULIDO = new DateTime(1980, 5, 5);
@@ -66,7 +66,7 @@ namespace Ber.Tests
         }
 
         /// <summary>As the payroll forms open a new run (SzamfejtesInitializalasa), calculate it (Szamol) and save it (Mentes).</summary>
-        private static SZAMFEJT Szamfejt(JOGVISZONY j, Func<SZAMFEJT, Szamfejtes> szamfejtes)
+        internal static SZAMFEJT Szamfejt(JOGVISZONY j, Func<SZAMFEJT, Szamfejtes> szamfejtes)
         {
             var uj = new SZAMFEJT { JOGAZON = j.JOGAZON, GyorsVAzon = Globalis.AktualisVAzon };
             Adatbazis.DB.PellaLorBer.AddToSZAMFEJT(uj);
