@@ -12,7 +12,7 @@ namespace Ber
     /// Table entry for simplified employment: one row per simplified relationship in force in the
     /// current month. The checked rows are calculated (SzamfejtesEgyszerusitett) in one go, a new
     /// payroll run being created where there is none; a day count typed in the "Fogl. napok"
-    /// column overrides the calculated one (KeziLedolgozottNapokSzama).
+    /// column overrides the calculated days, and the hours and wage follow it in proportion.
     /// </summary>
     public partial class EgyszTablazatosRogzitesForm : OsForm
     {
@@ -94,8 +94,18 @@ namespace Ber
                         // A new record is filled from the relationship by the constructor.
                         SzamfejtesEgyszerusitett szamfejtes = new SzamfejtesEgyszerusitett(szDB, (short)Globalis.AktualisHonapInt);
                         string napok = (sor.Cells[NAPOK.Index].FormattedValue ?? "").ToString().Trim();
-                        szDB.KeziLedolgozottNapokSzama = napok == "" ? (decimal?)null : Segedeszkoz.toDecimal(napok);
+                        szDB.KeziLedolgozottNapokSzama = szDB.KeziLedolgozottOrakSzama = szDB.KeziAlapBer = null;
                         szamfejtes.Szamol();
+                        // The typed days are worked and paid as the period's days are: the manual
+                        // hours and wage for worked time are the computed ones in proportion.
+                        if (napok != "" && szDB.LedolgozottNapokSzama != 0)
+                        {
+                            decimal arany = Segedeszkoz.toDecimal(napok) / szDB.LedolgozottNapokSzama;
+                            szDB.KeziLedolgozottNapokSzama = Segedeszkoz.toDecimal(napok);
+                            szDB.KeziLedolgozottOrakSzama = szDB.LedolgozottOrakSzama * arany;
+                            szDB.KeziAlapBer = (szDB.AlapBer * arany).Kerekit();
+                            szamfejtes.Szamol();
+                        }
                         szDB.MODDATE = DateTime.Now;
                         szDB.MODNEV = Globalis.Felhasznalo.Nev;
                     }

@@ -62,7 +62,9 @@ namespace Ber
             if (tabControl.SelectedTab == adatlapTabPage)
             {
                 AdatlapRTFViewer.Clear();
-                AdatlapRTFViewer.Riport = new KilepoAdatlapRiport(new List<int> { jogAzon.Value });
+                KilepoAdatlapRiport adatlap = new KilepoAdatlapRiport(new List<int> { jogAzon.Value });
+                adatlap.Szamol(false);
+                AdatlapRTFViewer.Riport = adatlap;
                 AdatlapRTFViewer.Betolt(true, true);
             }
             else if (tabControl.SelectedTab == allaskeresesiTabPage)
@@ -128,7 +130,9 @@ namespace Ber
                         }
                         else
                         {
-                            AdatlapRTFViewer.Riport = new KilepoAdatlapRiport(new List<int> { jogviszony.JOGAZON });
+                            KilepoAdatlapRiport adatlap = new KilepoAdatlapRiport(new List<int> { jogviszony.JOGAZON });
+                            adatlap.Szamol(false);
+                            AdatlapRTFViewer.Riport = adatlap;
                             AdatlapRTFViewer.Betolt(true, false);
                             nyomtatas.RiportNyomtatasElkeszit(ref AdatlapRTFViewer, fajl, 1);
                         }

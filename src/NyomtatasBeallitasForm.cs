@@ -242,9 +242,9 @@ namespace Ber
                     {
                         if (Directory.Exists(fileUtvonal)) folderBrowserDialog.SelectedPath = fileUtvonal;
                         if (folderBrowserDialog.ShowDialog() == DialogResult.Cancel) return;
-                        FileNev = folderBrowserDialog.SelectedPath;
+                        FileNev = Path.Combine(folderBrowserDialog.SelectedPath, FileNev ?? "");
                     }
-                    else FileNev = fileUtvonal;
+                    else FileNev = Path.Combine(fileUtvonal, FileNev ?? "");
                 }
                 else
                 {
@@ -252,9 +252,11 @@ namespace Ber
                     if (saveFileDialog.ShowDialog() == DialogResult.Cancel) return;
                     FileNev = saveFileDialog.FileName;
                 }
+                // A typed extension is dropped, as every output adds its own.
+                if (Array.IndexOf(new[] { ".pdf", ".doc", ".xls" }, Path.GetExtension(FileNev).ToLower()) >= 0) FileNev = Path.ChangeExtension(FileNev, null);
 
-                // FileNev may now be a folder or a file path; RiportNyomtatasElkeszit and the next
-                // opening of the dialog both tell them apart with Directory.Exists.
+                // FileNev is now the chosen folder or file path with the document's own name and no
+                // extension; RiportNyomtatasElkeszit and the next opening of the dialog keep its folder.
                 Properties.Settings.Default.UtolsoNyomtatasFileUtvonal = FileNev;
                 Properties.Settings.Default.NyomtatMegnyit = KeszDokMegnyitChBox.Checked;
                 Properties.Settings.Default.NyomtatFilenevRakerdez = RakerdezChBox.Checked;

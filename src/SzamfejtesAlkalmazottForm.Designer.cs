@@ -450,6 +450,7 @@ namespace Ber
             this.LedolgozottNapokCalcBox.Name = "LedolgozottNapokCalcBox";
             this.LedolgozottNapokCalcBox.Location = new System.Drawing.Point(240, 153);
             this.LedolgozottNapokCalcBox.Size = new System.Drawing.Size(80, 23);
+            this.LedolgozottNapokCalcBox.KeziModEngedelyezett = true;
             this.LedolgozottNapokCalcBox.TabIndex = 15;
             // 
             // LedolgozottOrakLabel
@@ -467,6 +468,7 @@ namespace Ber
             this.LedolgozottOrakCalcBox.Name = "LedolgozottOrakCalcBox";
             this.LedolgozottOrakCalcBox.Location = new System.Drawing.Point(240, 182);
             this.LedolgozottOrakCalcBox.Size = new System.Drawing.Size(80, 23);
+            this.LedolgozottOrakCalcBox.KeziModEngedelyezett = true;
             this.LedolgozottOrakCalcBox.TabIndex = 16;
             // 
             // LedolgozotIdoreLabel
@@ -484,6 +486,7 @@ namespace Ber
             this.LedolgozotIdoreCalcBox.Name = "LedolgozotIdoreCalcBox";
             this.LedolgozotIdoreCalcBox.Location = new System.Drawing.Point(240, 211);
             this.LedolgozotIdoreCalcBox.Size = new System.Drawing.Size(120, 23);
+            this.LedolgozotIdoreCalcBox.KeziModEngedelyezett = true;
             this.LedolgozotIdoreCalcBox.TabIndex = 17;
             // 
             // tavIdoLabel
@@ -722,6 +725,7 @@ namespace Ber
             this.SzakkepzesiSzerzodesMtSzerintBereCalcBox.Name = "SzakkepzesiSzerzodesMtSzerintBereCalcBox";
             this.SzakkepzesiSzerzodesMtSzerintBereCalcBox.Location = new System.Drawing.Point(240, 530);
             this.SzakkepzesiSzerzodesMtSzerintBereCalcBox.Size = new System.Drawing.Size(120, 23);
+            this.SzakkepzesiSzerzodesMtSzerintBereCalcBox.KeziModEngedelyezett = true;
             this.SzakkepzesiSzerzodesMtSzerintBereCalcBox.TabIndex = 33;
             // 
             // AdomentesOsszegLabel
@@ -739,6 +743,7 @@ namespace Ber
             this.AdomentesOsszegCalcBox.Name = "AdomentesOsszegCalcBox";
             this.AdomentesOsszegCalcBox.Location = new System.Drawing.Point(240, 559);
             this.AdomentesOsszegCalcBox.Size = new System.Drawing.Size(120, 23);
+            this.AdomentesOsszegCalcBox.KeziModEngedelyezett = true;
             this.AdomentesOsszegCalcBox.TabIndex = 34;
             // 
             // AdokotelesOsszegLabel
@@ -773,6 +778,7 @@ namespace Ber
             this.KulfoldonDolgozikJarulekAlapCalcBox.Name = "KulfoldonDolgozikJarulekAlapCalcBox";
             this.KulfoldonDolgozikJarulekAlapCalcBox.Location = new System.Drawing.Point(240, 617);
             this.KulfoldonDolgozikJarulekAlapCalcBox.Size = new System.Drawing.Size(120, 23);
+            this.KulfoldonDolgozikJarulekAlapCalcBox.KeziModEngedelyezett = true;
             this.KulfoldonDolgozikJarulekAlapCalcBox.TabIndex = 36;
             // 
             // groupBox16
@@ -801,7 +807,7 @@ namespace Ber
             // LevonasokOszesenLabel
             // 
             this.LevonasokOszesenLabel.Name = "LevonasokOszesenLabel";
-            this.LevonasokOszesenLabel.Location = new System.Drawing.Point(5, 62);
+            this.LevonasokOszesenLabel.Location = new System.Drawing.Point(551, 67);
             this.LevonasokOszesenLabel.Size = new System.Drawing.Size(140, 18);
             this.LevonasokOszesenLabel.Text = "Levonások:";
             this.LevonasokOszesenLabel.AutoSize = false;
@@ -810,7 +816,7 @@ namespace Ber
             // levonasokOsszegTextBox
             // 
             this.levonasokOsszegTextBox.Name = "levonasokOsszegTextBox";
-            this.levonasokOsszegTextBox.Location = new System.Drawing.Point(150, 59);
+            this.levonasokOsszegTextBox.Location = new System.Drawing.Point(696, 64);
             this.levonasokOsszegTextBox.Size = new System.Drawing.Size(120, 23);
             this.levonasokOsszegTextBox.TabIndex = 38;
             this.levonasokOsszegTextBox.ReadOnly = true;
@@ -819,7 +825,7 @@ namespace Ber
             // LevonasokButton
             // 
             this.LevonasokButton.Name = "LevonasokButton";
-            this.LevonasokButton.Location = new System.Drawing.Point(276, 59);
+            this.LevonasokButton.Location = new System.Drawing.Point(822, 64);
             this.LevonasokButton.Size = new System.Drawing.Size(140, 25);
             this.LevonasokButton.Text = "Levonások";
             this.LevonasokButton.UseVisualStyleBackColor = true;
@@ -1412,12 +1418,14 @@ namespace Ber
             this.adatokTabPage.Controls.Add(this.AdokotelesOsszegCalcBox);
             this.adatokTabPage.Controls.Add(this.KulfoldonDolgozikJarulekAlapLabel);
             this.adatokTabPage.Controls.Add(this.KulfoldonDolgozikJarulekAlapCalcBox);
+            // The deductions row lies over the payment group but belongs to the tab page, where the
+            // simplified-employment form orders it among the other rows.
+            this.adatokTabPage.Controls.Add(this.LevonasokOszesenLabel);
+            this.adatokTabPage.Controls.Add(this.levonasokOsszegTextBox);
+            this.adatokTabPage.Controls.Add(this.LevonasokButton);
             this.adatokTabPage.Controls.Add(this.groupBox16);
             this.groupBox16.Controls.Add(this.OsszesenLabel);
             this.groupBox16.Controls.Add(this.osszesJovedelemCalcBox);
-            this.groupBox16.Controls.Add(this.LevonasokOszesenLabel);
-            this.groupBox16.Controls.Add(this.levonasokOsszegTextBox);
-            this.groupBox16.Controls.Add(this.LevonasokButton);
             this.groupBox16.Controls.Add(this.KoltseghelyLabel);
             this.groupBox16.Controls.Add(this.kltsHelyListaControl);
             this.groupBox16.Controls.Add(this.FelosztasButton);

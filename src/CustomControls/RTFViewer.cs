@@ -155,7 +155,8 @@ namespace Ber.CustomControls
 
                 if (tipus == NyomtatasBeallitasForm.KimenetTipus.PDF)
                 {
-                    if (PDFStreamKimenet)
+                    // A PDF without a file name (the e-mail callers) comes back as a stream.
+                    if (PDFStreamKimenet || FileNev == "")
                     {
                         byte[] pdfData;
                         textControl.Save(out pdfData, BinaryStreamType.AdobePDF);
