@@ -100,10 +100,9 @@ namespace Ber
                         // hours and wage for worked time are the computed ones in proportion.
                         if (napok != "" && szDB.LedolgozottNapokSzama != 0)
                         {
-                            decimal arany = Segedeszkoz.toDecimal(napok) / szDB.LedolgozottNapokSzama;
                             szDB.KeziLedolgozottNapokSzama = Segedeszkoz.toDecimal(napok);
-                            szDB.KeziLedolgozottOrakSzama = szDB.LedolgozottOrakSzama * arany;
-                            szDB.KeziAlapBer = (szDB.AlapBer * arany).Kerekit();
+                            szDB.KeziLedolgozottOrakSzama = (szDB.LedolgozottOrakSzama / szDB.LedolgozottNapokSzama * szDB.KeziLedolgozottNapokSzama).Kerekit2();
+                            szDB.KeziAlapBer = (szDB.AlapBer / szDB.LedolgozottNapokSzama * szDB.KeziLedolgozottNapokSzama).Kerekit();
                             szamfejtes.Szamol();
                         }
                         szDB.MODDATE = DateTime.Now;
