@@ -325,10 +325,10 @@ namespace Ber
             // kifnapLabel
             // 
             this.kifnapLabel.Name = "kifnapLabel";
-            this.kifnapLabel.Location = new System.Drawing.Point(10, 40);
+            this.kifnapLabel.Location = new System.Drawing.Point(123, 40);
             this.kifnapLabel.Size = new System.Drawing.Size(225, 18);
             this.kifnapLabel.Text = "Kifizetés napja:";
-            this.kifnapLabel.AutoSize = false;
+            this.kifnapLabel.AutoSize = true;
             this.kifnapLabel.BackColor = System.Drawing.Color.Transparent;
             this.kifnapLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
@@ -343,10 +343,10 @@ namespace Ber
             // FizTavolNapLabel
             // 
             this.FizTavolNapLabel.Name = "FizTavolNapLabel";
-            this.FizTavolNapLabel.Location = new System.Drawing.Point(10, 69);
+            this.FizTavolNapLabel.Location = new System.Drawing.Point(83, 69);
             this.FizTavolNapLabel.Size = new System.Drawing.Size(225, 18);
             this.FizTavolNapLabel.Text = "Fizetett távollét (nap):";
-            this.FizTavolNapLabel.AutoSize = false;
+            this.FizTavolNapLabel.AutoSize = true;
             this.FizTavolNapLabel.BackColor = System.Drawing.Color.Transparent;
             this.FizTavolNapLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
@@ -391,10 +391,10 @@ namespace Ber
             // NemFizTavolNapLabel
             // 
             this.NemFizTavolNapLabel.Name = "NemFizTavolNapLabel";
-            this.NemFizTavolNapLabel.Location = new System.Drawing.Point(10, 98);
+            this.NemFizTavolNapLabel.Location = new System.Drawing.Point(53, 98);
             this.NemFizTavolNapLabel.Size = new System.Drawing.Size(225, 18);
             this.NemFizTavolNapLabel.Text = "Nem fizetett távollét (nap):";
-            this.NemFizTavolNapLabel.AutoSize = false;
+            this.NemFizTavolNapLabel.AutoSize = true;
             this.NemFizTavolNapLabel.BackColor = System.Drawing.Color.Transparent;
             this.NemFizTavolNapLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
@@ -880,6 +880,7 @@ namespace Ber
             this.berElolegLevonasJogcimLabel.Text = "Bérelőleg levonás jogcíme:";
             this.berElolegLevonasJogcimLabel.AutoSize = false;
             this.berElolegLevonasJogcimLabel.BackColor = System.Drawing.Color.Transparent;
+            this.berElolegLevonasJogcimLabel.Visible = false;
             // 
             // berElolegLevonasJogcimListaControl
             // 
@@ -887,6 +888,7 @@ namespace Ber
             this.berElolegLevonasJogcimListaControl.Location = new System.Drawing.Point(731, 157);
             this.berElolegLevonasJogcimListaControl.Size = new System.Drawing.Size(240, 25);
             this.berElolegLevonasJogcimListaControl.TabIndex = 43;
+            this.berElolegLevonasJogcimListaControl.Visible = false;
             // 
             // MaganszamelyGroupBox
             // 
