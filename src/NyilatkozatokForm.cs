@@ -50,12 +50,37 @@ namespace Ber
             return NyilatkozatGridView.CurrentRow == null ? null : (Konstans.Nyilatkozatok)NyilatkozatGridView.CurrentRow.Tag;
         }
 
-        private void Betolt(Konstans.Nyilatkozatok nyilatkozat, int jogAzon, bool lathato)
+        /// <summary>
+        /// The contracts and the notice get the fields the person list's pages give them: the
+        /// simplified contract its computed fields, the others the data typed in their dialogs.
+        /// False when such a dialog is cancelled.
+        /// </summary>
+        private bool Betolt(Konstans.Nyilatkozatok nyilatkozat, int jogAzon, bool lathato)
         {
             RTFViewer.Clear();
-            RTFViewer.Riport = new RTFRiportEgyszeru(nyilatkozat.FileNev, jogAzon);
+            RTFRiportEgyszeru riport = new RTFRiportEgyszeru(nyilatkozat.FileNev, jogAzon);
+            if (riport.jogviszony != null)
+            {
+                if (nyilatkozat.FileNev == "egyszerusitett_munkaszerzodes.rtf")
+                    SzemelyekListaForm.EgyszerusitettSzerzodesEloellait(riport.jogviszony, ref riport);
+                else if (nyilatkozat.FileNev == "munkaszerzodes.rtf" && !Kitoltes(new SzerzodesForm(riport, riport.jogviszony)))
+                    return false;
+                else if (nyilatkozat.FileNev == "tajekoztato.rtf" && !Kitoltes(new TajekoztatoForm(riport, riport.jogviszony)))
+                    return false;
+            }
+            RTFViewer.Riport = riport;
             RTFViewer.ReadOnly = !nyilatkozat.Szerkesztheto;
             RTFViewer.Betolt(true, lathato);
+            return true;
+        }
+
+        private bool Kitoltes(OsForm form)
+        {
+            Enabled = false;
+            PopupFormBeallitas(form);
+            form.VarAmigKeszenlesz();
+            Enabled = true;
+            return form.DialogResult == DialogResult.OK;
         }
 
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
@@ -93,8 +118,8 @@ namespace Ber
                 {
                     foreach (JOGVISZONY jogviszony in GridView.KivalsztottVagyAktivJogviszonyObjektumok())
                     {
-                        Betolt(nyilatkozat, jogviszony.JOGAZON, false);
-                        nyomtatas.RiportNyomtatasElkeszit(ref RTFViewer, nyomtatas.FileNev + "_" + Segedeszkoz.TeljesNev(jogviszony.SZEMELY, Segedeszkoz.NevTipus.Mostani), peldany);
+                        if (Betolt(nyilatkozat, jogviszony.JOGAZON, false))
+                            nyomtatas.RiportNyomtatasElkeszit(ref RTFViewer, nyomtatas.FileNev + "_" + Segedeszkoz.TeljesNev(jogviszony.SZEMELY, Segedeszkoz.NevTipus.Mostani), peldany);
                     }
                 }
                 nyomtatas.OsszefuzesElkeszit();

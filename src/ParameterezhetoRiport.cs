@@ -94,6 +94,14 @@ namespace Ber
                     int sorszam = 1;
 
                     contextCommand.CommandText = SQL;
+                    // The queries ParameterezhetoRiportSzerkForm builds keep to the company entered.
+                    if (SQL.Contains("@VAzon"))
+                    {
+                        DbParameter vazon = contextCommand.CreateParameter();
+                        vazon.ParameterName = "VAzon";
+                        vazon.Value = Globalis.AktualisVAzon;
+                        contextCommand.Parameters.Add(vazon);
+                    }
 
                     // SequentialAccess forces columns to be read in increasing order; the inner
                     // loop does so, and each column is read at most once except by name.

@@ -21,6 +21,9 @@ namespace Ber
             this.NEV = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.KilepButton = new System.Windows.Forms.Button();
             this.RiportButton = new System.Windows.Forms.Button();
+            this.FelvitelButton = new System.Windows.Forms.Button();
+            this.ModositButton = new System.Windows.Forms.Button();
+            this.TorlesButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
             this.SuspendLayout();
@@ -91,6 +94,42 @@ namespace Ber
             this.RiportButton.UseVisualStyleBackColor = false;
             this.RiportButton.Click += new System.EventHandler(this.RiportButton_Click);
             // 
+            // FelvitelButton
+            // 
+            this.FelvitelButton.BackColor = System.Drawing.Color.Transparent;
+            this.FelvitelButton.Location = new System.Drawing.Point(16, 376);
+            this.FelvitelButton.TabStop = false;
+            this.FelvitelButton.Name = "FelvitelButton";
+            this.FelvitelButton.Size = new System.Drawing.Size(90, 27);
+            this.FelvitelButton.TabIndex = 4;
+            this.FelvitelButton.Text = "Új (F)";
+            this.FelvitelButton.UseVisualStyleBackColor = false;
+            this.FelvitelButton.Click += new System.EventHandler(this.FelvitelButton_Click);
+            // 
+            // ModositButton
+            // 
+            this.ModositButton.BackColor = System.Drawing.Color.Transparent;
+            this.ModositButton.Location = new System.Drawing.Point(112, 376);
+            this.ModositButton.TabStop = false;
+            this.ModositButton.Name = "ModositButton";
+            this.ModositButton.Size = new System.Drawing.Size(90, 27);
+            this.ModositButton.TabIndex = 5;
+            this.ModositButton.Text = "Módosít (M)";
+            this.ModositButton.UseVisualStyleBackColor = false;
+            this.ModositButton.Click += new System.EventHandler(this.ModositButton_Click);
+            // 
+            // TorlesButton
+            // 
+            this.TorlesButton.BackColor = System.Drawing.Color.Transparent;
+            this.TorlesButton.Location = new System.Drawing.Point(208, 376);
+            this.TorlesButton.TabStop = false;
+            this.TorlesButton.Name = "TorlesButton";
+            this.TorlesButton.Size = new System.Drawing.Size(90, 27);
+            this.TorlesButton.TabIndex = 6;
+            this.TorlesButton.Text = "Töröl (T)";
+            this.TorlesButton.UseVisualStyleBackColor = false;
+            this.TorlesButton.Click += new System.EventHandler(this.TorlesButton_Click);
+            // 
             // ParameterezhetoRiportForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
@@ -98,6 +137,9 @@ namespace Ber
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
             this.ClientSize = new System.Drawing.Size(600, 420);
+            this.Controls.Add(this.TorlesButton);
+            this.Controls.Add(this.ModositButton);
+            this.Controls.Add(this.FelvitelButton);
             this.Controls.Add(this.RiportButton);
             this.Controls.Add(this.KilepButton);
             this.Controls.Add(this.GridView);
@@ -118,5 +160,8 @@ namespace Ber
         private System.Windows.Forms.DataGridViewTextBoxColumn NEV;
         private System.Windows.Forms.Button KilepButton;
         private System.Windows.Forms.Button RiportButton;
+        private System.Windows.Forms.Button FelvitelButton;
+        private System.Windows.Forms.Button ModositButton;
+        private System.Windows.Forms.Button TorlesButton;
     }
 }

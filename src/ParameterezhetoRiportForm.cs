@@ -6,7 +6,8 @@ namespace Ber
 {
     /// <summary>
     /// A mentett paraméterezhető riportok (ParamRiport) listája; a kiválasztottat a ParameterezhetoRiport
-    /// futtatja le és a ReportForm mutatja meg.
+    /// futtatja le és a ReportForm mutatja meg. Új riportot a ParameterezhetoRiportSzerkForm állít össze; a
+    /// szerkeszthetőket (Szerkesztheto) ugyanott lehet módosítani, vagy törölni.
     /// </summary>
     public partial class ParameterezhetoRiportForm : OsForm
     {
@@ -17,17 +18,84 @@ namespace Ber
             EscGomb = KilepButton;
             CtrlEnterGomb = RiportButton;
             EnterGomb = RiportButton;
+            FelvitelGomb = FelvitelButton;
+            ModositGomb = ModositButton;
+            TorlesGomb = TorlesButton;
         }
 
         private void ParameterezhetoRiportForm_Load(object sender, EventArgs e)
         {
+            ListaBetoltese(null);
+        }
+
+        private void ListaBetoltese(ParamRiport aktualis)
+        {
+            GridView.Rows.Clear();
             Adatbazis.DB.Ujratolt(Adatbazis.DB.PellaLorBer.ParamRiport);
             foreach (var r in Adatbazis.DB.PellaLorBer.ParamRiport.OrderBy(r => r.Nev).ToList())
             {
                 int i = GridView.Rows.Add(r.Azonosito, r.Nev);
                 GridView.Rows[i].Tag = r;
+                if (r == aktualis)
+                {
+                    GridView.CurrentCell = GridView.Rows[i].Cells[0];
+                }
             }
             ActiveControl = GridView;
+        }
+
+        private ParamRiport Szerkesztheto()
+        {
+            if (!(GridView.CurrentRow?.Tag is ParamRiport r))
+            {
+                return null;
+            }
+            if (!r.Szerkesztheto)
+            {
+                MsgBox.Hiba("Ez a riport nem módosítható!", "Hiba!");
+                return null;
+            }
+            return r;
+        }
+
+        private void Szerkesztes(ParamRiport r)
+        {
+            var szerk = new ParameterezhetoRiportSzerkForm(r);
+            Enabled = false;
+            PopupFormBeallitas(szerk);
+            szerk.VarAmigKeszenlesz();
+            Enabled = true;
+            ListaBetoltese(r);
+        }
+
+        private void FelvitelButton_Click(object sender, EventArgs e)
+        {
+            Szerkesztes(null);
+        }
+
+        private void ModositButton_Click(object sender, EventArgs e)
+        {
+            ParamRiport r = Szerkesztheto();
+            if (r != null)
+            {
+                Szerkesztes(r);
+            }
+        }
+
+        private void TorlesButton_Click(object sender, EventArgs e)
+        {
+            ParamRiport r = Szerkesztheto();
+            if (r == null || MsgBox.Kerdes("Törli a(z) \"" + r.Nev + "\" riportot?", "Kérdés", MessageBoxDefaultButton.Button2) != MsgBoxDialogResult.Yes)
+            {
+                return;
+            }
+            foreach (var m in r.ParamRiportMezo.ToList())
+            {
+                Adatbazis.DB.PellaLorBer.DeleteObject(m);
+            }
+            Adatbazis.DB.PellaLorBer.DeleteObject(r);
+            Adatbazis.DB.SaveDB();
+            ListaBetoltese(null);
         }
 
         private void GridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -613,7 +613,7 @@ namespace Ber
         }
 
 
-        void EgyszerusitettSzerzodesEloellait(JOGVISZONY jogviszony, ref RTFRiportEgyszeru riport)
+        internal static void EgyszerusitettSzerzodesEloellait(JOGVISZONY jogviszony, ref RTFRiportEgyszeru riport)
         {
             // At most one of the A/M/T template fields gets an X, chosen by the employment mode.
             // Any other FOGMOD adds none of the three fields.

@@ -831,6 +831,55 @@ CREATE TABLE [ParamRiportMezoTipus] (
   [ASNev] nvarchar(4000) COLLATE NOCASE NOT NULL,
   PRIMARY KEY ([Azonosito])
 );
+-- The field catalogue of the user-defined reports (ParameterezhetoRiport relabels and formats the columns by ASNev;
+-- Tipus: S text, N number, D date, B yes/no, Y computed from the employment whose JOGAZON the column holds).
+-- LekerdzesAzonosito JOGVISZONY: OszlopSQL is an Entity SQL expression over the employment j of the form's query.
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (1, 'JOGVISZONY', 'j.JOGAZON', 1, 'Sorszám', 'N', 'SORSZAM');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (2, 'JOGVISZONY', 'j.SZEMELY.VEZNEV + '' '' + j.SZEMELY.UTONEV', 1, 'Név', 'S', 'SZEMELY_TELJESNEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (3, 'JOGVISZONY', 'j.SZEMELY.VEZNEV', 1, 'Vezetéknév', 'S', 'SZEMELY_VEZNEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (4, 'JOGVISZONY', 'j.SZEMELY.UTONEV', 1, 'Utónév', 'S', 'SZEMELY_UTONEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (5, 'JOGVISZONY', 'j.SZEMELY.LVEZNEV + '' '' + j.SZEMELY.LUTONEV', 1, 'Születési név', 'S', 'SZEMELY_SZULETESI_NEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (6, 'JOGVISZONY', 'j.SZEMELY.AVEZNEV + '' '' + j.SZEMELY.AUTONEV', 1, 'Anyja neve', 'S', 'SZEMELY_ANYJA_NEVE');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (7, 'JOGVISZONY', 'j.SZEMELY.ADOAZON', 1, 'Adóazonosító jel', 'S', 'SZEMELY_ADOAZON');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (8, 'JOGVISZONY', 'j.SZEMELY.TAJ', 1, 'TAJ szám', 'S', 'SZEMELY_TAJ');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (9, 'JOGVISZONY', 'j.SZEMELY.SZULIDO', 1, 'Születési idő', 'D', 'SZEMELY_SZULIDO');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (10, 'JOGVISZONY', 'j.SZEMELY.SZULHELY', 1, 'Születési hely', 'S', 'SZEMELY_SZULHELY');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (11, 'JOGVISZONY', 'j.SZEMELY.NEME', 1, 'Neme', 'B', 'SZEMELY_NEME');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (12, 'JOGVISZONY', 'j.SZEMELY.ALLAMPOLG', 1, 'Állampolgárság', 'S', 'SZEMELY_ALLAMPOLG');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (13, 'JOGVISZONY', 'j.SZEMELY.KulfoldiIlletoseg', 1, 'Illetőség', 'S', 'SZEMELY_KulfoldiIlletoseg');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (14, 'JOGVISZONY', 'j.SZEMELY.IRSZAM', 1, 'Irányítószám', 'S', 'SZEMELY_IRSZAM');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (15, 'JOGVISZONY', 'j.SZEMELY.HELYSEG', 1, 'Helység', 'S', 'SZEMELY_HELYSEG');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (16, 'JOGVISZONY', 'j.SZEMELY.KOZTNEV', 1, 'Közterület neve', 'S', 'SZEMELY_KOZTNEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (17, 'JOGVISZONY', 'j.SZEMELY.KOZTER', 1, 'Közterület jellege', 'S', 'SZEMELY_KOZTER');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (18, 'JOGVISZONY', 'j.SZEMELY.HAZSZAM', 1, 'Házszám', 'S', 'SZEMELY_HAZSZAM');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (19, 'JOGVISZONY', 'j.SZEMELY.TELEFON', 1, 'Telefon', 'S', 'SZEMELY_TELEFON');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (20, 'JOGVISZONY', 'j.SZEMELY.EMAIL', 1, 'E-mail', 'S', 'SZEMELY_EMAIL');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (21, 'JOGVISZONY', 'j.SZEMELY.BANKSZ', 1, 'Bankszámlaszám', 'S', 'SZEMELY_BANKSZ');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (22, 'JOGVISZONY', 'j.FoglalkozasJellege', 1, 'Foglalkoztatás jellege', 'S', 'JOGVISZONY_FoglalkozasJellege');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (23, 'JOGVISZONY', 'j.FOGMOD', 1, 'Foglalkoztatás módja', 'S', 'JOGVISZONY_FOGMOD');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (24, 'JOGVISZONY', 'j.JOGCIMAZON', 1, 'Biztosítási jogviszony kódja', 'S', 'JOGVISZONY_JOGCIMAZON');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (25, 'JOGVISZONY', 'j.BELEPES', 1, 'Belépés', 'D', 'JOGVISZONY_BELEPES');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (26, 'JOGVISZONY', 'j.KILEPES', 1, 'Kilépés', 'D', 'JOGVISZONY_KILEPES');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (27, 'JOGVISZONY', 'j.HatarozottIdejuSzerzodes', 1, 'Szerződés időtartama', 'B', 'JOGVISZONY_HatarozottIdejuSzerzodes');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (28, 'JOGVISZONY', 'j.MUNKAKOR', 1, 'Munkakör', 'S', 'JOGVISZONY_MUNKAKOR');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (29, 'JOGVISZONY', 'j.FEORSZAM', 1, 'FEOR', 'S', 'JOGVISZONY_FEORSZAM');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (30, 'JOGVISZONY', 'j.Torzsszam', 1, 'Törzsszám', 'S', 'JOGVISZONY_Torzsszam');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (31, 'JOGVISZONY', 'j.HETIMIDO', 1, 'Heti munkaidő', 'N', 'JOGVISZONY_HETIMIDO');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (32, 'JOGVISZONY', 'j.HAVIBER', 1, 'Havibér', 'N', 'JOGVISZONY_HAVIBER');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (33, 'JOGVISZONY', 'j.ORABER', 1, 'Órabér', 'N', 'JOGVISZONY_ORABER');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (34, 'JOGVISZONY', 'j.ALAPSZAB', 1, 'Alapszabadság', 'N', 'JOGVISZONY_ALAPSZAB');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (35, 'JOGVISZONY', 'j.JOGAZON', 1, 'Eltartottak száma', 'Y', 'ELTARTOTTAK_SZAMA');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (36, 'JOGVISZONY', 'j.JOGAZON', 1, 'Kedvezményezett eltartottak száma', 'Y', 'KEDV_ELTARTOTTAK_SZAMA');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (37, 'JOGVISZONY', 'j.JOGAZON', 1, 'Családi kedvezmény megosztásának módja', 'Y', 'CSK_MEGOSZTAS_MOD');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (38, 'JOGVISZONY', 'j.JOGAZON', 1, 'Családi kedvezmény megosztott értéke', 'Y', 'CSK_MEGOSZTAS_ERTEK');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (39, 'JOGVISZONY', 'j.JOGAZON', 1, 'Családi járulékkedvezmény', 'Y', 'CSK_JARULEKKEDV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (40, 'JOGVISZONY', 'j.JOGAZON', 1, 'Huzamos távollét kódja', 'Y', 'JOGVISZONY_TAVOK');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (41, 'JOGVISZONY', 'j.JOGAZON', 1, 'Huzamos távollét', 'Y', 'JOGVISZONY_TAVNEV');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (42, 'JOGVISZONY', 'j.JOGAZON', 1, 'Huzamos távollét kezdete', 'Y', 'JOGVISZONY_TAVTOL');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (43, 'JOGVISZONY', 'j.JOGAZON', 1, 'Huzamos távollét vége', 'Y', 'JOGVISZONY_TAVIG');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (44, 'JOGVISZONY', 'j.JOGAZON', 1, 'Távolléti díj számítási módja', 'Y', 'TAVDIJ_SZAMIT_MOD');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (45, 'JOGVISZONY', 'j.JOGAZON', 1, 'Távolléti díj órára', 'Y', 'TAVDIJ_ORARA');
+INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (46, 'JOGVISZONY', 'j.JOGAZON', 1, 'Távolléti díj napra', 'Y', 'TAVDIJ_NAPRA');
 CREATE TABLE [POTLEK] (
   [POTAZON] int NOT NULL,
   [POTNEV] nvarchar(4000) COLLATE NOCASE,
@@ -1224,6 +1273,18 @@ CREATE TABLE [SzamfejtModosithatoMezo] (
   [KepernyoSorrend] nvarchar(4000) COLLATE NOCASE NOT NULL,
   PRIMARY KEY ([ID])
 );
+-- The computed payroll figures a user may overwrite (AdatokModositasaControl: MezoNev is a decimal property of SZAMFEJT).
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (1, 'OsszesBer', 'Összes bér', '01');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (2, 'OsszevontAdoAlap', 'Összevont adóalap', '02');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (3, 'EltartottKedvezmenyErteke', 'Családi kedvezmény', '03');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (4, 'SZJAAlap', 'Személyi jövedelemadó alapja', '04');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (5, 'SZJAMerteke', 'Személyi jövedelemadó', '05');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (6, 'TbJarulekAlap', 'TB járulék alapja', '06');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (7, 'TbJarulekOsszeg', 'TB járulék', '07');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (8, 'CsaladiKedvTbJarulekOsszeg', 'Családi járulékkedvezmény', '08');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (9, 'SzocHoAdoAlap', 'Szociális hozzájárulási adó alapja', '09');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (10, 'SzocHoOsszeg', 'Szociális hozzájárulási adó', '10');
+INSERT INTO [SzamfejtModosithatoMezo] ([ID], [MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES (11, 'KifizetedoOsszeg', 'Kifizetendő összeg', '11');
 CREATE TABLE [SzamfejtModositottAdat] (
   [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
   [MezoID] int NOT NULL,
