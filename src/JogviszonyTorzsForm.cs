@@ -1,15 +1,20 @@
 ﻿using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Objects;
+using System.Data.Objects.DataClasses;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ClassExtensions;
 
 namespace Ber
 {
     /// <summary>
-    /// Egy jogviszony (JOGVISZONY sor) törzsadatai: a számfejtés által leginkább olvasott mezők (dátumok,
-    /// foglalkozás jellege/módja, munkaidő, bérezés). Új jogviszonynál a sor csak az OK gombra jön létre.
+    /// Egy jogviszony (JOGVISZONY sor) törzsadatai lapokra sorolva: alapadatok, munkaidő, bér és szabadság,
+    /// családi kedvezmény (EltarottPanel), kedvezmények, pótlékok/juttatások/TB ellátások, levonások
+    /// részleteikkel, speciális jogállások, járulék. Új jogviszonynál a sor a betöltéskor jön létre
+    /// (az eltartottak paneljének kell), és Mégse esetén kikerül; adatbázisba csak az OK gomb ír.
     /// </summary>
     public partial class JogviszonyTorzsForm : OsForm
     {
@@ -20,6 +25,7 @@ namespace Ber
 
         private JOGVISZONY jogviszony;
         private readonly SZEMELY szemely;
+        private readonly bool ujJogviszony;
 
         /// <summary>
         /// A számfejtésből: a számfejtett jogviszony szerkesztése.
@@ -41,9 +47,10 @@ namespace Ber
 
             this.jogviszony = jogviszony;
             this.szemely = szemely ?? jogviszony?.SZEMELY;
+            ujJogviszony = jogviszony == null;
         }
 
-        private bool UjJogviszony => jogviszony == null;
+        private bool UjJogviszony => ujJogviszony;
 
         private void JogviszonyTorzsForm_Load(object sender, EventArgs e)
         {
@@ -53,6 +60,13 @@ namespace Ber
             munkatrLista.ListaMegadas(new Allando.MunkaidoTipus());
             berformLista.ListaMegadas(new Allando.BerezesiForma());
             berfizmodLista.ListaMegadas(new Allando.BerfizetesModja());
+            Lista("JOGCIMAZON").ListaMegadas(CSVReader.JOGCIM, "JOGCIMAZON", "JOGCIMMEGN");
+            var pellaLorBer = Adatbazis.DB.PellaLorBer;
+            string vazon = Adatbazis.DB.vallalat.VAzon;
+            potlekLista.ListaMegadas(pellaLorBer.POTLEK.Where(p => p.VAzon == vazon || p.VAzon == null).OrderBy(p => p.POTAZON).ToList(), "POTAZON", "POTNEV");
+            ejutLista.ListaMegadas(pellaLorBer.EGYEBJUT.Where(p => p.VAzon == vazon || p.VAzon == null).OrderBy(p => p.EGYEBAZ).ToList(), "EGYEBAZ", "EGYEBNEV");
+            tbLista.ListaMegadas(pellaLorBer.TBELLATAS.OrderBy(p => p.ELLAZON).ToList(), "ELLAZON", "ELLNEV");
+            levonLista.ListaMegadas(pellaLorBer.Levonas.Where(p => p.VAzon == vazon || p.VAzon == null).OrderBy(p => p.LEVAZON).ToList(), "LEVAZON", "LEVNEV");
 
             // Cost centres are offered only when the company uses them.
             bool vanKtg = Adatbazis.DB.vallalat.KELLKTG != Allando.KoltseghelyTipusa.Nincs1;
@@ -75,6 +89,7 @@ namespace Ber
             if (UjJogviszony)
             {
                 fogjelLista.KivalasztottAzon = Allando.FoglalkoztatasJellege.Alkalmazott2;
+                FogmodListaBeallitas();
                 fogmodLista.KivalasztottAzon = Allando.FoglalkoztatasModja.FoFoglalkozas1;
                 munkatrLista.KivalasztottAzon = Allando.MunkaidoTipus.TeljesT;
                 berformLista.KivalasztottAzon = Allando.BerezesiForma.Ido1;
@@ -82,10 +97,12 @@ namespace Ber
                 hetimidoCalcBox.ValueDecimal = 40;
                 // A new contract has no history, so the change date is not asked.
                 valtozasLabel.Visible = valtozasTextBox.Visible = false;
+                jogviszony = UjJogviszonyLetrehozasa();
             }
             else
             {
                 fogjelLista.KivalasztottAzon = jogviszony.FoglalkozasJellege;
+                FogmodListaBeallitas();
                 fogmodLista.KivalasztottAzon = jogviszony.FOGMOD;
                 belepesTextBox.Text = jogviszony.BELEPES.toStringSpecHu();
                 kilepesTextBox.Text = jogviszony.KILEPES.toStringSpecHu();
@@ -104,8 +121,336 @@ namespace Ber
                 // A wage or working-time change is recorded from the start of the current payroll month by default.
                 valtozasTextBox.Text = Segedeszkoz.HonapEleje(Globalis.AktualisHonapInt).toStringSpecHu();
             }
+            MezokBetoltese();
+            TetelekBetoltese();
+            fogjelLista.SelectedItemChangedEvent += FogmodListaBeallitas;
+            eltartottPanel.errorProvider = errorProviderAll;
+            eltartottPanel.Frissit(jogviszony, jogviszony.FoglalkozasJellege ?? fogjelLista.KivalasztottAzon, jogviszony.FOGMOD ?? fogmodLista.KivalasztottAzon, jogviszony.SzocSzovetkezetTagja ?? false);
             ValidateChildren();
         }
+
+        /// <summary>
+        /// The kinds (FOGMOD) offered follow the relationship: a simplified employment is one of the
+        /// casual, seasonal or film-extra kinds, every other relationship one of the first five.
+        /// A new contract's basic leave follows the relationship as well.
+        /// </summary>
+        private void FogmodListaBeallitas()
+        {
+            bool egyszerusitett = fogjelLista.KivalasztottAzon == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6;
+            string[] egyszMod = { Allando.FoglalkoztatasModja.Alkalmi6, Allando.FoglalkoztatasModja.MezogazdIdeny7, Allando.FoglalkoztatasModja.TurisztIdeny8, Allando.FoglalkoztatasModja.FilmipariStatiszta9 };
+            fogmodLista.ListaMegadas(new Allando.FoglalkoztatasModja().ToList().Where(m => egyszMod.Contains(m.Azon) == egyszerusitett).OrderBy(m => int.Parse(m.Azon)).ToList());
+            if (fogmodLista.KivalasztottAzon == "")
+            {
+                fogmodLista.KivalasztottAzon = egyszerusitett ? Allando.FoglalkoztatasModja.Alkalmi6 : Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            }
+            if (UjJogviszony && jogviszony != null && szemely != null)
+            {
+                ((CalcBox)Mezo("ALAPSZAB")).ValueDecimal = Segedeszkoz.SzabadsagSzamitas(szemely.SZULIDO, fogjelLista.KivalasztottAzon, false, false);
+            }
+        }
+
+        #region Mezők és tételek
+        private Control Mezo(string nev) => mezok.First(m => m.Value == nev).Key;
+
+        private ListaUserControl Lista(string nev) => (ListaUserControl)Mezo(nev);
+
+        /// <summary>Fills every simple field's control from the property of the same name.</summary>
+        private void MezokBetoltese()
+        {
+            foreach (var m in mezok)
+            {
+                object ertek = typeof(JOGVISZONY).GetProperty(m.Value).GetValue(jogviszony, null);
+                if (m.Key is CheckBox jelolo)
+                    jelolo.Checked = (bool?)ertek ?? false;
+                else if (m.Key is MaskedTextBox datum)
+                    datum.Text = ((DateTime?)ertek).toStringSpecHu();
+                else if (m.Key is CalcBox szam)
+                {
+                    if (ertek == null)
+                        szam.Text = "";
+                    else
+                        szam.ValueDecimal = Convert.ToDecimal(ertek);
+                }
+                else if (m.Key is ListaUserControl lista)
+                    lista.KivalasztottAzon = ertek?.ToString() ?? "";
+                else
+                    m.Key.Text = ertek?.ToString() ?? "";
+            }
+        }
+
+        /// <summary>Writes every simple field's control back to the property of the same name.</summary>
+        private void MezokMentese()
+        {
+            foreach (var m in mezok)
+            {
+                PropertyInfo p = typeof(JOGVISZONY).GetProperty(m.Value);
+                object ertek;
+                if (m.Key is CheckBox jelolo)
+                    ertek = jelolo.Checked;
+                else if (m.Key is MaskedTextBox datum)
+                    ertek = DatumDBFormara(datum.Text);
+                else if (m.Key is CalcBox szam)
+                    ertek = szam.ValueDecimalUres;
+                else if (m.Key is ListaUserControl lista)
+                    ertek = lista.KivalasztottAzon;
+                else
+                    ertek = m.Key.Text.Trim();
+                p.SetValue(jogviszony, Ertek(ertek, p.PropertyType), null);
+            }
+        }
+
+        /// <summary>A control's or a grid cell's value in the type of the property (empty: null, or the default of a required one).</summary>
+        private static object Ertek(object ertek, Type tipus)
+        {
+            Type alap = Nullable.GetUnderlyingType(tipus) ?? tipus;
+            string szoveg = ertek?.ToString().Trim() ?? "";
+            if (alap == typeof(string))
+                return szoveg;
+            if (alap == typeof(bool))
+                return ertek is bool b ? b : szoveg == "True" || szoveg == "I";
+            object eredmeny = null;
+            if (alap == typeof(DateTime))
+                eredmeny = ertek is DateTime ? ertek : Segedeszkoz.DatumStringbol(szoveg);
+            else if (szoveg != "")
+                eredmeny = Convert.ChangeType(Math.Round(szoveg.toDecimal(), alap == typeof(decimal) ? 4 : 0), alap);
+            return eredmeny ?? (alap != tipus ? null : Activator.CreateInstance(alap));
+        }
+
+        private static string Szoveg(object ertek)
+        {
+            if (ertek is decimal d)
+                return d.toStringHu(0, d == Math.Round(d) ? 0 : 2);
+            if (ertek is DateTime dt)
+                return dt.toStringSpecHu();
+            return ertek?.ToString() ?? "";
+        }
+
+        /// <summary>One grid row per child row; the row's Tag is the entity, the columns are named after its properties.</summary>
+        private static void RacsBetoltese<T>(GridViewControl racs, IEnumerable<T> elemek, Func<T, object> kod = null, Func<T, string> nev = null)
+        {
+            foreach (T elem in elemek)
+            {
+                int sor = racs.Rows.Add();
+                racs.Rows[sor].Tag = elem;
+                foreach (DataGridViewColumn o in racs.Columns)
+                {
+                    PropertyInfo p = typeof(T).GetProperty(o.Name);
+                    racs.Rows[sor].Cells[o.Index].Value = o.Name == "KOD" ? kod(elem) : o.Name == "NEV" ? nev(elem) : p == null ? null : o is DataGridViewCheckBoxColumn ? p.GetValue(elem, null) : Szoveg(p.GetValue(elem, null));
+                }
+            }
+        }
+
+        private void TetelekBetoltese()
+        {
+            RacsBetoltese(munkaidoRacs, jogviszony.EMUNKAIDO.OrderBy(m => m.MEDDIG));
+            RacsBetoltese(berRacs, jogviszony.EHAVIBER.OrderBy(h => h.DATUM));
+            RacsBetoltese(potlekRacs, jogviszony.JOGPOTLEK.OrderBy(j => j.JOGPOTAZ), j => j.POTAZON, j => j.POTLEK.POTNEV);
+            RacsBetoltese(ejutRacs, jogviszony.JOGEJUT.OrderBy(j => j.JOGEJUTAZ), j => j.EGYEBAZ, j => j.EGYEBJUT.EGYEBNEV);
+            RacsBetoltese(tbRacs, jogviszony.JOGTBELL.OrderBy(j => j.JOGTBELLAZ), j => j.ELLAZON, j => j.TBELLATAS.ELLNEV);
+            RacsBetoltese(levonRacs, jogviszony.JOGLEVON.OrderBy(j => j.Sorrend), j => j.LEVAZON, j => j.Levonas.LEVNEV);
+            foreach (DataGridViewRow sor in levonRacs.Rows)
+            {
+                reszletek[sor] = ((JOGLEVON)sor.Tag).JOGLevonasReszlet.OrderBy(r => r.Sorszam).Cast<object>().ToList();
+            }
+            aktLevonSor = null;
+            levonRacs_SelectionChanged(levonRacs, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Writes a grid back to its child collection: changed rows update their entity, new rows add
+        /// one, and entities whose row was deleted are deleted. kodMezo is the catalogue key of the KOD column.
+        /// </summary>
+        private static void RacsMentese<T>(GridViewControl racs, EntityCollection<T> gyujtemeny, string kodMezo = null) where T : EntityObject, new()
+        {
+            var maradok = new List<T>();
+            foreach (DataGridViewRow sor in racs.Rows)
+            {
+                if (sor.IsNewRow || sor.Cells.Cast<DataGridViewCell>().All(c => (c.Value?.ToString() ?? "") == ""))
+                    continue;
+                T elem = sor.Tag as T;
+                if (elem == null)
+                {
+                    elem = new T();
+                    gyujtemeny.Add(elem);
+                    sor.Tag = elem;
+                }
+                foreach (DataGridViewColumn o in racs.Columns)
+                {
+                    PropertyInfo p = typeof(T).GetProperty(o.Name == "KOD" ? kodMezo : o.Name);
+                    if (o.Name != "NEV" && p != null)
+                        p.SetValue(elem, Ertek(sor.Cells[o.Index].Value, p.PropertyType), null);
+                }
+                typeof(T).GetProperty("MODDATE").SetValue(elem, DateTime.Now, null);
+                typeof(T).GetProperty("MODNEV").SetValue(elem, Globalis.Felhasznalo.Nev, null);
+                maradok.Add(elem);
+            }
+            foreach (T elem in gyujtemeny.Except(maradok).ToList())
+            {
+                Adatbazis.DB.PellaLorBer.DeleteObject(elem);
+            }
+        }
+
+        /// <summary>The first cell of the grids that does not hold a date or number where one is needed.</summary>
+        private string RacsHiba()
+        {
+            ReszletekTarolasa();
+            var racsok = new Dictionary<GridViewControl, Type> { { munkaidoRacs, typeof(EMUNKAIDO) }, { berRacs, typeof(EHAVIBER) }, { potlekRacs, typeof(JOGPOTLEK) }, { ejutRacs, typeof(JOGEJUT) }, { tbRacs, typeof(JOGTBELL) }, { levonRacs, typeof(JOGLEVON) }, { reszletRacs, typeof(JOGLevonasReszlet) } };
+            foreach (var r in racsok)
+            {
+                foreach (DataGridViewRow sor in r.Key.Rows)
+                {
+                    foreach (DataGridViewColumn o in r.Key.Columns)
+                    {
+                        PropertyInfo p = r.Value.GetProperty(o.Name);
+                        string szoveg = sor.IsNewRow || p == null ? "" : sor.Cells[o.Index].Value?.ToString().Trim() ?? "";
+                        Type alap = p == null ? null : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                        bool rossz = szoveg != "" && (alap == typeof(DateTime) ? Segedeszkoz.DatumStringbol(szoveg) == null : alap != typeof(string) && alap != typeof(bool) && !szoveg.tryToDecimal());
+                        if (rossz || (szoveg == "" && !sor.IsNewRow && p != null && !p.PropertyType.IsGenericType && alap == typeof(DateTime)))
+                        {
+                            HibasKontrolKezeles(r.Key);
+                            return $"Hibás adat: {o.HeaderText}, {sor.Index + 1}. sor!";
+                        }
+                    }
+                }
+            }
+            return "";
+        }
+
+        private void TetelFelvetel(ListaUserControl lista, GridViewControl racs)
+        {
+            if (lista.KivalasztottAzon == "")
+            {
+                return;
+            }
+            int sor = racs.Rows.Add();
+            racs.Rows[sor].Cells["KOD"].Value = lista.KivalasztottAzon;
+            racs.Rows[sor].Cells["NEV"].Value = lista.KivalasztottElem;
+            racs.CurrentCell = racs.Rows[sor].Cells[2];
+            racs.Focus();
+        }
+
+        private void TetelTorles(GridViewControl racs)
+        {
+            if (racs.CurrentRow == null || racs.CurrentRow.IsNewRow)
+            {
+                return;
+            }
+            // A deduction already taken in a payroll keeps its row: the payroll's deduction refers to it.
+            if (racs.CurrentRow.Tag is JOGLEVON levonas && levonas.SZLEVON.Any())
+            {
+                MsgBox.Hiba("A levonás már szerepel számfejtésben, nem törölhető!", "Hiba!");
+                return;
+            }
+            reszletek.Remove(racs.CurrentRow);
+            if (racs.CurrentRow == aktLevonSor)
+            {
+                aktLevonSor = null;
+            }
+            racs.Rows.Remove(racs.CurrentRow);
+        }
+
+        private void potlekFelvesz(object sender, EventArgs e) => TetelFelvetel(potlekLista, potlekRacs);
+        private void potlekTorol(object sender, EventArgs e) => TetelTorles(potlekRacs);
+        private void ejutFelvesz(object sender, EventArgs e) => TetelFelvetel(ejutLista, ejutRacs);
+        private void ejutTorol(object sender, EventArgs e) => TetelTorles(ejutRacs);
+        private void tbFelvesz(object sender, EventArgs e) => TetelFelvetel(tbLista, tbRacs);
+        private void tbTorol(object sender, EventArgs e) => TetelTorles(tbRacs);
+        private void levonFelvesz(object sender, EventArgs e) => TetelFelvetel(levonLista, levonRacs);
+        private void levonTorol(object sender, EventArgs e) => TetelTorles(levonRacs);
+
+        /// <summary>
+        /// Instalment rows (JOGLevonasReszlet) of each deduction row, kept while another deduction's
+        /// rows are shown in the instalment grid.
+        /// </summary>
+        private readonly Dictionary<DataGridViewRow, List<object>> reszletek = new Dictionary<DataGridViewRow, List<object>>();
+        private DataGridViewRow aktLevonSor;
+
+        private void ReszletekTarolasa()
+        {
+            if (aktLevonSor == null)
+            {
+                return;
+            }
+            reszletRacs.EndEdit();
+            reszletek[aktLevonSor] = reszletRacs.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => (object)new KeyValuePair<object, object[]>(r.Tag, r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray())).ToList();
+        }
+
+        private void levonRacs_SelectionChanged(object sender, EventArgs e)
+        {
+            DataGridViewRow uj = levonRacs.CurrentRow;
+            if (uj == aktLevonSor && uj != null)
+            {
+                return;
+            }
+            ReszletekTarolasa();
+            aktLevonSor = uj;
+            reszletRacs.Rows.Clear();
+            reszletRacs.Enabled = uj != null;
+            if (uj == null || !reszletek.TryGetValue(uj, out List<object> sorok))
+            {
+                return;
+            }
+            foreach (object o in sorok)
+            {
+                if (o is JOGLevonasReszlet r)
+                {
+                    RacsBetoltese(reszletRacs, new[] { r });
+                }
+                else
+                {
+                    var kv = (KeyValuePair<object, object[]>)o;
+                    reszletRacs.Rows[reszletRacs.Rows.Add(kv.Value)].Tag = kv.Key;
+                }
+            }
+        }
+
+        /// <summary>Child rows of the contract from the grids; the deductions' instalments go with their deduction.</summary>
+        private void TetelekMentese()
+        {
+            ReszletekTarolasa();
+            RacsMentese(munkaidoRacs, jogviszony.EMUNKAIDO);
+            RacsMentese(berRacs, jogviszony.EHAVIBER);
+            RacsMentese(potlekRacs, jogviszony.JOGPOTLEK, "POTAZON");
+            RacsMentese(ejutRacs, jogviszony.JOGEJUT, "EGYEBAZ");
+            RacsMentese(tbRacs, jogviszony.JOGTBELL, "ELLAZON");
+            foreach (DataGridViewRow sor in levonRacs.Rows)
+            {
+                if (sor.Cells["Sorrend"].Value == null || sor.Cells["Sorrend"].Value.ToString() == "")
+                {
+                    sor.Cells["Sorrend"].Value = (sor.Index + 1) * 1000;
+                }
+            }
+            RacsMentese(levonRacs, jogviszony.JOGLEVON, "LEVAZON");
+            foreach (DataGridViewRow sor in levonRacs.Rows)
+            {
+                JOGLEVON levonas = (JOGLEVON)sor.Tag;
+                if (!reszletek.TryGetValue(sor, out List<object> sorok))
+                {
+                    continue;
+                }
+                // The stored instalment rows are written back through a hidden grid of the same columns.
+                var racs = new GridViewControl();
+                foreach (DataGridViewColumn o in reszletRacs.Columns)
+                {
+                    racs.Columns.Add((DataGridViewColumn)o.Clone());
+                }
+                racs.AllowUserToAddRows = false;
+                foreach (object o in sorok)
+                {
+                    if (o is JOGLevonasReszlet r)
+                        RacsBetoltese(racs, new[] { r });
+                    else
+                        racs.Rows[racs.Rows.Add(((KeyValuePair<object, object[]>)o).Value)].Tag = ((KeyValuePair<object, object[]>)o).Key;
+                }
+                RacsMentese(racs, levonas.JOGLevonasReszlet);
+                reszletek[sor] = racs.Rows.Cast<DataGridViewRow>().Select(r => r.Tag).Where(t => t != null).ToList();
+                racs.Dispose();
+            }
+            aktLevonSor = null;
+            levonRacs_SelectionChanged(levonRacs, EventArgs.Empty);
+        }
+        #endregion
 
         #region Többes jogviszony szabályai
         /// <summary>
@@ -192,6 +537,11 @@ namespace Ber
             TolIgDatumEllenorzes(belepesTextBox, kilepesTextBox, false, errorProviderAll);
         }
 
+        private void datumMezo_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            DatumValidalas((MaskedTextBox)sender, errorProviderAll, true);
+        }
+
         private void valtozasTextBox_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (valtozasTextBox.Visible)
@@ -250,6 +600,13 @@ namespace Ber
                 return;
             }
 
+            string racsHiba = RacsHiba();
+            if (racsHiba != "")
+            {
+                MsgBox.Hiba(racsHiba, "Hiba!");
+                return;
+            }
+
             DateTime? belepes = DatumDBFormara(belepesTextBox.Text);
             DateTime? kilepes = DatumDBFormara(kilepesTextBox.Text);
             string uzenet = TobbJogviszonyOsszefuggesSzabalyok(true, fogjelLista.KivalasztottAzon, fogmodLista.KivalasztottAzon, jogviszony, szemely, belepes, kilepes);
@@ -259,19 +616,22 @@ namespace Ber
                 return;
             }
 
-            if (UjJogviszony)
-            {
-                jogviszony = UjJogviszonyLetrehozasa();
-            }
-            else
+            DateTime? regiKilepes = jogviszony.KILEPES;
+            MezokMentese();
+            TetelekMentese();
+            if (!UjJogviszony)
             {
                 ValtozasTortenetRogzitese();
             }
 
-            // The last working day follows the exit date unless it was set to something else earlier.
-            if (jogviszony.UTMUNKNAP == null || jogviszony.UTMUNKNAP == jogviszony.KILEPES)
+            // The last working day follows the exit date unless it was set to something else.
+            if (jogviszony.UTMUNKNAP == null || jogviszony.UTMUNKNAP == regiKilepes)
             {
                 jogviszony.UTMUNKNAP = kilepes;
+            }
+            if (jogviszony.FoglalkozasJellege != fogjelLista.KivalasztottAzon && fogjelLista.KivalasztottAzon == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3 && jogviszony.SZAKMTEBE.NullOrEmpty())
+            {
+                jogviszony.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.MasodikFelevtol2;
             }
             jogviszony.FoglalkozasJellege = fogjelLista.KivalasztottAzon;
             jogviszony.FOGMOD = fogmodLista.KivalasztottAzon;
@@ -291,6 +651,9 @@ namespace Ber
                 jogviszony.KTGHELY = int.TryParse(ktghelyLista.KivalasztottAzon, out int ktg) ? ktg : (int?)null;
             }
             jogviszony.MEGJ = megjTextBox.Text;
+            jogviszony.IALAPSZAB = (jogviszony.ALAPSZAB ?? 0) != 0;
+            eltartottPanel.Frissit(jogviszony, jogviszony.FoglalkozasJellege, jogviszony.FOGMOD, jogviszony.SzocSzovetkezetTagja ?? false);
+            eltartottPanel.AdatokMentese();
             // Leave for the year depends on the dates and the employment type, so it is recomputed.
             jogviszony.SZABTENYL = Segedeszkoz.IdoaranyosSzabadsag(jogviszony, jogviszony.ALAPSZAB, jogviszony.SZABGYER, jogviszony.SzabadsagEgyebAranyositando, jogviszony.SZABELEV, jogviszony.SZABEGY, jogviszony.BELEPES, jogviszony.KILEPES);
             jogviszony.MODDATE = DateTime.Now;
@@ -298,11 +661,8 @@ namespace Ber
 
             if (!Adatbazis.DB.SaveDB(true, true, false))
             {
-                if (UjJogviszony || jogviszony.EntityState == EntityState.Detached)
-                {
-                    jogviszony = null;
-                }
-                else
+                // A new contract stays added, so OK can be pressed again after a correction.
+                if (!UjJogviszony && jogviszony.EntityState != EntityState.Detached)
                 {
                     Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, jogviszony);
                 }
@@ -318,7 +678,6 @@ namespace Ber
         {
             var uj = new JOGVISZONY
             {
-                KERETHO = 0,
                 KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0,
                 NAPKEZD = "",
                 NAPVEG = "",
@@ -336,13 +695,21 @@ namespace Ber
                 // The payroll copies these into required SZAMFEJT columns.
                 ELLEVONMOD = Allando.SZJAFizetesModja.IgenI,
                 ALKMINAZON = "",
+                // The rest as the employee import gives a new contract (AdatImportCSV).
+                EVSZJAMOD = "",
+                TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT,
+                MASHOLASZ = "",
+                MASHOLNEV = "",
+                SzochoTvCsokkKedv = Allando.SzochoTvCsokkentettOsszeguKedvezmeny.Egyiksem_0,
+                EKHOsKozteherTeljesites = false,
+                EKHOValasztasa = false,
+                HozottElozolegKivettBetegszabadsagNapok = 0,
+                HozottEddigiEgyszFoglNapok = 0,
+                MODDATE = DateTime.Now,
+                MODNEV = Globalis.Felhasznalo.Nev,
             };
             uj.ALAPSZAB = (short)Segedeszkoz.SzabadsagSzamitas(szemely.SZULIDO, fogjelLista.KivalasztottAzon, false, false);
             uj.IALAPSZAB = uj.ALAPSZAB != 0;
-            if (fogjelLista.KivalasztottAzon == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3)
-            {
-                uj.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.MasodikFelevtol2;
-            }
             szemely.JOGVISZONY.Add(uj);
             return uj;
         }
@@ -377,7 +744,11 @@ namespace Ber
 
         private void MegseButton_Click(object sender, EventArgs e)
         {
-            // Nothing was written to the contract yet, so cancelling only closes the form.
+            // Nothing was written to the database; a new contract made at loading is taken out again.
+            if (UjJogviszony && jogviszony.EntityState == EntityState.Added)
+            {
+                Adatbazis.DB.PellaLorBer.DeleteObject(jogviszony);
+            }
             DialogResult = DialogResult.Cancel;
             JogviszonyTorzsBezarEvent?.Invoke();
             Close();
