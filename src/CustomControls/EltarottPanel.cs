@@ -182,7 +182,7 @@ namespace Ber.CustomControls
                 for (int Honap = 1; Honap <= 12; Honap++)
                 {
                     GridView.Rows[Sor[Sorok.Jarkedv]].Cells[Honap].Value = Alapertek;
-                    GridView.Rows[Sor[Sorok.Megosztas]].Cells[Honap].Value = Allando.EltartottMegosztasMod.Nincs1;
+                    GridView.Rows[Sor[Sorok.Megosztas]].Cells[Honap].Value = (string)Allando.EltartottMegosztasMod.Nincs1;
                     GridView.Rows[Sor[Sorok.AttvettKedv]].Cells[Honap].Value = 0;
                 }
 

@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// The employment form (JogviszonyTorzsForm) as the person form opens it for a new employment: filled on
+    /// its pages, saved with its own OK button, then the March payroll of the employment.
+    /// </summary>
+    public class EmploymentFormTests : IDisposable
+    {
+        private const int Ho = 3;
+        private readonly string elozoHonap = Globalis.AktualisHonap;
+
+        public void Dispose()
+        {
+            Globalis.AktualisHonap = elozoHonap;
+        }
+
+        private static T Mezo<T>(object o, string nev) => (T)o.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        private static void Kattint(Control gomb) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gomb, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void NewEmploymentWithDependantsSupplementAndDeductionReachesThePayroll()
+        {
+            ProgramFixture.Inditas();
+            const string vazon = "821";
+            ProgramFixture.Ceg(vazon, "Jogviszony Kft.");
+            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(vazon));
+            Globalis.AktualisHonap = Ho.ToString();
+            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
+            var db = Adatbazis.DB.PellaLorBer;
+            var naptar = new NAPTAR { EV = 2025, HONAP = Ho, VAzon = vazon };
+            for (int nap = 1; nap <= 31; nap++)
+            {
+                DayOfWeek d = new DateTime(2025, Ho, nap).DayOfWeek;
+                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
+            }
+            Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
+            // The catalogue rows as their own forms save them, and the person with two children from the person form.
+            db.POTLEK.AddObject(new POTLEK { POTAZON = 821, POTNEV = "Műszakpótlék", POTMOD = Allando.BerpotlekSzamitasModja.FixOsszeg1, VAzon = vazon });
+            db.Levonas.AddObject(new Levonas { LEVAZON = 821, LEVNEV = "Letiltás", VAzon = vazon, BRUNET = "N" });
+            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Próba", "Ilona", "8432231002", vazon, false);
+            sz.SZULIDO = new DateTime(1985, 5, 5);
+            foreach (string nev in new[] { "Anna", "Bence" })
+            {
+                sz.ELTARTOTT.Add(new ELTARTOTT { VNEV = "Próba", KNEV = nev, KOZTJEL = "", ELTKOD = Allando.EltartottTipus.Kedvezmenyezett1 });
+            }
+            db.SZEMELY.AddObject(sz);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            var form = new JogviszonyTorzsForm(null, sz);
+            form.Show();
+            Application.DoEvents();
+            Mezo<MaskedTextBox>(form, "belepesTextBox").Text = "2025.01.01";
+            Mezo<CalcBox>(form, "haviberCalcBox").ValueDecimal = 450000;
+            var panel = Mezo<CustomControls.EltarottPanel>(form, "eltartottPanel");
+            Mezo<ListaUserControl>(panel, "CsaladiKedvErvenyesitesModjaLista").KivalasztottAzon = Allando.CsaladiKedvErvenyesitesMod.Egyedul1;
+            Mezo<ListaUserControl>(form, "potlekLista").KivalasztottAzon = "821";
+            Kattint(Mezo<TabPage>(form, "tetelLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"));
+            Mezo<GridViewControl>(form, "potlekRacs").Rows[0].Cells["POTMERT"].Value = "20000";
+            Mezo<ListaUserControl>(form, "levonLista").KivalasztottAzon = "821";
+            Kattint(Mezo<TabPage>(form, "levonLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"));
+            GridViewControl levon = Mezo<GridViewControl>(form, "levonRacs");
+            levon.Rows[0].Cells["LEVFT"].Value = "30000";
+            levon.Rows[0].Cells["LEVHAT"].Value = "12.Vh.1/2025";
+            levon.CurrentCell = levon.Rows[0].Cells["LEVFT"];
+            GridViewControl reszlet = Mezo<GridViewControl>(form, "reszletRacs");
+            reszlet.Rows.Add("1", "Tartozás", "Végrehajtó Iroda", "", "11773016-11111018", "300000");
+            // A message box would wait for a user: it is closed and its text kept.
+            var uzenetek = new System.Collections.Generic.List<string>();
+            Func<Control, string> szoveg = null;
+            szoveg = c => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(szoveg));
+            using (var ora = new Timer { Interval = 300 })
+            {
+                ora.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        uzenetek.Add(szoveg(f));
+                        f.Close();
+                    }
+                };
+                ora.Start();
+                Kattint(Mezo<Button>(form, "OKButton"));
+                Application.DoEvents();
+            }
+            Assert.Empty(uzenetek);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            JOGVISZONY j = sz.JOGVISZONY.Single();
+            // The import's defaults for a new employment, so paid leave is valued by the T method.
+            Assert.Equal(Allando.TavolletiDijSzamMod.TModszerT.Azon, j.TavolletiDijSzamitasiMod);
+            Assert.Equal(20000m, j.JOGPOTLEK.Single().POTMERT);
+            Assert.Equal("Végrehajtó Iroda", j.JOGLEVON.Single().JOGLevonasReszlet.Single().Jogosult);
+            Assert.Equal(2, j.JOGEltartott.Count(e => e.Honap == Ho && e.Tipus == Allando.EltartottTipus.Kedvezmenyezett1));
+
+            var uj = new SZAMFEJT { JOGAZON = j.JOGAZON, GyorsVAzon = vazon };
+            db.AddToSZAMFEJT(uj);
+            Assert.True(new SzamfejtesAlkalmazott(uj, Ho, false).Szamol());
+            // 450000 + the 20000 supplement; two children's allowance; the 30000 deduction.
+            Assert.Equal(20000m, uj.SZBERPOT.Single().Osszeg);
+            Assert.Equal(2, uj.KedvezEltartottakSzama);
+            Assert.True(uj.EltartottKedvezmenyErteke > 0);
+            Assert.Equal(30000m, uj.SZLEVON.Single().TENYLEV);
+        }
+    }
+}
