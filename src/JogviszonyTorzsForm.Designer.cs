@@ -82,7 +82,7 @@ namespace Ber
             this.lapok.Location = new System.Drawing.Point(8, 40);
             this.lapok.Name = "lapok";
             this.lapok.SelectedIndex = 0;
-            this.lapok.Size = new System.Drawing.Size(884, 550);
+            this.lapok.Size = new System.Drawing.Size(1024, 550);
             this.lapok.TabIndex = 1;
             this.alapLap.Text = "Alapadatok";
             this.idoLap.Text = "Munkaidő";
@@ -104,10 +104,8 @@ namespace Ber
             // 
             this.eltartottPanel.Location = new System.Drawing.Point(3, 3);
             this.eltartottPanel.Name = "eltartottPanel";
-            this.eltartottPanel.Size = new System.Drawing.Size(870, 510);
-            this.eltartottPanel.AutoScroll = true;
+            this.eltartottPanel.Size = new System.Drawing.Size(1010, 510);
             this.eltartottPanel.TabIndex = 0;
-            this.csaladLap.AutoScroll = true;
             this.csaladLap.Controls.Add(this.eltartottPanel);
             // 
             // label1
@@ -415,7 +413,7 @@ namespace Ber
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(620, 600);
+            this.MegseButton.Location = new System.Drawing.Point(760, 600);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
@@ -427,7 +425,7 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(750, 600);
+            this.OKButton.Location = new System.Drawing.Point(890, 600);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
@@ -442,7 +440,7 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(900, 640);
+            this.ClientSize = new System.Drawing.Size(1040, 640);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
             this.alapLap.Controls.Add(this.megjTextBox);
