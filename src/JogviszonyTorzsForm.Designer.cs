@@ -711,6 +711,7 @@ namespace Ber
         private GridViewControl Racs(System.Windows.Forms.Control lap, int x, int y, int w, int h, params string[] oszlopok)
         {
             GridViewControl racs = new GridViewControl();
+            racs.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             foreach (string o in oszlopok)
             {
                 string[] r = o.Split('|');
@@ -722,7 +723,6 @@ namespace Ber
                 oszlop.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
                 racs.Columns.Add(oszlop);
             }
-            racs.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             racs.AllowUserToAddRows = lap != tetelLap && lap != levonLap;
             racs.AllowUserToDeleteRows = true;
             racs.RowHeadersWidth = 24;
