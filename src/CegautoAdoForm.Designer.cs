@@ -38,6 +38,7 @@ namespace Ber
             // 
             // OKButton
             // 
+            OKButton.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             OKButton.BackColor = System.Drawing.Color.Transparent;
             OKButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             OKButton.Location = new System.Drawing.Point(843, 626);
@@ -61,6 +62,7 @@ namespace Ber
             // 
             // TorolButton
             // 
+            TorolButton.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             TorolButton.BackColor = System.Drawing.Color.Transparent;
             TorolButton.Location = new System.Drawing.Point(698, 626);
             TorolButton.Name = "TorolButton";
@@ -72,6 +74,7 @@ namespace Ber
             // 
             // cegautoAdo
             // 
+            cegautoAdo.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             cegautoAdo.Font = new System.Drawing.Font("Verdana", 9.75F);
             cegautoAdo.Location = new System.Drawing.Point(4, 6);
             cegautoAdo.Margin = new System.Windows.Forms.Padding(0);

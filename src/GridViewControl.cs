@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Ber
@@ -73,9 +74,156 @@ namespace Ber
         }
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
+            if (kulcsCsere) return;
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
                 JeloloErtekBoolra(Rows[e.RowIndex].Cells[e.ColumnIndex]);
+                // The key set there raised this event already.
+                if (ComboErtekKulcsra(Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell)) return;
+            }
             base.OnCellValueChanged(e);
+        }
+
+        // The forms fill combo columns with Items.Add(new { Azon, Szoveg }) and ValueMember/DisplayMember.
+        // Mono's combo cell ignores both for such items: it shows the value as it is, stores the text of
+        // the chosen item, and parses that text with the converter of the value it holds (an int key
+        // fails). Here the cell keeps the item's value member and shows its display member; just before
+        // Mono commits an edit, a key is turned into its text, so the chosen item's text can be stored
+        // and turned into its key again.
+        private bool kulcsCsere;
+        private static bool Kulcsos(DataGridViewComboBoxCell c) => c != null && c.DataSource == null && !string.IsNullOrEmpty(c.ValueMember);
+        private static object Tag(object elem, string nev) => elem?.GetType().GetProperty(nev)?.GetValue(elem, null);
+        private static object ComboElem(DataGridViewComboBoxCell c, object ertek) =>
+            ertek == null ? null : c.Items.Cast<object>().FirstOrDefault(i => Equals(Tag(i, c.ValueMember)?.ToString(), ertek.ToString()));
+        private static bool ComboErtekKulcsra(DataGridViewComboBoxCell c)
+        {
+            if (!Kulcsos(c) || c.Value == null) return false;
+            object elem = ComboElem(c, c.Value) ?? c.Items.Cast<object>().FirstOrDefault(i => Equals(i, c.Value) || Equals(i.ToString(), c.Value.ToString()) || Equals(Tag(i, c.DisplayMember)?.ToString(), c.Value.ToString()));
+            if (elem == null || Equals(Tag(elem, c.ValueMember), c.Value)) return false;
+            c.Value = Tag(elem, c.ValueMember);
+            return true;
+        }
+        private void KulcsSzovegre()
+        {
+            DataGridViewComboBoxCell c = CurrentCell as DataGridViewComboBoxCell;
+            if (!Kulcsos(c) || !c.IsInEditMode || c.Value == null || c.Value is string) return;
+            kulcsCsere = true;
+            c.Value = c.Value.ToString();
+            kulcsCsere = false;
+        }
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxCell c = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
+            object elem = Kulcsos(c) ? ComboElem(c, e.Value) : null;
+            if (elem != null)
+            {
+                e.Value = Tag(elem, c.DisplayMember)?.ToString() ?? "";
+                e.FormattingApplied = true;
+            }
+            base.OnCellFormatting(e);
+        }
+
+        // Mono's CommitEdit raises CellValidated before it stores the typed value, and raises both cell
+        // events for the first cell typed into the new row while that row still counts as new (it becomes
+        // a real row only at the end of EndEdit). .NET raises them on a real row, CellValidated after the
+        // value is stored; the forms' handlers are written for that, so the events are held back until then.
+        private bool veglegesites;
+        private DataGridViewCellValidatingEventArgs ujSorValidating;
+        private DataGridViewCellEventArgs halasztottValidated;
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            veglegesites = IsCurrentCellInEditMode && CurrentCell.ColumnIndex == e.ColumnIndex && CurrentCell.RowIndex == e.RowIndex;
+            ujSorValidating = null;
+            if (veglegesites && Rows[e.RowIndex].IsNewRow)
+            {
+                ujSorValidating = e;
+                return;
+            }
+            base.OnCellValidating(e);
+            veglegesites &= !e.Cancel;
+        }
+        protected override void OnCellValidated(DataGridViewCellEventArgs e)
+        {
+            if (veglegesites) halasztottValidated = e;
+            else base.OnCellValidated(e);
+            veglegesites = false;
+        }
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            if (ujSorValidating == null) HalasztottValidalas();
+            base.OnCellEndEdit(e);
+        }
+        private void HalasztottValidalas()
+        {
+            if (ujSorValidating != null)
+            {
+                if (ujSorValidating.RowIndex >= Rows.Count || Rows[ujSorValidating.RowIndex].IsNewRow) return;
+                // A cell of the new row reads as empty until the row is real.
+                ComboErtekKulcsra(Rows[ujSorValidating.RowIndex].Cells[ujSorValidating.ColumnIndex] as DataGridViewComboBoxCell);
+                base.OnCellValidating(ujSorValidating);
+                ujSorValidating = null;
+            }
+            DataGridViewCellEventArgs v = halasztottValidated;
+            halasztottValidated = null;
+            if (v != null && v.RowIndex < Rows.Count) base.OnCellValidated(v);
+        }
+
+        // Mono never raises RowValidating/RowValidated. As in .NET, they are raised for the row being left
+        // (after its cell is committed) and for the current row when the grid is validated; not for the new
+        // row, for a move to no cell (clearing, re-binding) or for a row being removed.
+        private int sorTorles;
+        private bool SorValidalas()
+        {
+            if (CurrentCell == null || sorTorles > 0 || Rows[CurrentCell.RowIndex].IsNewRow) return true;
+            KulcsSzovegre();
+            if (IsCurrentCellInEditMode && !EndEdit()) return false;
+            DataGridViewCellCancelEventArgs e = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+            OnRowValidating(e);
+            if (!e.Cancel) OnRowValidated(new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
+            return !e.Cancel;
+        }
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            // The new row EndEdit turned into a real row moves the current cell on here first.
+            HalasztottValidalas();
+            if (IsCurrentCellInEditMode) KulcsSzovegre();
+            else ComboErtekKulcsra(CurrentCell as DataGridViewComboBoxCell);
+            if (rowIndex >= 0 && CurrentCell != null && rowIndex != CurrentCell.RowIndex && !SorValidalas()) return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+        protected override void OnLeave(EventArgs e)
+        {
+            KulcsSzovegre();
+            base.OnLeave(e);
+        }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!SorValidalas()) e.Cancel = true;
+            base.OnValidating(e);
+        }
+        protected override DataGridViewRowCollection CreateRowsInstance() => new SorGyujtemeny(this);
+        private class SorGyujtemeny : DataGridViewRowCollection
+        {
+            public SorGyujtemeny(DataGridView grid) : base(grid) { }
+            public override void Clear() => Torles(() => base.Clear());
+            public override void Remove(DataGridViewRow dataGridViewRow) => Torles(() => base.Remove(dataGridViewRow));
+            public override void RemoveAt(int index) => Torles(() => base.RemoveAt(index));
+            private void Torles(Action torles)
+            {
+                GridViewControl grid = (GridViewControl)DataGridView;
+                grid.sorTorles++;
+                try { torles(); }
+                finally { grid.sorTorles--; }
+            }
+        }
+
+        // Mono builds the form's BindingContext on first use, and the first combo cell opened uses it; the
+        // grid is then re-bound, which ends that edit and clears the current cell, so the combo gets no
+        // editing control. It is built when the grid is shown.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            _ = BindingContext;
         }
         private static void JeloloErtekBoolra(DataGridViewCell c)
         {
@@ -402,6 +550,7 @@ namespace Ber
             {
                 // Edits are committed before focus leaves, so the typed value is not lost when the
                 // grid gives up focus.
+                KulcsSzovegre();
                 if (EditingControl != null) EndEdit();
                 Form f = FindForm();
                 f.SelectNextControl(f.ActiveControl, true, true, true, true);
@@ -703,6 +852,12 @@ namespace Ber
             if (e.Control is ComboBox cb)
             {
                 e.CellStyle.BackColor = this.DefaultCellStyle.BackColor;
+                // Mono's editing combo gets the items without their display member (see ComboElem).
+                if (CurrentCell is DataGridViewComboBoxCell c && Kulcsos(c))
+                {
+                    cb.DisplayMember = c.DisplayMember;
+                    cb.SelectedItem = ComboElem(c, c.Value);
+                }
             }
         }
 

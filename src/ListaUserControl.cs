@@ -209,6 +209,9 @@ namespace Ber
             beallitasFolyamatban = false;
             if (valtozott)
             {
+                // A new choice clears the mark of an invalid stored value (ErvenytelenDBErtekAll: "válasszon a
+                // listából!"); the form's own checks mark the control again when they validate it.
+                (FindForm() as OsForm)?.errorProviderAll.SetError(this, "");
                 SelectedItemChangedEvent?.Invoke();
             }
         }
