@@ -91,16 +91,19 @@ namespace Ber
         // Mono commits an edit, a key is turned into its text, so the chosen item's text can be stored
         // and turned into its key again.
         private bool kulcsCsere;
-        private static bool Kulcsos(DataGridViewComboBoxCell c) => c != null && c.DataSource == null && !string.IsNullOrEmpty(c.ValueMember);
+        private static bool Kulcsos(DataGridViewComboBoxCell c) => c != null && c.DataSource == null && !string.IsNullOrEmpty(ErtekTag(c));
+        // Mono gives the members set on the column to its template only, not to the cells made before.
+        private static string ErtekTag(DataGridViewComboBoxCell c) => string.IsNullOrEmpty(c.ValueMember) ? (c.OwningColumn as DataGridViewComboBoxColumn)?.ValueMember : c.ValueMember;
+        private static string SzovegTag(DataGridViewComboBoxCell c) => string.IsNullOrEmpty(c.DisplayMember) ? (c.OwningColumn as DataGridViewComboBoxColumn)?.DisplayMember : c.DisplayMember;
         private static object Tag(object elem, string nev) => elem?.GetType().GetProperty(nev)?.GetValue(elem, null);
         private static object ComboElem(DataGridViewComboBoxCell c, object ertek) =>
-            ertek == null ? null : c.Items.Cast<object>().FirstOrDefault(i => Equals(Tag(i, c.ValueMember)?.ToString(), ertek.ToString()));
+            ertek == null ? null : c.Items.Cast<object>().FirstOrDefault(i => Equals(Tag(i, ErtekTag(c))?.ToString(), ertek.ToString()));
         private static bool ComboErtekKulcsra(DataGridViewComboBoxCell c)
         {
             if (!Kulcsos(c) || c.Value == null) return false;
-            object elem = ComboElem(c, c.Value) ?? c.Items.Cast<object>().FirstOrDefault(i => Equals(i, c.Value) || Equals(i.ToString(), c.Value.ToString()) || Equals(Tag(i, c.DisplayMember)?.ToString(), c.Value.ToString()));
-            if (elem == null || Equals(Tag(elem, c.ValueMember), c.Value)) return false;
-            c.Value = Tag(elem, c.ValueMember);
+            object elem = ComboElem(c, c.Value) ?? c.Items.Cast<object>().FirstOrDefault(i => Equals(i, c.Value) || Equals(i.ToString(), c.Value.ToString()) || Equals(Tag(i, SzovegTag(c))?.ToString(), c.Value.ToString()));
+            if (elem == null || Equals(Tag(elem, ErtekTag(c)), c.Value)) return false;
+            c.Value = Tag(elem, ErtekTag(c));
             return true;
         }
         private void KulcsSzovegre()
@@ -117,7 +120,7 @@ namespace Ber
             object elem = Kulcsos(c) ? ComboElem(c, e.Value) : null;
             if (elem != null)
             {
-                e.Value = Tag(elem, c.DisplayMember)?.ToString() ?? "";
+                e.Value = Tag(elem, SzovegTag(c))?.ToString() ?? "";
                 e.FormattingApplied = true;
             }
             base.OnCellFormatting(e);
@@ -160,6 +163,7 @@ namespace Ber
                 if (ujSorValidating.RowIndex >= Rows.Count || Rows[ujSorValidating.RowIndex].IsNewRow) return;
                 // A cell of the new row reads as empty until the row is real.
                 ComboErtekKulcsra(Rows[ujSorValidating.RowIndex].Cells[ujSorValidating.ColumnIndex] as DataGridViewComboBoxCell);
+
                 base.OnCellValidating(ujSorValidating);
                 ujSorValidating = null;
             }
@@ -855,7 +859,7 @@ namespace Ber
                 // Mono's editing combo gets the items without their display member (see ComboElem).
                 if (CurrentCell is DataGridViewComboBoxCell c && Kulcsos(c))
                 {
-                    cb.DisplayMember = c.DisplayMember;
+                    cb.DisplayMember = SzovegTag(c);
                     cb.SelectedItem = ComboElem(c, c.Value);
                 }
             }

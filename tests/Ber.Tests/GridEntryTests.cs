@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Rows typed into the sub-grids of the employee payroll form (SzamfejtesAlkalmazottForm), opened as the
+    /// payroll list opens it, saved with the form's own Mentés. The cells are filled as the keyboard does it:
+    /// the cell is made current, edited, and left for the next one, which commits it.
+    /// </summary>
+    public class GridEntryTests
+    {
+        private const string VAzon = "0911";
+        private static readonly List<Exception> kivetelek = new List<Exception>();
+        static GridEntryTests() => Application.ThreadException += (s, e) => kivetelek.Add(e.Exception);
+
+        private static void Var(int ms)
+        {
+            for (DateTime v = DateTime.Now.AddMilliseconds(ms); DateTime.Now < v; Thread.Sleep(20)) Application.DoEvents();
+        }
+
+        /// <summary>Company in March with its calendar, and one full-time employee on 600000 a month.</summary>
+        private static JOGVISZONY Belepes()
+        {
+            ProgramFixture.Inditas();
+            ProgramFixture.Ceg(VAzon, "Rács " + VAzon + " Kft.");
+            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(VAzon));
+            Globalis.AktualisHonap = "03";
+            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
+            if (!Adatbazis.DB.vallalat.NAPTAR.Any(n => n.HONAP == 3))
+            {
+                var naptar = new NAPTAR { EV = 2025, HONAP = 3, VAzon = VAzon };
+                for (int nap = 1; nap <= 31; nap++)
+                {
+                    DayOfWeek d = new DateTime(2025, 3, nap).DayOfWeek;
+                    typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
+                }
+                Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
+            }
+            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Rács", "Réka", "8412345679", VAzon, false);
+            sz.SZULIDO = new DateTime(1985, 5, 5);
+            JOGVISZONY j = JOGVISZONY.CreateJOGVISZONY(0, 0, 40, 0, Allando.MinJarulekAlap.MinimalberM, false, true, false, false, false, false, false, 0, Allando.MinJarulekAlapTagSzocho.NincsN);
+            j.FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2;
+            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            j.BELEPES = new DateTime(2024, 1, 1);
+            j.HAVIBER = 600000;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.KIFNAP = "10";
+            j.ALKMINAZON = "";
+            j.ALAPSZAB = 20;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            sz.JOGVISZONY.Add(j);
+            Adatbazis.DB.PellaLorBer.SZEMELY.AddObject(sz);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            return j;
+        }
+
+        /// <summary>Types into a cell as a user does: the cell becomes current and is edited; a combo cell gets the item with that text.</summary>
+        private static void Beir(GridViewControl g, int sor, string oszlop, string szoveg)
+        {
+            g.CurrentCell = g.Rows[sor].Cells[oszlop];
+            Assert.True(g.IsCurrentCellInEditMode || g.BeginEdit(true));
+            if (g.EditingControl is ComboBox cb) cb.SelectedIndex = cb.FindStringExact(szoveg);
+            else g.EditingControl.Text = szoveg;
+            Var(100);
+        }
+
+        private static void Kattint(Form f, string gomb)
+        {
+            ((Button)f.Controls.Find(gomb, true).Single()).PerformClick();
+            Var(1500);
+        }
+
+        private static T Ablak<T>() where T : Form => Program.foForm.MdiChildren.OfType<T>().Single(f => f.Visible);
+
+        [Fact]
+        public void SupplementAndLeaveTypedInThePayrollFormAreSaved()
+        {
+            JOGVISZONY j = Belepes();
+            var potlek = POTLEK.CreatePOTLEK(9110, false, Allando.BerpotlekSzamitasModja.FixOsszeg1, false);
+            potlek.POTNEV = "Műszakpótlék";
+            potlek.VAzon = VAzon;
+            Adatbazis.DB.PellaLorBer.AddToPOTLEK(potlek);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            kivetelek.Clear();
+            var uzenetek = new List<string>();
+            // A question or warning the save shows is answered by closing it; none is expected.
+            var ora = new System.Windows.Forms.Timer { Interval = 300 };
+            ora.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (f.GetType().Name == "UzenetAblak") uzenetek.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.Close();
+                }
+            };
+            ora.Start();
+            Program.foForm.Show();
+            try
+            {
+                // As SzamfejtettListaForm.SzamfejtesMeghiv opens a new payroll of the employment.
+                var form = new SzamfejtesAlkalmazottForm(j.JOGAZON, null, false, false, false);
+                OsForm.PopupFormBeallitas(form, OsForm.MegjelenitesiMod.Fentrol);
+                Var(1500);
+
+                Kattint(form, "BerPotlekButton");
+                GridViewControl g = Ablak<SzamfejtesAlkalmazott_Berpotlek>().GridView;
+                Beir(g, 0, "NEV", "Műszakpótlék");
+                Beir(g, 0, "OSSZEG", "12000");
+                g.CurrentCell = g.Rows[1].Cells["KOD"];
+                Kattint(Ablak<SzamfejtesAlkalmazott_Berpotlek>(), "BezarButton");
+
+                Kattint(form, "FizetettTavolletButton");
+                g = Ablak<SzamfejtesAlkalmazottak_FizTavol>().GridView;
+                Beir(g, 0, "TOL", "10");
+                Beir(g, 0, "IG", "12");
+                TAVOK szabadsag = Adatbazis.DB.PellaLorBer.TAVOK.Single(t => t.TAVOKAZ == (int)TavollétTipus.Szabadság);
+                Beir(g, 0, "TAVOK", szabadsag.NEV + " (" + szabadsag.RNEV + ")");
+                g.CurrentCell = g.Rows[1].Cells["TOL"];
+                Kattint(Ablak<SzamfejtesAlkalmazottak_FizTavol>(), "BezarButton");
+
+                Kattint(form, "MentesButton");
+            }
+            finally
+            {
+                foreach (Form f in Program.foForm.MdiChildren.Where(f => !(f is MenuForm)).ToList()) f.Close();
+                Program.foForm.Hide();
+                ora.Dispose();
+            }
+            Assert.Empty(kivetelek);
+            Assert.Empty(uzenetek);
+
+            SZAMFEJT sz = Adatbazis.DB.PellaLorBer.SZAMFEJT.Single(s => s.JOGAZON == j.JOGAZON);
+            SZBERPOT b = sz.SZBERPOT.Single();
+            Assert.Equal(9110, b.POTAZON);
+            Assert.Equal(12000m, b.KeziOsszeg ?? b.Osszeg);
+            Assert.Equal(12000m, sz.BerpotlekokBere);
+            // Leave on Monday to Wednesday, 10-12 March: 3 days, paid as absence pay.
+            SZTAVOL t = sz.SZTAVOL.Single();
+            Assert.Equal((int)TavollétTipus.Szabadság, t.TAVOKAZ);
+            Assert.Equal(3m, t.NapokSzama);
+            Assert.True(t.Osszeg > 0);
+            Assert.Equal(3m, sz.FizTavolletNapokSzama);
+            Assert.Equal(t.Osszeg, sz.FizTavolletBere);
+        }
+    }
+}
