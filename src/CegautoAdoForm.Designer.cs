@@ -76,6 +76,7 @@ namespace Ber
             // 
             cegautoAdo.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             cegautoAdo.Font = new System.Drawing.Font("Verdana", 9.75F);
+            cegautoAdo.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             cegautoAdo.Location = new System.Drawing.Point(4, 6);
             cegautoAdo.Margin = new System.Windows.Forms.Padding(0);
             cegautoAdo.Name = "cegautoAdo";
