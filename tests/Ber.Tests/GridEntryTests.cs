@@ -141,11 +141,12 @@ namespace Ber.Tests
             Assert.Equal(9110, b.POTAZON);
             Assert.Equal(12000m, b.KeziOsszeg ?? b.Osszeg);
             Assert.Equal(12000m, sz.BerpotlekokBere);
-            // Leave on Monday to Wednesday, 10-12 March: 3 days, paid as absence pay.
+            // Leave on Monday to Wednesday, 10-12 March: 3 of the month's 21 working days, paid as absence
+            // pay: 600000 / 21 * 3 = 85714.29 -> 85714.
             SZTAVOL t = sz.SZTAVOL.Single();
             Assert.Equal((int)TavollétTipus.Szabadság, t.TAVOKAZ);
             Assert.Equal(3m, t.NapokSzama);
-            Assert.True(t.Osszeg > 0);
+            Assert.Equal(85714m, t.Osszeg);
             Assert.Equal(3m, sz.FizTavolletNapokSzama);
             Assert.Equal(t.Osszeg, sz.FizTavolletBere);
         }
