@@ -1,16 +1,14 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Ber.Tests.ProgramFixture;
 
 namespace Ber.Tests
 {
     /// <summary>A catalogue entry made through its edit form, as the list form opens it, used by the payroll and a list.</summary>
     public class CatalogueTests
     {
-        private static T Mezo<T>(Form f, string nev) => (T)f.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
         [Fact]
         public void SzepCardBenefitFromTheCatalogueShowsOnTheNonCashList()
         {

@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -9,7 +8,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    public class ChartTests
+    public class ChartTests : HonapVisszaallitas
     {
         /// <summary>
         /// The company menu's chart window (GrafikonForm with the settings' two charts) after a March payroll:
@@ -18,36 +17,9 @@ namespace Ber.Tests
         [Fact]
         public void ChartWindowShowsThePayrollAndSavesAJpeg()
         {
-            ProgramFixture.Inditas();
-            ProgramFixture.Ceg("G01", "Grafikon Kft.");
-            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa("G01"));
-            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
-            var naptar = new NAPTAR { EV = 2025, HONAP = 3, VAzon = "G01" };
-            for (int nap = 1; nap <= 31; nap++)
-            {
-                DayOfWeek d = new DateTime(2025, 3, nap).DayOfWeek;
-                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
-            }
-            Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
-            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Grafikon", "Gréta", "8412345670", "G01", false);
-            sz.SZULIDO = new DateTime(1980, 5, 5);
-            JOGVISZONY j = JOGVISZONY.CreateJOGVISZONY(0, 0, 40, 0, Allando.MinJarulekAlap.MinimalberM, false, true, false, false, false, false, false, 0, Allando.MinJarulekAlapTagSzocho.NincsN);
-            j.FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.BELEPES = new DateTime(2024, 1, 1);
-            j.HAVIBER = 600000;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.KIFNAP = "10";
-            j.ALKMINAZON = "";
-            sz.JOGVISZONY.Add(j);
-            Adatbazis.DB.PellaLorBer.SZEMELY.AddObject(sz);
-            Assert.True(Adatbazis.DB.SaveDB(false));
-            var uj = new SZAMFEJT { JOGAZON = j.JOGAZON, GyorsVAzon = "G01" };
-            Adatbazis.DB.PellaLorBer.AddToSZAMFEJT(uj);
-            Assert.True(new SzamfejtesAlkalmazott(uj, 3, false).Szamol());
-            Assert.True(Adatbazis.DB.SaveDB(false));
+            PayrollTests.Belepes("G01");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            PayrollTests.Szamfejt(j, sz => new SzamfejtesAlkalmazott(sz, 3, false));
 
             using (var form = new GrafikonForm())
             {

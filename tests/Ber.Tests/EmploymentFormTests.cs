@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Ber.Tests.ProgramFixture;
 
 namespace Ber.Tests
 {
@@ -10,37 +10,16 @@ namespace Ber.Tests
     /// The employment form (JogviszonyTorzsForm) as the person form opens it for a new employment: filled on
     /// its pages, saved with its own OK button, then the March payroll of the employment.
     /// </summary>
-    public class EmploymentFormTests : IDisposable
+    public class EmploymentFormTests : HonapVisszaallitas
     {
         private const int Ho = 3;
-        private readonly string elozoHonap = Globalis.AktualisHonap;
-
-        public void Dispose()
-        {
-            Globalis.AktualisHonap = elozoHonap;
-        }
-
-        private static T Mezo<T>(object o, string nev) => (T)o.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-
-        private static void Kattint(Control gomb) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gomb, new object[] { EventArgs.Empty });
 
         [Fact]
         public void NewEmploymentWithDependantsSupplementAndDeductionReachesThePayroll()
         {
-            ProgramFixture.Inditas();
             const string vazon = "821";
-            ProgramFixture.Ceg(vazon, "Jogviszony Kft.");
-            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(vazon));
-            Globalis.AktualisHonap = Ho.ToString();
-            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
+            PayrollTests.Belepes(vazon);
             var db = Adatbazis.DB.PellaLorBer;
-            var naptar = new NAPTAR { EV = 2025, HONAP = Ho, VAzon = vazon };
-            for (int nap = 1; nap <= 31; nap++)
-            {
-                DayOfWeek d = new DateTime(2025, Ho, nap).DayOfWeek;
-                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
-            }
-            Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
             // The catalogue rows as their own forms save them, and the person with two children from the person form.
             db.POTLEK.AddObject(new POTLEK { POTAZON = 821, POTNEV = "Műszakpótlék", POTMOD = Allando.BerpotlekSzamitasModja.FixOsszeg1, VAzon = vazon });
             db.Levonas.AddObject(new Levonas { LEVAZON = 821, LEVNEV = "Letiltás", VAzon = vazon, BRUNET = "N" });
@@ -61,10 +40,10 @@ namespace Ber.Tests
             var panel = Mezo<CustomControls.EltarottPanel>(form, "eltartottPanel");
             Mezo<ListaUserControl>(panel, "CsaladiKedvErvenyesitesModjaLista").KivalasztottAzon = Allando.CsaladiKedvErvenyesitesMod.Egyedul1;
             Mezo<ListaUserControl>(form, "potlekLista").KivalasztottAzon = "821";
-            Kattint(Mezo<TabPage>(form, "tetelLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"));
+            Esemeny(Mezo<TabPage>(form, "tetelLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"), "OnClick");
             Mezo<GridViewControl>(form, "potlekRacs").Rows[0].Cells["POTMERT"].Value = "20000";
             Mezo<ListaUserControl>(form, "levonLista").KivalasztottAzon = "821";
-            Kattint(Mezo<TabPage>(form, "levonLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"));
+            Esemeny(Mezo<TabPage>(form, "levonLap").Controls.OfType<Button>().First(b => b.Text == "Felvesz"), "OnClick");
             GridViewControl levon = Mezo<GridViewControl>(form, "levonRacs");
             levon.Rows[0].Cells["LEVFT"].Value = "30000";
             levon.Rows[0].Cells["LEVHAT"].Value = "12.Vh.1/2025";
@@ -72,24 +51,12 @@ namespace Ber.Tests
             GridViewControl reszlet = Mezo<GridViewControl>(form, "reszletRacs");
             reszlet.Rows.Add("1", "Tartozás", "Végrehajtó Iroda", "", "11773016-11111018", "300000");
             // A message box would wait for a user: it is closed and its text kept.
-            var uzenetek = new System.Collections.Generic.List<string>();
-            Func<Control, string> szoveg = null;
-            szoveg = c => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(szoveg));
-            using (var ora = new Timer { Interval = 300 })
+            using (var uzenetek = new ReportTests.Uzenetek())
             {
-                ora.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        uzenetek.Add(szoveg(f));
-                        f.Close();
-                    }
-                };
-                ora.Start();
-                Kattint(Mezo<Button>(form, "OKButton"));
+                Esemeny(Mezo<Button>(form, "OKButton"), "OnClick");
                 Application.DoEvents();
+                Assert.Empty(uzenetek.Szovegek);
             }
-            Assert.Empty(uzenetek);
             Assert.Equal(DialogResult.OK, form.DialogResult);
 
             JOGVISZONY j = sz.JOGVISZONY.Single();
@@ -99,9 +66,7 @@ namespace Ber.Tests
             Assert.Equal("Végrehajtó Iroda", j.JOGLEVON.Single().JOGLevonasReszlet.Single().Jogosult);
             Assert.Equal(2, j.JOGEltartott.Count(e => e.Honap == Ho && e.Tipus == Allando.EltartottTipus.Kedvezmenyezett1));
 
-            var uj = new SZAMFEJT { JOGAZON = j.JOGAZON, GyorsVAzon = vazon };
-            db.AddToSZAMFEJT(uj);
-            Assert.True(new SzamfejtesAlkalmazott(uj, Ho, false).Szamol());
+            SZAMFEJT uj = PayrollTests.Szamfejt(j, sz => new SzamfejtesAlkalmazott(sz, Ho, false));
             // 450000 + the 20000 supplement; two children's allowance; the 30000 deduction.
             Assert.Equal(20000m, uj.SZBERPOT.Single().Osszeg);
             Assert.Equal(2, uj.KedvezEltartottakSzama);

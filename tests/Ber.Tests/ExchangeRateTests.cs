@@ -31,33 +31,21 @@ namespace Ber.Tests
             MethodInfo csere = typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic);
             object regi = csere.Invoke(null, new[] { Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true) });
             System.Net.HttpListener figyelo = null;
-            var uzenetek = new System.Collections.Generic.List<string>();
-            // Answers the form's question with "Igen" and closes (and keeps) any other message.
-            var ora = new Timer { Interval = 200 };
-            ora.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "UzenetAblak").ToList())
-                {
-                    Button igen = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Igen");
-                    if (igen != null) igen.PerformClick();
-                    else { uzenetek.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))); f.Close(); }
-                }
-            };
             try
             {
                 string cim = new MNBArfolyamServiceSoapClient("BasicHttpBinding_MNBArfolyamServiceSoap").Endpoint.Address.Uri.ToString();
                 figyelo = MnbArfolyam.Program.Inditas(cim, fajl);
-                ora.Start();
+                // Answers the form's question with "Igen" and closes (and keeps) any other message.
+                using (var valaszolo = new Valaszolo())
                 using (var form = new EUROArfolyamForm())
                 {
                     typeof(EUROArfolyamForm).GetMethod("MNBLetoltButton_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-                    Assert.Empty(uzenetek);
+                    Assert.Empty(valaszolo.Uzenetek);
                     Assert.Equal(2, form.Controls.Find("GridView", true).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 }
             }
             finally
             {
-                ora.Stop();
                 figyelo?.Close();
                 csere.Invoke(null, new[] { regi });
             }

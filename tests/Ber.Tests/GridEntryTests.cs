@@ -26,37 +26,10 @@ namespace Ber.Tests
         /// <summary>Company in March with its calendar, and one full-time employee on 600000 a month.</summary>
         private static JOGVISZONY Belepes()
         {
-            ProgramFixture.Inditas();
-            ProgramFixture.Ceg(VAzon, "Rács " + VAzon + " Kft.");
-            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(VAzon));
-            Globalis.AktualisHonap = "03";
-            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
-            if (!Adatbazis.DB.vallalat.NAPTAR.Any(n => n.HONAP == 3))
-            {
-                var naptar = new NAPTAR { EV = 2025, HONAP = 3, VAzon = VAzon };
-                for (int nap = 1; nap <= 31; nap++)
-                {
-                    DayOfWeek d = new DateTime(2025, 3, nap).DayOfWeek;
-                    typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
-                }
-                Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
-            }
-            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Rács", "Réka", "8412345679", VAzon, false);
-            sz.SZULIDO = new DateTime(1985, 5, 5);
-            JOGVISZONY j = JOGVISZONY.CreateJOGVISZONY(0, 0, 40, 0, Allando.MinJarulekAlap.MinimalberM, false, true, false, false, false, false, false, 0, Allando.MinJarulekAlapTagSzocho.NincsN);
-            j.FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.BELEPES = new DateTime(2024, 1, 1);
-            j.HAVIBER = 600000;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.KIFNAP = "10";
-            j.ALKMINAZON = "";
+            PayrollTests.Belepes(VAzon);
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
             j.ALAPSZAB = 20;
             j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
-            sz.JOGVISZONY.Add(j);
-            Adatbazis.DB.PellaLorBer.SZEMELY.AddObject(sz);
             Assert.True(Adatbazis.DB.SaveDB(false));
             return j;
         }

@@ -1,19 +1,14 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Ber.Tests.ProgramFixture;
 
 namespace Ber.Tests
 {
     /// <summary>The person form (Személytörzs › Felvitel) opened as SzemelyekListaForm opens it and saved through its own button.</summary>
     public class PersonFormTests
     {
-        private static T Mezo<T>(Form f, string nev) where T : Control => (T)f.Controls.Find(nev, true).Single();
-
-        private static void Esemeny(Control c, string metodus) =>
-            c.GetType().GetMethod(metodus, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
-
         private static SzemelyTorzsForm Megnyitas(int azon)
         {
             var form = new SzemelyTorzsForm();
@@ -33,21 +28,21 @@ namespace Ber.Tests
             Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa("0931"));
 
             SzemelyTorzsForm form = Megnyitas(-1);
-            Mezo<TextBox>(form, "vNevTextBox").Text = "Számla";
-            Mezo<TextBox>(form, "kNevTextBox").Text = "Tamás";
-            Mezo<TextBox>(form, "adoTextBox").Text = "8414091237";
-            Mezo<ListaUserControl>(form, "nemeListControl").KivalasztottAzon = "1";
-            Mezo<MaskedTextBox>(form, "szamalaszamTextBox").Text = "1177301611111111";
+            Vezerlo<TextBox>(form, "vNevTextBox").Text = "Számla";
+            Vezerlo<TextBox>(form, "kNevTextBox").Text = "Tamás";
+            Vezerlo<TextBox>(form, "adoTextBox").Text = "8414091237";
+            Vezerlo<ListaUserControl>(form, "nemeListControl").KivalasztottAzon = "1";
+            Vezerlo<MaskedTextBox>(form, "szamalaszamTextBox").Text = "1177301611111111";
             // The user tabs on through the "Külföldi számla (I/N)" box, which sets the account's mask again.
-            Esemeny(Mezo<Control>(form, "KulfoldiSzamlaChBox"), "OnValidated");
-            Esemeny(Mezo<Button>(form, "mentesButton"), "OnClick");
+            Esemeny(Vezerlo<Control>(form, "KulfoldiSzamlaChBox"), "OnValidated");
+            Esemeny(Vezerlo<Button>(form, "mentesButton"), "OnClick");
 
             SZEMELY sz = Adatbazis.DB.PellaLorBer.SZEMELY.Single(s => s.VAzon == "0931" && s.ADOAZON == "8414091237");
             Assert.Equal("1177301611111111", sz.BANKSZ);
             Assert.Equal("348", sz.ALLAMPOLG);
 
             SzemelyTorzsForm ujra = Megnyitas(sz.SZEMELYAZ);
-            Assert.Equal("11773016-11111111-", Mezo<MaskedTextBox>(ujra, "szamalaszamTextBox").Text);
+            Assert.Equal("11773016-11111111-", Vezerlo<MaskedTextBox>(ujra, "szamalaszamTextBox").Text);
             ujra.Close();
         }
     }

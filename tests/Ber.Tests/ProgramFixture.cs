@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -57,5 +60,47 @@ namespace Ber.Tests
             Assert.True(Adatbazis.DB.SaveDB(false));
             return v;
         }
+
+        /// <summary>A form's or control's private field.</summary>
+        internal static T Mezo<T>(object o, string nev) => (T)o.GetType().GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        /// <summary>A control of the form found by its name.</summary>
+        internal static T Vezerlo<T>(Form f, string nev) where T : Control => (T)f.Controls.Find(nev, true).Single();
+
+        /// <summary>Raises a control's event through its protected On... method (the main window is not shown here).</summary>
+        internal static void Esemeny(Control c, string metodus) =>
+            c.GetType().GetMethod(metodus, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>Puts back the month that the tests of a class enter.</summary>
+    public abstract class HonapVisszaallitas : IDisposable
+    {
+        private readonly string elozoHonap = Globalis.AktualisHonap;
+
+        public void Dispose()
+        {
+            Globalis.AktualisHonap = elozoHonap;
+        }
+    }
+
+    /// <summary>Answers "Igen" to the form's question and closes any other message, keeping its text.</summary>
+    internal sealed class Valaszolo : IDisposable
+    {
+        private readonly Timer ora = new Timer { Interval = 200 };
+        public readonly List<string> Uzenetek = new List<string>();
+        public Valaszolo()
+        {
+            ora.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button igen = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Igen");
+                    if (igen != null) igen.PerformClick();
+                    else { Uzenetek.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))); f.Close(); }
+                }
+            };
+            ora.Start();
+        }
+        public void Dispose() { ora.Dispose(); }
     }
 }

@@ -53,7 +53,7 @@ namespace Ber.Tests
         }
 
         /// <summary>Closes the message boxes a job shows (their modal loop would block the test) and keeps their text.</summary>
-        private sealed class Uzenetek : IDisposable
+        internal sealed class Uzenetek : IDisposable
         {
             private readonly Timer ora = new Timer { Interval = 300 };
             public readonly List<string> Szovegek = new List<string>();

@@ -11,56 +11,14 @@ namespace Ber.Tests
     /// Simplified employment (egyszerűsített foglalkoztatás) in March 2025, paid by the hour, entered through
     /// the program's own forms: the payroll form that the payroll list opens, and the table entry.
     /// </summary>
-    public class SimplifiedPayrollTests : IDisposable
+    public class SimplifiedPayrollTests : HonapVisszaallitas
     {
-        private readonly string elozoHonap = Globalis.AktualisHonap;
-
-        public void Dispose()
-        {
-            Globalis.AktualisHonap = elozoHonap;
-        }
-
-        /// <summary>Enters the company for March as UgyfelKivalasztForm does and gives it the month's calendar.</summary>
-        private static void Belepes(string vazon)
-        {
-            ProgramFixture.Inditas();
-            ProgramFixture.Ceg(vazon, "Egysz " + vazon + " Kft.");
-            Assert.True(Adatbazis.DB.AktualisVallalatBeallitasa(vazon));
-            Globalis.AktualisHonap = "3";
-            Globalis.AktualisSzamfejtesiDatum = new DateTime(2025, 4, 10);
-            Adatbazis.DB.vallalat.TBj56ATipus = "";
-            if (!Adatbazis.DB.vallalat.NAPTAR.Any(n => n.HONAP == 3))
-            {
-                // As NaptarForm saves a month: weekdays M, Saturday S, Sunday P.
-                var naptar = new NAPTAR { EV = 2025, HONAP = 3, VAzon = vazon };
-                for (int nap = 1; nap <= 31; nap++)
-                {
-                    DayOfWeek d = new DateTime(2025, 3, nap).DayOfWeek;
-                    typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
-                }
-                Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
-            }
-            Assert.True(Adatbazis.DB.SaveDB(false));
-        }
-
         /// <summary>A person with one simplified employment of 40 hours a week, as the person and employment forms save them.</summary>
         private static JOGVISZONY Jogviszony(string fogmod, DateTime belepes, DateTime? kilepes, decimal oraber)
         {
-            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Próba", "Ede", "8412345679", Globalis.AktualisVAzon, false);
-            sz.SZULIDO = new DateTime(1980, 5, 5);
-            JOGVISZONY j = JOGVISZONY.CreateJOGVISZONY(0, 0, 40, 0, Allando.MinJarulekAlap.MinimalberM, false, true, false, false, false, false, false, 0, Allando.MinJarulekAlapTagSzocho.NincsN);
-            j.FoglalkozasJellege = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6;
-            j.FOGMOD = fogmod;
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6, fogmod, 0, oraber);
             j.BELEPES = belepes;
             j.KILEPES = kilepes;
-            j.ORABER = oraber;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.KIFNAP = "10";
-            j.ALKMINAZON = "";
-            sz.JOGVISZONY.Add(j);
-            Adatbazis.DB.PellaLorBer.SZEMELY.AddObject(sz);
             Assert.True(Adatbazis.DB.SaveDB(false));
             return j;
         }
@@ -78,22 +36,21 @@ namespace Ber.Tests
         /// <summary>The main window is not shown here, so a form's Shown step (OsForm.MegjelentEvent) is raised directly.</summary>
         private static void Megjelent(Form form)
         {
-            typeof(Form).GetMethod("OnShown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+            ProgramFixture.Esemeny(form, "OnShown");
             Var(300);
         }
 
         /// <summary>Clicks a form's button as PerformClick does (the main window is not shown here).</summary>
         private static void Kattint(Form form, string gomb)
         {
-            Button b = (Button)form.Controls.Find(gomb, true).Single();
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+            ProgramFixture.Esemeny(ProgramFixture.Vezerlo<Button>(form, gomb), "OnClick");
         }
 
         [Fact]
         public void PayrollFormOpensFromTheListAndSavesThePayroll()
         {
             // Casual work on Monday to Wednesday, 10-12 March, 8 hours a day at 2000 an hour.
-            Belepes("0821");
+            PayrollTests.Belepes("0821");
             JOGVISZONY j = Jogviszony(Allando.FoglalkoztatasModja.Alkalmi6, new DateTime(2025, 3, 10), new DateTime(2025, 3, 12), 2000);
 
             // Egysz. fogl. jövedelem számfejtés › Felvitel › OK opens the payroll form as SzamfejtesMeghiv does.
@@ -103,8 +60,7 @@ namespace Ber.Tests
             typeof(SzamfejtettListaForm).GetMethod("SzamfejtesMeghiv", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(lista, new object[] { j.JOGAZON, null, false, false });
             Var(500);
-            var form = (SzamfejtesEgyszerusitettForm)typeof(SzamfejtettListaForm)
-                .GetField("szamfejtesEgyszerusitettForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lista);
+            var form = ProgramFixture.Mezo<SzamfejtesEgyszerusitettForm>(lista, "szamfejtesEgyszerusitettForm");
             Assert.NotNull(form);
             Megjelent(form);
 
@@ -126,7 +82,7 @@ namespace Ber.Tests
         public void TableEntryPaysTheTypedDays()
         {
             // Seasonal farm work under a relation open since January, 2500 an hour; 5 days typed for March.
-            Belepes("0822");
+            PayrollTests.Belepes("0822");
             JOGVISZONY j = Jogviszony(Allando.FoglalkoztatasModja.MezogazdIdeny7, new DateTime(2025, 1, 1), null, 2500);
 
             // Egyszerűsített foglalkoztatás › Táblázatos rögzítés, as FoForm.TablazatosRogzitesMegjelenitese opens it.

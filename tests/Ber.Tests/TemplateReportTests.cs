@@ -1,10 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Ber.Tests.ProgramFixture;
 
 namespace Ber.Tests
 {
@@ -34,8 +34,6 @@ namespace Ber.Tests
             Assert.True(Adatbazis.DB.SaveDB(false));
         }
 
-        private static T Vezerlo<T>(Form f, string nev) where T : Control => (T)f.Controls.Find(nev, true).Single();
-
         [Fact]
         public void ParameterisedReportIsDefinedThroughItsFormAndRuns()
         {
@@ -47,10 +45,7 @@ namespace Ber.Tests
             Globalis.AktualisSzamfejtesiDatum = new DateTime(Globalis.SzamfejtesiEvInt, 3, 31);
 
             // Message boxes (modal) are closed and kept, so an error shows as a failure instead of blocking.
-            var uzenetek = new List<string>();
-            using var ora = new Timer { Interval = 300 };
-            ora.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { uzenetek.Add(m.Text); m.Close(); } };
-            ora.Start();
+            using var uzenetek = new ReportTests.Uzenetek();
 
             // ParameterezhetoRiportForm's "Új" opens the editor (shown here on its own, as the main window is not).
             var szerk = new ParameterezhetoRiportSzerkForm(null);
@@ -92,7 +87,7 @@ namespace Ber.Tests
             Assert.Contains("Eltartottak száma", szoveg);
             Assert.DoesNotContain("123456788", szoveg);   // hidden
             Assert.DoesNotContain("Masikceges", szoveg);  // another company's person
-            Assert.Empty(uzenetek);
+            Assert.Empty(uzenetek.Szovegek);
         }
     }
 }
