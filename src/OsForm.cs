@@ -166,6 +166,21 @@ namespace Ber
         private bool megjelent = false;
         private bool eltuntetve = false;
         private bool bezarva = false;
+
+        /// <summary>
+        /// Mono alatt a közös betűtípus (Verdana 9.75) itteni mérete: a helyettesítő betű nem 8x16-os, mint a tervezéskor.
+        /// </summary>
+        private static readonly SizeF? monoBetuMeret = Type.GetType("Mono.Runtime") == null ? (SizeF?)null : new ContainerControl { Font = new Font("Verdana", 9.75F), AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions;
+
+        /// <summary>
+        /// A Designer fájlok a közös betűtípus tervezéskori méretét (8x16) adják meg; Mono alatt ugyanennek a betűnek
+        /// az itteni mérete áll a helyére, így a közös betűs ablak a Designer szerinti méretű marad.
+        /// </summary>
+        public new SizeF AutoScaleDimensions
+        {
+            get { return base.AutoScaleDimensions; }
+            set { base.AutoScaleDimensions = monoBetuMeret.HasValue && value == new SizeF(8F, 16F) ? monoBetuMeret.Value : value; }
+        }
         #endregion
 
         #region Konstruktor
@@ -178,6 +193,8 @@ namespace Ber
             FormBorderStyle = FormBorderStyle.None;
             StartPosition = FormStartPosition.Manual;
             KeyPreview = true;
+            // A Designer fájlok elrendezése (AutoScaleDimensions 8x16) erre a közös betűtípusra készült.
+            Font = new Font("Verdana", 9.75F);
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             try
             {
