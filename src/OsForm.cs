@@ -227,10 +227,17 @@ namespace Ber
         }
 
         /// <summary>
-        /// Megjeleníti az ablakot; animacio esetén a Megjelenites felőli oldalról csúszik be.
+        /// Megjeleníti az ablakot; animacio esetén a Megjelenites felőli oldalról csúszik be. A főablakban
+        /// a munkaterületen belül marad, amennyire elfér (a főablak közepére tett teljes méretű ablak alja
+        /// különben a munkaterület alá lógna).
         /// </summary>
         public void Show(bool animacio)
         {
+            if (MdiParent != null)
+            {
+                Size terulet = MdiTerulet(MdiParent).Size;
+                Location = new Point(Math.Max(0, Math.Min(Left, terulet.Width - Width)), Math.Max(0, Math.Min(Top, terulet.Height - Height)));
+            }
             if (!animacio || !AnimacioEngedelyezett())
             {
                 Show();
