@@ -42,6 +42,8 @@ namespace Ber
                 if (tulaj != null && !tulaj.IsDisposed && tulaj.Visible && !tulaj.InvokeRequired)
                 {
                     ablak.ShowDialog(tulaj);
+                    // Mono alatt az egérrel bezárt üzenet után a főablak nem kapja vissza a billentyűzetet.
+                    tulaj.Activate();
                 }
                 else
                 {
