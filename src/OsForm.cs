@@ -265,10 +265,30 @@ namespace Ber
         /// </summary>
         public void VarAmigKeszenlesz()
         {
-            while (!IsDisposed && Visible)
+            // Mono Application.DoEvents-e a billentyűket előfeldolgozás (ProcessCmdKey) nélkül adja a vezérlőnek,
+            // így várakozás közben az ablak gyorsbillentyűi (Esc, Ctrl+Enter...) nem működnének.
+            BillentyuElofeldolgozo elofeldolgozo = monoBetuMeret.HasValue ? new BillentyuElofeldolgozo() : null;
+            if (elofeldolgozo != null) Application.AddMessageFilter(elofeldolgozo);
+            try
             {
-                Application.DoEvents();
-                Thread.Sleep(15);
+                while (!IsDisposed && Visible)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(15);
+                }
+            }
+            finally
+            {
+                if (elofeldolgozo != null) Application.RemoveMessageFilter(elofeldolgozo);
+            }
+        }
+
+        private class BillentyuElofeldolgozo : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control c = m.Msg == 0x100 || m.Msg == 0x104 ? Control.FromHandle(m.HWnd) : null;
+                return c != null && c.PreProcessMessage(ref m);
             }
         }
 
