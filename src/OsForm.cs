@@ -445,6 +445,16 @@ namespace Ber
             base.OnLoad(e);
         }
 
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            // A felugró ablak bezárásakor a hívó még le van tiltva, ezért (Mono alatt) újra engedélyezve sem kapná vissza a billentyűzetet.
+            if (Enabled && MdiParent != null && MdiParent.ActiveMdiChild == this)
+            {
+                Activate();
+            }
+        }
+
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
