@@ -166,6 +166,21 @@ namespace Ber
         private bool megjelent = false;
         private bool eltuntetve = false;
         private bool bezarva = false;
+
+        /// <summary>
+        /// Mono alatt a közös betűtípus (Verdana 9.75) itteni mérete: a helyettesítő betű nem 8x16-os, mint a tervezéskor.
+        /// </summary>
+        private static readonly SizeF? monoBetuMeret = Type.GetType("Mono.Runtime") == null ? (SizeF?)null : new ContainerControl { Font = new Font("Verdana", 9.75F), AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions;
+
+        /// <summary>
+        /// A Designer fájlok a közös betűtípus tervezéskori méretét (8x16) adják meg; Mono alatt ugyanennek a betűnek
+        /// az itteni mérete áll a helyére, így a közös betűs ablak a Designer szerinti méretű marad.
+        /// </summary>
+        public new SizeF AutoScaleDimensions
+        {
+            get { return base.AutoScaleDimensions; }
+            set { base.AutoScaleDimensions = monoBetuMeret.HasValue && value == new SizeF(8F, 16F) ? monoBetuMeret.Value : value; }
+        }
         #endregion
 
         #region Konstruktor
@@ -178,6 +193,8 @@ namespace Ber
             FormBorderStyle = FormBorderStyle.None;
             StartPosition = FormStartPosition.Manual;
             KeyPreview = true;
+            // A Designer fájlok elrendezése (AutoScaleDimensions 8x16) erre a közös betűtípusra készült.
+            Font = new Font("Verdana", 9.75F);
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             try
             {
@@ -210,10 +227,17 @@ namespace Ber
         }
 
         /// <summary>
-        /// Megjeleníti az ablakot; animacio esetén a Megjelenites felőli oldalról csúszik be.
+        /// Megjeleníti az ablakot; animacio esetén a Megjelenites felőli oldalról csúszik be. A főablakban
+        /// a munkaterületen belül marad, amennyire elfér (a főablak közepére tett teljes méretű ablak alja
+        /// különben a munkaterület alá lógna).
         /// </summary>
         public void Show(bool animacio)
         {
+            if (MdiParent != null)
+            {
+                Size terulet = MdiTerulet(MdiParent).Size;
+                Location = new Point(Math.Max(0, Math.Min(Left, terulet.Width - Width)), Math.Max(0, Math.Min(Top, terulet.Height - Height)));
+            }
             if (!animacio || !AnimacioEngedelyezett())
             {
                 Show();
@@ -241,10 +265,30 @@ namespace Ber
         /// </summary>
         public void VarAmigKeszenlesz()
         {
-            while (!IsDisposed && Visible)
+            // Mono Application.DoEvents-e a billentyűket előfeldolgozás (ProcessCmdKey) nélkül adja a vezérlőnek,
+            // így várakozás közben az ablak gyorsbillentyűi (Esc, Ctrl+Enter...) nem működnének.
+            BillentyuElofeldolgozo elofeldolgozo = monoBetuMeret.HasValue ? new BillentyuElofeldolgozo() : null;
+            if (elofeldolgozo != null) Application.AddMessageFilter(elofeldolgozo);
+            try
             {
-                Application.DoEvents();
-                Thread.Sleep(15);
+                while (!IsDisposed && Visible)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(15);
+                }
+            }
+            finally
+            {
+                if (elofeldolgozo != null) Application.RemoveMessageFilter(elofeldolgozo);
+            }
+        }
+
+        private class BillentyuElofeldolgozo : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control c = m.Msg == 0x100 || m.Msg == 0x104 ? Control.FromHandle(m.HWnd) : null;
+                return c != null && c.PreProcessMessage(ref m);
             }
         }
 
@@ -399,6 +443,16 @@ namespace Ber
         {
             TemaAlkalmazasa(this);
             base.OnLoad(e);
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            // A felugró ablak bezárásakor a hívó még le van tiltva, ezért (Mono alatt) újra engedélyezve sem kapná vissza a billentyűzetet.
+            if (Enabled && MdiParent != null && MdiParent.ActiveMdiChild == this)
+            {
+                Activate();
+            }
         }
 
         protected override void OnShown(EventArgs e)
