@@ -670,7 +670,6 @@ namespace Ber
             }
 
             DialogResult = DialogResult.OK;
-            JogviszonyTorzsBezarEvent?.Invoke();
             Close();
         }
 
@@ -744,14 +743,20 @@ namespace Ber
 
         private void MegseButton_Click(object sender, EventArgs e)
         {
-            // Nothing was written to the database; a new contract made at loading is taken out again.
-            if (UjJogviszony && jogviszony.EntityState == EntityState.Added)
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // However the window closes (OK, Mégse, or Ctrl+F4 on the MDI window), a new contract made at
+            // loading and not saved is taken out again, and the caller is released.
+            if (UjJogviszony && jogviszony?.EntityState == EntityState.Added)
             {
                 Adatbazis.DB.PellaLorBer.DeleteObject(jogviszony);
             }
-            DialogResult = DialogResult.Cancel;
+            base.OnFormClosed(e);
             JogviszonyTorzsBezarEvent?.Invoke();
-            Close();
         }
         #endregion
     }
