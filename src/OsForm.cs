@@ -269,6 +269,13 @@ namespace Ber
             // így várakozás közben az ablak gyorsbillentyűi (Esc, Ctrl+Enter...) nem működnének.
             BillentyuElofeldolgozo elofeldolgozo = monoBetuMeret.HasValue ? new BillentyuElofeldolgozo() : null;
             if (elofeldolgozo != null) Application.AddMessageFilter(elofeldolgozo);
+            // Ha a hívó egy egérlenyomásra (pl. lapfülre) nyitotta az ablakot, Mono alatt a várakozás alatt is annak vezérlője fogja
+            // az egeret: az első kattintás hozzá menne, és a hívót hozná az ablak elé. Az ablak magához veszi, majd elengedi.
+            if (Visible)
+            {
+                Capture = true;
+                Capture = false;
+            }
             try
             {
                 while (!IsDisposed && Visible)
