@@ -379,7 +379,7 @@ namespace Ber
         // The key maps to a number. Top-row '0'..'9' give 0..9. Numpad keys arrive as codes
         // 96..105, the same as '`'..'i', and also give 0..9. Letters 'A' onward give 10 and up:
         // 'A' (65) gives 10, 'B' gives 11.
-        char ch = Convert.ToChar(e.KeyValue);
+        char ch = Convert.ToChar((int)e.KeyCode);
         if (ch>='0' && ch<='9') // fent lévő számok
           key= ch-((int)'0');
         else if (ch>=((int)'`') && ch<=((int)'i')) // numerikus billentyűzeten lévő számok

@@ -109,12 +109,14 @@ namespace Ber
                 if (ic != null) kep.Image = ic.ToBitmap();
                 Controls.Add(kep);
 
-                Label felirat = new Label { AutoSize = true, MaximumSize = new Size(520, 0), Location = new Point(60, 18), Text = szoveg };
+                Label felirat = new Label { MaximumSize = new Size(520, 0), Location = new Point(60, 18), Text = szoveg };
                 Controls.Add(felirat);
 
                 Tuple<string, MsgBoxDialogResult>[] lista = GombLista(gombok, sajatFeliratok);
                 int szelesseg = Math.Max(120, lista.Length * 110 + 20);
                 Size meret = felirat.GetPreferredSize(new Size(520, 0));
+                // Mono's auto-sized label does not wrap at its maximum width; its preferred size does.
+                felirat.Size = meret;
                 int kliensSzel = Math.Max(szelesseg, 75 + meret.Width);
                 int gombY = Math.Max(55, 30 + meret.Height);
                 ClientSize = new Size(kliensSzel, gombY + 45);

@@ -575,12 +575,15 @@ namespace Ber
             return false;
         }
 
-        private static bool Megnyom(Button gomb)
+        private bool Megnyom(Button gomb)
         {
             if (gomb == null || !gomb.Visible || !gomb.Enabled)
             {
                 return false;
             }
+            // Mono's PerformClick, unlike .NET's, does not validate the active control first.
+            Control aktiv = LegbelsoAktivKontrol(this);
+            if (gomb.CausesValidation && aktiv != null && aktiv.CausesValidation) ValidateControl(aktiv);
             gomb.PerformClick();
             return true;
         }
