@@ -46,22 +46,22 @@ namespace Ber
             this.GridView.KeresesEngedelyezett = true;
             this.GridView.Location = new System.Drawing.Point(5, 40);
             this.GridView.Name = "GridView";
-            this.GridView.Size = new System.Drawing.Size(990, 220);
+            this.GridView.Size = new System.Drawing.Size(830, 62);
             this.GridView.TabIndex = 1;
             this.GridView.SelectionChanged += GridView_SelectionChanged;
             // 
             // adatokModositasaControl
             // 
-            this.adatokModositasaControl.Location = new System.Drawing.Point(5, 265);
+            this.adatokModositasaControl.Location = new System.Drawing.Point(5, 107);
             this.adatokModositasaControl.Name = "adatokModositasaControl";
-            this.adatokModositasaControl.Size = new System.Drawing.Size(990, 355);
+            this.adatokModositasaControl.Size = new System.Drawing.Size(990, 551);
             this.adatokModositasaControl.TabIndex = 2;
             // 
             // megseButton
             // 
             this.megseButton.BackColor = System.Drawing.Color.Transparent;
             this.megseButton.UseVisualStyleBackColor = false;
-            this.megseButton.Location = new System.Drawing.Point(10, 627);
+            this.megseButton.Location = new System.Drawing.Point(845, 75);
             this.megseButton.Name = "megseButton";
             this.megseButton.Size = new System.Drawing.Size(150, 27);
             this.megseButton.TabIndex = 3;

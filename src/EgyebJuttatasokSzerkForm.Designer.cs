@@ -287,39 +287,39 @@ namespace Ber
             this.euroradijCalcBox.TabIndex = 24;
             this.rendszeresCheckBox.Location = new System.Drawing.Point(630, 238);
             this.rendszeresCheckBox.Name = "rendszeresCheckBox";
-            this.rendszeresCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.rendszeresCheckBox.Size = new System.Drawing.Size(360, 22);
             this.rendszeresCheckBox.TabIndex = 25;
             this.rendszeresCheckBox.Text = "Rendszeres juttatás";
             this.szochoJuttCheckBox.Location = new System.Drawing.Point(630, 270);
             this.szochoJuttCheckBox.Name = "szochoJuttCheckBox";
-            this.szochoJuttCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.szochoJuttCheckBox.Size = new System.Drawing.Size(360, 22);
             this.szochoJuttCheckBox.TabIndex = 26;
             this.szochoJuttCheckBox.Text = "Juttatások utáni szoc.hj.adó köteles";
             this.szochoMaganCheckBox.Location = new System.Drawing.Point(630, 302);
             this.szochoMaganCheckBox.Name = "szochoMaganCheckBox";
-            this.szochoMaganCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.szochoMaganCheckBox.Size = new System.Drawing.Size(360, 22);
             this.szochoMaganCheckBox.TabIndex = 27;
             this.szochoMaganCheckBox.Text = "Magánszemélytől levonandó szoc.hj.adó köteles";
             this.levonasAlapjaCheckBox.Location = new System.Drawing.Point(630, 334);
             this.levonasAlapjaCheckBox.Name = "levonasAlapjaCheckBox";
-            this.levonasAlapjaCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.levonasAlapjaCheckBox.Size = new System.Drawing.Size(360, 22);
             this.levonasAlapjaCheckBox.TabIndex = 28;
             this.levonasAlapjaCheckBox.Text = "Levonás alapja";
             this.nemFoglCheckBox.Location = new System.Drawing.Point(630, 366);
             this.nemFoglCheckBox.Name = "nemFoglCheckBox";
-            this.nemFoglCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.nemFoglCheckBox.Size = new System.Drawing.Size(360, 22);
             this.nemFoglCheckBox.TabIndex = 29;
             this.nemFoglCheckBox.Text = "Nem eredményez foglalkoztatást";
             this.anyakCheckBox.Location = new System.Drawing.Point(630, 398);
             this.anyakCheckBox.Name = "anyakCheckBox";
-            this.anyakCheckBox.Size = new System.Drawing.Size(440, 22);
+            this.anyakCheckBox.Size = new System.Drawing.Size(360, 22);
             this.anyakCheckBox.TabIndex = 30;
             this.anyakCheckBox.Text = "Anyák kedvezménye nem érvényesíthető";
             // 
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(810, 446);
+            this.MegseButton.Location = new System.Drawing.Point(730, 446);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
@@ -331,7 +331,7 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(940, 446);
+            this.OKButton.Location = new System.Drawing.Point(860, 446);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
@@ -346,7 +346,7 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(1090, 490);
+            this.ClientSize = new System.Drawing.Size(1000, 490);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
             this.Controls.Add(this.anyakCheckBox);

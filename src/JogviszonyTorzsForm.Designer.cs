@@ -79,10 +79,10 @@ namespace Ber
             // lapok
             // 
             this.lapok.Controls.AddRange(new System.Windows.Forms.Control[] { this.alapLap, this.idoLap, this.berLap, this.csaladLap, this.kedvLap, this.tetelLap, this.levonLap, this.specLap, this.jarulekLap });
-            this.lapok.Location = new System.Drawing.Point(8, 40);
+            this.lapok.Location = new System.Drawing.Point(4, 40);
             this.lapok.Name = "lapok";
             this.lapok.SelectedIndex = 0;
-            this.lapok.Size = new System.Drawing.Size(1024, 550);
+            this.lapok.Size = new System.Drawing.Size(999, 550);
             this.lapok.TabIndex = 1;
             this.alapLap.Text = "Alapadatok";
             this.idoLap.Text = "Munkaidő";
@@ -104,7 +104,7 @@ namespace Ber
             // 
             this.eltartottPanel.Location = new System.Drawing.Point(3, 3);
             this.eltartottPanel.Name = "eltartottPanel";
-            this.eltartottPanel.Size = new System.Drawing.Size(1010, 510);
+            this.eltartottPanel.Size = new System.Drawing.Size(987, 510);
             this.eltartottPanel.TabIndex = 0;
             this.csaladLap.Controls.Add(this.eltartottPanel);
             // 
@@ -413,7 +413,7 @@ namespace Ber
             // MegseButton
             // 
             this.MegseButton.BackColor = System.Drawing.Color.Transparent;
-            this.MegseButton.Location = new System.Drawing.Point(760, 600);
+            this.MegseButton.Location = new System.Drawing.Point(735, 600);
             this.MegseButton.TabStop = false;
             this.MegseButton.Name = "MegseButton";
             this.MegseButton.Size = new System.Drawing.Size(120, 27);
@@ -425,7 +425,7 @@ namespace Ber
             // OKButton
             // 
             this.OKButton.BackColor = System.Drawing.Color.Transparent;
-            this.OKButton.Location = new System.Drawing.Point(890, 600);
+            this.OKButton.Location = new System.Drawing.Point(865, 600);
             this.OKButton.TabStop = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(130, 27);
@@ -440,7 +440,7 @@ namespace Ber
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderColor = System.Drawing.Color.Black;
             this.BorderWidth = 4;
-            this.ClientSize = new System.Drawing.Size(1040, 640);
+            this.ClientSize = new System.Drawing.Size(1003, 640);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.MegseButton);
             this.alapLap.Controls.Add(this.megjTextBox);
@@ -558,8 +558,8 @@ namespace Ber
             Sor("Külföldi munkavégzés", "KULFDOLG", "KULFDOLGTOL", "KULFDOLGIG");
             Sor("Szakképzési munkaszerződés, bére (Mt.):", "SzakkepzesiSzerzodesMtSzerint", "SzakkepzesiSzerzodesMtSzerintBere");
             ListaSor("Tanuló járulékfizetése:", "SZAKMTEBE", new Allando.SzakmunkasTanJarulekFiz(), 300);
-            ListaSor("Tanuló képzési ideje:", "SzakmunkasTanuloKepzseiIdeje", new Allando.SzakmunkasTanKikepIdeje(), 500);
-            Lap(specLap, 620, 8, 250);
+            ListaSor("Tanuló képzési ideje:", "SzakmunkasTanuloKepzseiIdeje", new Allando.SzakmunkasTanKikepIdeje(), 400);
+            Lap(specLap, 735, 8, 250);
             Sor("Nyugdíjas szövetkezet tagja", "NyugdijasSzovetkezetTag");
             Sor("Hallgatói munkaszerződés", "HallgatoiMunkaszerzodes");
             Sor("Fejlesztő foglalkoztatás", "FejlesztoFoglalkoztatas");
@@ -587,7 +587,7 @@ namespace Ber
             Sor("Családi gazdaság nyilv. száma, mg. adószám:", "CSALGAZD", "MGADOSZ");
             Sor("Őstermelő havi járulékalapja:", "OSTHAVI");
             Sor("NÉBIH tevékenység azonosító:", "NEBIHTevekenysegAzon");
-            Lap(jarulekLap, 620, 236, 250);
+            Lap(jarulekLap, 720, 120, 270);
             Sor("Nincs szocho és egyéni járulék", "NincsSzochoEsEgyeniJarulek");
             Sor("Tbj. szerint nem biztosított", "TbjszerintNemBiztositott");
             Sor("Másik tagállamban biztosított", "MasikTagallambanBiztositott");

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -23,5 +24,24 @@ namespace Ber.Tests
                 Assert.True(form.RTFViewer.Bottom <= bezar.Top);
             }
         }
+
+        /// <summary>
+        /// The layouts written for the employment form, the benefit entry and Számított adatok módosítása fit in the main
+        /// window's 1008×690 client area, each control inside its parent and no tick box under another control.
+        /// </summary>
+        [Fact]
+        public void AddedLayoutsFitInTheMainWindow()
+        {
+            foreach (Form form in new Form[] { new JogviszonyTorzsForm(null, null), new EgyebJuttatasokSzerkForm(-1), new AdatokModositasaForm() })
+            {
+                Assert.True(form.Width <= 1008 && form.Height <= 690, form.Name);
+                Assert.Empty(Hibasak(form).Select(c => form.Name + ": " + c.Name + " " + c.Text));
+                form.Dispose();
+            }
+        }
+
+        private static IEnumerable<Control> Hibasak(Control szulo) => szulo.Controls.Cast<Control>()
+            .Where(c => !szulo.ClientRectangle.Contains(c.Bounds) || c is CheckBox && szulo.Controls.Cast<Control>().Any(m => m != c && m.Bounds.IntersectsWith(c.Bounds)))
+            .Concat(szulo.Controls.Cast<Control>().Where(c => !(c is ListaUserControl || c is DataGridView)).SelectMany(Hibasak));
     }
 }
