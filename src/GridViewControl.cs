@@ -151,10 +151,15 @@ namespace Ber
             else base.OnCellValidated(e);
             veglegesites = false;
         }
+        // Mono's EndEdit, having made the new row real, moves the current cell on into the new row it adds
+        // below; .NET leaves it in place. There the combo of ComboBoxLenyilik opens, and the next move
+        // commits that empty edit as a second, empty row; so that move is refused.
+        private bool ujSorLezarva;
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
             if (ujSorValidating == null) HalasztottValidalas();
             base.OnCellEndEdit(e);
+            ujSorLezarva = e.RowIndex < Rows.Count && Rows[e.RowIndex].IsNewRow;
         }
         private void HalasztottValidalas()
         {
@@ -188,8 +193,12 @@ namespace Ber
         }
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            // The new row EndEdit turned into a real row moves the current cell on here first.
+            // EndEdit, having turned the new row into a real row, tries to move the current cell on; the
+            // held-back events run here first.
             HalasztottValidalas();
+            bool lezartUjSorbol = ujSorLezarva;
+            ujSorLezarva = false;
+            if (lezartUjSorbol && rowIndex == NewRowIndex) return false;
             if (IsCurrentCellInEditMode) KulcsSzovegre();
             else ComboErtekKulcsra(CurrentCell as DataGridViewComboBoxCell);
             if (rowIndex >= 0 && CurrentCell != null && rowIndex != CurrentCell.RowIndex && !SorValidalas()) return false;
