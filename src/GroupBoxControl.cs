@@ -377,9 +377,9 @@ namespace Ber
         {
             get
             {
-                // BackColor always reports black and has no setter here; all background painting
-                // comes from the gradient fields.
-                return Color.Black;
+                // BackColor has no setter here; all background painting comes from the gradient fields, so the
+                // controls inside (whose ambient BackColor this is) show that painting through.
+                return Color.Transparent;
             }
         }
         private Color _headerColor = Color.Black;

@@ -168,9 +168,29 @@ namespace Ber
         private bool bezarva = false;
 
         /// <summary>
-        /// Mono alatt a közös betűtípus (Verdana 9.75) itteni mérete: a helyettesítő betű nem 8x16-os, mint a tervezéskor.
+        /// A közös betűtípus (Verdana 9.75). Mono alatt a helyettesítő betű sora magasabb a tervezettnél, és Mono a
+        /// soránál alacsonyabb gombba, címkébe semmit sem ír, ezért ott egy fokkal kisebb (9), hogy a felirat elférjen.
         /// </summary>
-        private static readonly SizeF? monoBetuMeret = Type.GetType("Mono.Runtime") == null ? (SizeF?)null : new ContainerControl { Font = new Font("Verdana", 9.75F), AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions;
+        private static readonly Font kozosBetu = new Font("Verdana", Type.GetType("Mono.Runtime") == null ? 9.75F : 9F);
+
+        /// <summary>
+        /// Mono alatt a közös betűtípus itteni mérete: a helyettesítő betű nem 8x16-os, mint a tervezéskor.
+        /// </summary>
+        private static readonly SizeF? monoBetuMeret = Type.GetType("Mono.Runtime") == null ? (SizeF?)null : new ContainerControl { Font = kozosBetu, AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions;
+
+        /// <summary>
+        /// Mono alatt igaz a Designer fájlokban megadott közös betűtípusra (Verdana 9.75): helyére a közös betű áll.
+        /// </summary>
+        private static bool KozosBetuHelyett(Font betu)
+        {
+            return monoBetuMeret.HasValue && betu.Name == kozosBetu.Name && betu.Size == 9.75F && betu.Style == FontStyle.Regular;
+        }
+
+        public new Font Font
+        {
+            get { return base.Font; }
+            set { base.Font = KozosBetuHelyett(value) ? kozosBetu : value; }
+        }
 
         /// <summary>
         /// A Designer fájlok a közös betűtípus tervezéskori méretét (8x16) adják meg; Mono alatt ugyanennek a betűnek
@@ -194,7 +214,7 @@ namespace Ber
             StartPosition = FormStartPosition.Manual;
             KeyPreview = true;
             // A Designer fájlok elrendezése (AutoScaleDimensions 8x16) erre a közös betűtípusra készült.
-            Font = new Font("Verdana", 9.75F);
+            Font = kozosBetu;
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             try
             {
@@ -442,6 +462,10 @@ namespace Ber
         protected override void OnLoad(EventArgs e)
         {
             TemaAlkalmazasa(this);
+            foreach (Control c in OsszesKontroll(this).Where(k => KozosBetuHelyett(k.Font)))
+            {
+                c.Font = kozosBetu;
+            }
             base.OnLoad(e);
         }
 

@@ -173,7 +173,7 @@ namespace Ber
 			this.nevLabel.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.nevLabel.Location = new System.Drawing.Point(52, 35);
 			this.nevLabel.Name = "nevLabel";
-			this.nevLabel.Size = new System.Drawing.Size(251, 18);
+			this.nevLabel.Size = new System.Drawing.Size(251, 22);
 			this.nevLabel.TabIndex = 4;
 			this.nevLabel.Text = "nev";
 			// 
