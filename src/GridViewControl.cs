@@ -70,6 +70,9 @@ namespace Ber
             for (int i = e.RowIndex; i < e.RowIndex + e.RowCount && i < Rows.Count; i++)
                 foreach (DataGridViewCell c in Rows[i].Cells)
                     JeloloErtekBoolra(c);
+            // .NET widens the row headers to their texts as the rows come; Mono leaves them at their first width.
+            if (RowHeadersWidthSizeMode == DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders)
+                AutoResizeRowHeadersWidth(RowHeadersWidthSizeMode);
             base.OnRowsAdded(e);
         }
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)

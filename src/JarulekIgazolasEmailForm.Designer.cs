@@ -62,6 +62,8 @@ namespace Ber
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(973, 34);
             this.label4.TabIndex = 58;
+            // Empty, and lies over the help text above it: under Mono it would cover the text's last lines.
+            this.label4.Visible = false;
             // 
             // megseButton
             // 

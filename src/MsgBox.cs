@@ -102,7 +102,8 @@ namespace Ber
                 StartPosition = FormStartPosition.CenterParent;
                 TopMost = true;
                 KeyPreview = true;
-                Font = new Font("Verdana", 9F);
+                // Mono alatt a helyettesítő betű szélesebb: egy fokkal kisebb, hogy a gombok felirata elférjen.
+                Font = new Font("Verdana", Type.GetType("Mono.Runtime") == null ? 9F : 8.25F);
 
                 PictureBox kep = new PictureBox { Location = new Point(15, 15), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.CenterImage };
                 Icon ic = IkonKep(ikon);
