@@ -622,6 +622,7 @@ namespace Ber
             reszletRacs = Racs(levonLap, 8, 288, 862, 190, "Sorszam|Ssz.|40", "Megnevezes|Megnevezés|150", "Jogosult|Jogosult|150", "JogosultCim|Jogosult címe|150",
                 "Bankszamlaszam|Bankszámla|180", "OsszesLevonandoOsszeg|Levonandó|90", "BehajtasiJutalekAlapja|Jutalék alapja|60|C", "ElozoEvekKifizetettOsszeg|Előző évekből kifizetett|100", "ElozoEvekJutalekOsszeg|Előző évek jutaléka|100");
             reszletRacs.AllowUserToAddRows = true;
+            levonRacs.UresCellabolEnterreKovetkezoCella = true;
             levonRacs.SelectionChanged += new System.EventHandler(this.levonRacs_SelectionChanged);
         }
 
