@@ -121,8 +121,9 @@ namespace Ber
 
             if (!Adatbazis.DB.SaveDB(true))
             {
-                // A failed insert is detached by SaveDB, so a new entity is built on the next OK.
-                if (uj) potlek = null;
+                // SaveDB detaches only the entries whose command failed: a new entity still added is saved on the next OK,
+                // a detached one is built again.
+                if (uj && potlek.EntityState == System.Data.EntityState.Detached) potlek = null;
                 return;
             }
             AktualisBerpotlekAzonosito = potlek.POTAZON;
