@@ -118,8 +118,8 @@ namespace Ber
 
 
         /// <summary>
-        /// Returns a stream only for PDF with PDFStreamKimenet. Every other path, and any error,
-        /// returns null, and errors are shown to the user as a message.
+        /// Returns a stream only for PDF with PDFStreamKimenet or without a file name. Every other
+        /// path, and any error, returns null, and errors are shown to the user as a message.
         /// </summary>
         public Stream Print(short peladny, NyomtatasBeallitasForm.KimenetTipus tipus = NyomtatasBeallitasForm.KimenetTipus.Nyomtatas, string FileNev = "", bool PDFStreamKimenet = false, PrinterSettings printerSettings = null, int XOffset = 0, int YOffset = 0, string jelszo = "", bool? PDFMeretKicsi = null)
         {
@@ -150,7 +150,8 @@ namespace Ber
                            "</DeviceInfo>";
                     }
                     byte[] bytes = localReport.Render("PDF", DeviceInfo);
-                    if (PDFStreamKimenet)
+                    // A PDF without a file name (the e-mail callers) comes back as a stream.
+                    if (PDFStreamKimenet || FileNev == "")
                     {
                         PDFStream = new();
                         PDFStream.Write(bytes, 0, bytes.Length);

@@ -2193,3 +2193,7 @@ INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT]) VALUES (48, 'Örökbe
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT]) VALUES (50, 'Állásidő (csak órák)', 'ALLO', 1);
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT]) VALUES (51, 'Szülői szabadság', 'SZSZ', 1);
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT]) VALUES (52, 'Apasági szabadság (40%)', 'APA4', 1);
+-- The wage-advance deduction type (Levonas), for every company (VAzon NULL): the advance payroll preselects the
+-- Levonas row kept in the user setting UtolsoBerelolegLevonasJogcimAzon (1 unless another is chosen) and stores it in
+-- SZAMFEJT.BerelolegLevonasAzonosito; the month's payroll deducts the advance under it (BerelolegBedolgozasa).
+INSERT INTO [Levonas] ([LEVAZON], [LEVNEV], [BRUNET], [ADOACSOKK], [KIFKORLAT], [ADLAPSOR], [BIRVEGZ], [NevAngol], [NevNemet], [Vht63szerint]) VALUES (1, 'Bérelőleg', 'K', 0, 0, '', 0, 'Salary advance', 'Lohnvorschuss', 0);
