@@ -110,8 +110,9 @@ namespace Ber
 
             if (!Adatbazis.DB.SaveDB(true))
             {
-                // A failed insert is detached by SaveDB, so a new entity is built on the next OK.
-                if (uj) elem = null;
+                // SaveDB detaches only the entries whose command failed: a new entity still added is saved on the next OK,
+                // a detached one is built again.
+                if (uj && elem.EntityState == System.Data.EntityState.Detached) elem = null;
                 return;
             }
             AktualisNemRendszAzon = elem.NEMRAZ;

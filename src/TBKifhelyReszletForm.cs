@@ -140,8 +140,9 @@ namespace Ber
 
             if (!Adatbazis.DB.SaveDB(true))
             {
-                // A failed insert is detached by SaveDB; a new entity is built on the next OK.
-                if (uj) rekord = null;
+                // SaveDB detaches only the entries whose command failed: a new entity still added is saved on the next OK,
+                // a detached one is built again.
+                if (uj && rekord.EntityState == System.Data.EntityState.Detached) rekord = null;
                 return;
             }
             Close();
