@@ -166,6 +166,7 @@ namespace Ber
         private bool megjelent = false;
         private bool eltuntetve = false;
         private bool bezarva = false;
+        private bool bezaraskor = false;
 
         /// <summary>
         /// A közös betűtípus (Verdana 9.75). Mono alatt a helyettesítő betű sora magasabb a tervezettnél, és Mono a
@@ -690,7 +691,7 @@ namespace Ber
         /// <summary>
         /// Lefuttatja a vezérlő Validating és Validated eseményét (kódból beállított érték után).
         /// </summary>
-        public void ValidateControl(Control kontrol)
+        public bool ValidateControl(Control kontrol)
         {
             Type t = typeof(Control);
             CancelEventArgs ce = new CancelEventArgs();
@@ -699,6 +700,26 @@ namespace Ber
             {
                 t.GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { EventArgs.Empty });
             }
+            return !ce.Cancel;
+        }
+
+        /// <summary>
+        /// Mono's Form.WmClose validates every control (ValidateChildren); .NET's validates only the active one
+        /// (Validate), its result cancelling the close. While the form handles WM_CLOSE, only that one runs here.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            if (!bezaraskor) return base.ValidateChildren();
+            bezaraskor = false;
+            Control aktiv = LegbelsoAktivKontrol(this);
+            return aktiv == null || !aktiv.CausesValidation || ValidateControl(aktiv);
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg != 0x10) { base.WndProc(ref m); return; } // WM_CLOSE
+            bezaraskor = true;
+            try { base.WndProc(ref m); } finally { bezaraskor = false; }
         }
 
         /// <summary>
