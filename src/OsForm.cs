@@ -613,7 +613,7 @@ namespace Ber
             {
                 return false;
             }
-            // Mono's PerformClick, unlike .NET's, does not validate the active control first.
+            // Mono PerformClick-je a .NET-ével ellentétben nem ellenőrzi előbb az aktív vezérlőt.
             Control aktiv = LegbelsoAktivKontrol(this);
             if (gomb.CausesValidation && aktiv != null && aktiv.CausesValidation) ValidateControl(aktiv);
             gomb.PerformClick();
@@ -704,8 +704,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// Mono's Form.WmClose validates every control (ValidateChildren); .NET's validates only the active one
-        /// (Validate), its result cancelling the close. While the form handles WM_CLOSE, only that one runs here.
+        /// Mono Form.WmClose-a minden vezérlőt ellenőriz (ValidateChildren), a .NET-é csak az aktívat (Validate),
+        /// és annak eredménye akadályozza meg a bezárást. A WM_CLOSE feldolgozása alatt itt is csak az aktív fut.
         /// </summary>
         public override bool ValidateChildren()
         {
