@@ -25,7 +25,7 @@ namespace Ber
 
         private JOGVISZONY jogviszony;
         private readonly SZEMELY szemely;
-        private readonly bool ujJogviszony;
+        private bool UjJogviszony { get; }
 
         /// <summary>
         /// A számfejtésből: a számfejtett jogviszony szerkesztése.
@@ -47,10 +47,8 @@ namespace Ber
 
             this.jogviszony = jogviszony;
             this.szemely = szemely ?? jogviszony?.SZEMELY;
-            ujJogviszony = jogviszony == null;
+            UjJogviszony = jogviszony == null;
         }
-
-        private bool UjJogviszony => ujJogviszony;
 
         private void JogviszonyTorzsForm_Load(object sender, EventArgs e)
         {

@@ -167,17 +167,18 @@ namespace Ber
         private bool eltuntetve = false;
         private bool bezarva = false;
         private bool bezaraskor = false;
+        private static readonly bool monoAlatt = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// A közös betűtípus (Verdana 9.75). Mono alatt a helyettesítő betű sora magasabb a tervezettnél, és Mono a
         /// soránál alacsonyabb gombba, címkébe semmit sem ír, ezért ott egy fokkal kisebb (9), hogy a felirat elférjen.
         /// </summary>
-        private static readonly Font kozosBetu = new Font("Verdana", Type.GetType("Mono.Runtime") == null ? 9.75F : 9F);
+        private static readonly Font kozosBetu = new Font("Verdana", monoAlatt ? 9F : 9.75F);
 
         /// <summary>
         /// Mono alatt a közös betűtípus itteni mérete: a helyettesítő betű nem 8x16-os, mint a tervezéskor.
         /// </summary>
-        private static readonly SizeF? monoBetuMeret = Type.GetType("Mono.Runtime") == null ? (SizeF?)null : new ContainerControl { Font = kozosBetu, AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions;
+        private static readonly SizeF? monoBetuMeret = monoAlatt ? new ContainerControl { Font = kozosBetu, AutoScaleMode = AutoScaleMode.Font }.CurrentAutoScaleDimensions : (SizeF?)null;
 
         /// <summary>
         /// Mono alatt igaz a Designer fájlokban megadott közös betűtípusra (Verdana 9.75): helyére a közös betű áll.
@@ -288,7 +289,7 @@ namespace Ber
         {
             // Mono Application.DoEvents-e a billentyűket előfeldolgozás (ProcessCmdKey) nélkül adja a vezérlőnek,
             // így várakozás közben az ablak gyorsbillentyűi (Esc, Ctrl+Enter...) nem működnének.
-            BillentyuElofeldolgozo elofeldolgozo = monoBetuMeret.HasValue ? new BillentyuElofeldolgozo() : null;
+            BillentyuElofeldolgozo elofeldolgozo = monoAlatt ? new BillentyuElofeldolgozo() : null;
             if (elofeldolgozo != null) Application.AddMessageFilter(elofeldolgozo);
             // Ha a hívó egy egérlenyomásra (pl. lapfülre) nyitotta az ablakot, Mono alatt a várakozás alatt is annak vezérlője fogja
             // az egeret: az első kattintás hozzá menne, és a hívót hozná az ablak elé. Az ablak magához veszi, majd elengedi.
@@ -614,8 +615,7 @@ namespace Ber
                 return false;
             }
             // Mono PerformClick-je a .NET-ével ellentétben nem ellenőrzi előbb az aktív vezérlőt.
-            Control aktiv = LegbelsoAktivKontrol(this);
-            if (gomb.CausesValidation && aktiv != null && aktiv.CausesValidation) ValidateControl(aktiv);
+            if (monoAlatt && gomb.CausesValidation) AktivEllenorzese();
             gomb.PerformClick();
             return true;
         }
@@ -711,6 +711,14 @@ namespace Ber
         {
             if (!bezaraskor) return base.ValidateChildren();
             bezaraskor = false;
+            return AktivEllenorzese();
+        }
+
+        /// <summary>
+        /// Az aktív vezérlő ellenőrzése, ahogy a .NET teszi gombnyomás és bezárás előtt. Igaz, ha nincs hiba.
+        /// </summary>
+        private bool AktivEllenorzese()
+        {
             Control aktiv = LegbelsoAktivKontrol(this);
             return aktiv == null || !aktiv.CausesValidation || ValidateControl(aktiv);
         }

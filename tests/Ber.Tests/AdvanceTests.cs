@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,9 +55,7 @@ namespace Ber.Tests
             Assert.Empty(uzenetek.Szovegek);
             string file = Path.Combine(ProgramFixture.Mappa, "utalas-level.pdf");
             File.WriteAllBytes(file, ((MemoryStream)pdf).ToArray());
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string szoveg = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
+            string szoveg = ReportTests.PdfSzoveg(file);
             Assert.Contains("Utalt Ubul", szoveg);
             Assert.Contains("11773016-00000000-00000017", szoveg);
         }

@@ -69,7 +69,7 @@ namespace Ber.Tests
             public void Dispose() => ora.Dispose();
         }
 
-        private static string PdfSzoveg(string file, string jelszo = null)
+        internal static string PdfSzoveg(string file, string jelszo = null)
         {
             var p = Process.Start(new ProcessStartInfo("pdftotext", (jelszo == null ? "" : "-upw " + jelszo + " ") + "\"" + file + "\" -")
             { RedirectStandardOutput = true, UseShellExecute = false });

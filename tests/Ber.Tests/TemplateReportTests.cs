@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -77,9 +76,7 @@ namespace Ber.Tests
             string file = Path.Combine(Mappa, "parameterezheto.pdf");
             using (var rny = new RiportNyomtatas(new ParameterezhetoRiport(r.SQL, r.Nev, r.Azonosito)))
                 rny.Print(1, NyomtatasBeallitasForm.KimenetTipus.PDF, file, false, null, 0, 0, "", false);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string szoveg = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
+            string szoveg = ReportTests.PdfSzoveg(file);
             Assert.Contains("Dolgozó", szoveg);           // the label given in the editor
             Assert.Contains("Sablonos Anna", szoveg);
             Assert.Contains("432100", szoveg);
