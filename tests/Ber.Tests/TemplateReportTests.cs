@@ -86,5 +86,28 @@ namespace Ber.Tests
             Assert.DoesNotContain("Masikceges", szoveg);  // another company's person
             Assert.Empty(uzenetek.Szovegek);
         }
+
+        [Fact]
+        public void SimplifiedRegistrationCertificateNamesWorkerPeriodAndEmployer()
+        {
+            PayrollTests.Belepes("T29");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6, Allando.FoglalkoztatasModja.Alkalmi6, 0, 2000);
+            j.SZEMELY.TAJ = "123456788";
+            j.BELEPES = j.KILEPES = new DateTime(2025, 3, 10);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            using var uzenetek = new ReportTests.Uzenetek();
+
+            // BejelentesEgyszFoglForm.okButton_Click with "Összesítő lista" N: one certificate per worker, to PDF.
+            using var viewer = new Ber.CustomControls.RTFViewer { Riport = new BejelentesEgyszFogl(j.JOGAZON) };
+            viewer.Betolt(true, false);
+            Directory.CreateDirectory(Mappa);
+            string file = Path.Combine(Mappa, "egysz_bejelentes.pdf");
+            viewer.Print(1, NyomtatasBeallitasForm.KimenetTipus.PDF, file);
+            string szoveg = ReportTests.PdfSzoveg(file);
+            foreach (string s in new[] { "Próba Péter", "8412345678", "123 456 788", "2025.03.10.", "Bér T29 Kft." })
+                Assert.Contains(s, szoveg);
+            Assert.DoesNotContain("HIBA!", szoveg);
+            Assert.Empty(uzenetek.Szovegek);
+        }
     }
 }
