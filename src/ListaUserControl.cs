@@ -220,7 +220,7 @@ namespace Ber
         {
             if (beallitasFolyamatban || textBox.ReadOnly) return;
             string t = textBox.Text.Trim();
-            if (t == "") return;
+            if (t == "") { listBox.SelectedIndex = -1; return; }
             int index = elemek.FindIndex(x => (x.Azon ?? "").StartsWith(t, StringComparison.OrdinalIgnoreCase));
             if (index < 0) index = elemek.FindIndex(x => Megjelenitett(x).StartsWith(t, StringComparison.OrdinalIgnoreCase));
             if (index < 0) index = elemek.FindIndex(x => (x.Szoveg ?? "").IndexOf(t, StringComparison.OrdinalIgnoreCase) >= 0);
@@ -324,7 +324,7 @@ namespace Ber
                     case Keys.Enter:
                         if (listBox.Visible)
                         {
-                            if (textBox.Text.Trim() == "" && LehetUres) Kivalaszt(null); else ListaElemValasztas();
+                            if (textBox.Text.Trim() == "" && LehetUres && listBox.SelectedIndex < 0) Kivalaszt(null); else ListaElemValasztas();
                             textBox.SelectAll();
                             return true;
                         }

@@ -56,6 +56,21 @@ namespace Ber.Tests
             }
         }
 
+        /// <summary>A list that may stay empty: F4, Down, Enter chooses the highlighted item.</summary>
+        [Fact]
+        public void EnterChoosesTheHighlightedItemOfAnEmptyList()
+        {
+            using (var form = new Form())
+            {
+                var lista = new ListaUserControl { LehetUres = true };
+                form.Controls.Add(lista);
+                lista.ListaMegadas(new System.Collections.Generic.List<string> { "Tiszteletdij" });
+                form.Show();
+                foreach (Keys k in new[] { Keys.F4, Keys.Down, Keys.Enter }) Billentyu(lista, "ProcessCmdKey", new Message(), k);
+                Assert.Equal("Tiszteletdij", lista.KivalasztottElem);
+            }
+        }
+
         /// <summary>Ctrl+Alt+T in the menu switches test mode on.</summary>
         [Fact]
         public void CtrlAltTInTheMenuSwitchesTestMode()
