@@ -352,6 +352,9 @@ namespace Ber.CustomControls
                 return null;
             }
 
+            // A tick changed with the mouse stays a pending edit until the grid is validated, which Mono's
+            // PerformClick (a button's key) skips; it is committed here, so the new tick is read.
+            if (IsCurrentCellInEditMode) EndEdit();
             List<int> lista = new List<int>();
             foreach (DataGridViewRow row in Rows)
             {
@@ -373,6 +376,7 @@ namespace Ber.CustomControls
                 return null;
             }
 
+            if (IsCurrentCellInEditMode) EndEdit(); // as in Kivalsztottjogviszonyok
             List<JOGVISZONY> lista = new List<JOGVISZONY>();
             foreach (DataGridViewRow row in Rows)
             {
@@ -408,6 +412,7 @@ namespace Ber.CustomControls
                 return null;
             }
 
+            if (IsCurrentCellInEditMode) EndEdit(); // as in Kivalsztottjogviszonyok
             List<int> lista = new List<int>();
             foreach (DataGridViewRow row in Rows)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -122,6 +123,34 @@ namespace Ber.Tests
             Assert.Equal(85714m, t.Osszeg);
             Assert.Equal(3m, sz.FizTavolletNapokSzama);
             Assert.Equal(t.Osszeg, sz.FizTavolletBere);
+        }
+
+        /// <summary>OLM dolgozói import készítése: a person unticked with the mouse, then L, is left out of the copied sheet.</summary>
+        [Fact]
+        public void PersonUntickedWithTheMouseIsLeftOutOnL()
+        {
+            PayrollTests.Belepes("0912");
+            PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000).SZEMELY.VEZNEV = "Vegso";
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            using (var form = new OLMExportForm())
+            using (new Valaszolo())
+            {
+                form.Show();
+                GridViewControl g = ProgramFixture.Vezerlo<GridViewControl>(form, "Grid");
+                g.Focus();
+                Var(300);
+                // The click on the second row's tick box, then L as the form's key preview gets it.
+                System.Drawing.Rectangle r = g.GetCellDisplayRectangle(g.Columns["KIVALASZT"].Index, 1, false);
+                var katt = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) typeof(Control).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { katt });
+                Clipboard.Clear();
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.L) });
+                Var(500);
+            }
+            string lap = Clipboard.GetText();
+            Assert.Contains("Próba", lap);
+            Assert.DoesNotContain("Vegso", lap);
         }
     }
 }
