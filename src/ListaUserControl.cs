@@ -324,7 +324,8 @@ namespace Ber
                     case Keys.Enter:
                         if (listBox.Visible)
                         {
-                            if (textBox.Text.Trim() == "" && LehetUres && listBox.SelectedIndex < 0) Kivalaszt(null); else ListaElemValasztas();
+                            if (textBox.Text.Trim() == "" && LehetUres && listBox.SelectedIndex < 0) Kivalaszt(null);
+                            ListaElemValasztas();
                             textBox.SelectAll();
                             return true;
                         }
