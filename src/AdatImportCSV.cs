@@ -174,7 +174,10 @@ namespace Ber
                     vanErvenyesImport++;
                 }
 
-                Program.foForm.progressBar.Value++;
+                if (Program.foForm.progressBar.Value < Program.foForm.progressBar.Maximum)
+                {
+                    Program.foForm.progressBar.Value++;
+                }
             }
             Program.foForm.progressBar.Visible = false;
             return vanErvenyesImport;
