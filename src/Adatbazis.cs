@@ -525,14 +525,14 @@ namespace Ber
                 foreach (FelhasznaloCege rekord in DB.PellaLorBer.FelhasznaloCege)
                     if (rekord.VAzon == RegiVAzon) rekord.VAzon = UjVazon;
                 // Saves with KellLog on and no riportkeszito bypass; with KellUzenet true a failed
-                // save only shows a message and the steps that follow still run.
-                DB.SaveDB(true, true, false);//mentünk
+                // save shows a message and the method returns false without the steps that follow.
+                if (!DB.SaveDB(true, true, false)) return false;//mentünk
                 //Mivel a context nem engedd a kulcsok felülírását nem lesz hajlandó mentésre sem.
                 DB.PellaLorBer.ExecuteStoreCommand("UPDATE [Atutalas] SET [NVAzon] = {0} WHERE [NVAzon] = {1}", UjVazon, RegiVAzon);
                 DB.PellaLorBer.ExecuteStoreCommand("UPDATE [SZAMFEJT] SET [GyorsVAzon] = {0} WHERE [GyorsVAzon] = {1}", UjVazon, RegiVAzon);
-                DB.SaveDB(true, true, false);
+                if (!DB.SaveDB(true, true, false)) return false;
                 DB.PellaLorBer.ExecuteStoreCommand("UPDATE [VALLAL] SET [VAzon] = {0} WHERE [VAzon] = {1}", UjVazon, RegiVAzon);
-                DB.SaveDB(true, true, false);
+                if (!DB.SaveDB(true, true, false)) return false;
                 // The context still tracks entities under the old key after the store-side
                 // renames, so it is rebuilt before the saved keys are looked up again.
                 AdatbazisContextReset(ref DB.PellaLorBer, true);
