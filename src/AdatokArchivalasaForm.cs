@@ -553,7 +553,8 @@ namespace Ber
             {
                 foreach (DataGridViewRow item in GridView.SelectedRows)
                 {
-                    item.Cells[KIVALASZT.Index].Value = true;
+                    if (!item.Cells[KIVALASZT.Index].ReadOnly)
+                        item.Cells[KIVALASZT.Index].Value = true;
                 }
             }
         }
