@@ -314,6 +314,7 @@ namespace Ber
                 // Maps each source ELTARTAZ to the new copy, so that dependant links in relations,
                 // tax allowances and JOGTBELL can be pointed at the new dependant.
                 Dictionary<int, ELTARTOTT> eltartottDict = new Dictionary<int, ELTARTOTT>();
+                List<JOGTBELL> ujJOGTBELLek = new List<JOGTBELL>();
                 foreach (ELTARTOTT eltartottForras in szemelyForras.ELTARTOTT)
                 {
                     ELTARTOTT eltartott = (ELTARTOTT)SorMasolasa(eltartottForras);
@@ -456,13 +457,12 @@ namespace Ber
                         ujjogviszony = true;
                     }
 
-                    // The cloned relation still refers to the source company's cost centre, so it
-                    // is swapped for the target one through KTGHelyDict. A source cost centre that
-                    // is missing from the dict throws KeyNotFoundException, which rolls back the
-                    // whole copy.
-                    if (jogviszony.KTGHELY1 != null)
+                    // The relation gets the target company's counterpart of the source relation's
+                    // cost centre through KTGHelyDict. A source cost centre that is missing from
+                    // the dict throws KeyNotFoundException, which rolls back the whole copy.
+                    if (jogviszonyForras.KTGHELY1 != null)
                     {
-                        jogviszony.KTGHELY1 = KTGHelyDict[jogviszony.KTGHELY1.KTGHELYAZON];
+                        jogviszony.KTGHELY1 = KTGHelyDict[jogviszonyForras.KTGHELY1.KTGHELYAZON];
                     }
 
                     foreach (EGBiztJarulekElozoEv egEvForras in jogviszonyForras.EGBiztJarulekElozoEv)
@@ -552,7 +552,9 @@ namespace Ber
                     }
                     foreach (JOGTBELL jogtbellForras in jogviszonyForras.JOGTBELL)
                     {
-                        jogviszony.JOGTBELL.Add((JOGTBELL)SorMasolasa(jogtbellForras));
+                        JOGTBELL jogtbellUj = (JOGTBELL)SorMasolasa(jogtbellForras);
+                        jogviszony.JOGTBELL.Add(jogtbellUj);
+                        ujJOGTBELLek.Add(jogtbellUj);
                     }
                     foreach (KilepoAdatlapAdat kilepoAdatlapAdatForras in jogviszonyForras.KilepoAdatlapAdat)
                     {
@@ -637,7 +639,7 @@ namespace Ber
                             {
                                 SzamfejtFelosztas szamfejtFelosztas = (SzamfejtFelosztas) SorMasolasa(szamfejtFelosztasForras);
                                 szamfejt.SzamfejtFelosztas.Add(szamfejtFelosztas);
-                                if (szamfejtFelosztas.KTGHELY1 != null)
+                                if (szamfejtFelosztasForras.KTGHELY1 != null)
                                 {
                                     szamfejtFelosztas.KTGHELY1 = KTGHelyDict[szamfejtFelosztasForras.KTGHELY1.KTGHELYAZON];
                                 }
@@ -671,7 +673,7 @@ namespace Ber
                 // source key at this point and is then rewritten to the new key through
                 // eltartottDict.
                 Adatbazis.DB.PellaLorBer.SaveChanges();
-                foreach (JOGTBELL jtbell in szemely.JOGVISZONY.SelectMany(j => j.JOGTBELL))
+                foreach (JOGTBELL jtbell in ujJOGTBELLek)
                 {
                     jtbell.ELTARTAZ = jtbell.ELTARTAZ != null ? eltartottDict[(int)jtbell.ELTARTAZ].ELTARTAZ : (int?)null;
                 }
