@@ -280,7 +280,7 @@ namespace Ber
                             // has the same absence code; a run ending on the 31st joins a row
                             // starting on the 1st of the next period, because AddDays crosses the
                             // month.
-                            if (kivant.Veg.AddDays(1) == new DateTime(Globalis.ElozoSzamfejtesiEvInt, sztavol.SZAMFEJT.IDOSZAK, sztavol.TOL.GetValueOrDefault()))
+                            if (kivant.Veg.AddDays(1) == new DateTime(Globalis.ElozoSzamfejtesiEvInt, sztavol.SZAMFEJT.IDOSZAK, sztavol.TOL.GetValueOrDefault(1)))
                             {
                                 // The merged run keeps its start date and code, takes this row's
                                 // end date and paid flag, and adds this row's days and hours,
