@@ -71,7 +71,7 @@ namespace Ber
                     modositott.VasarnapPotlekNap = 0.0m;
                     // NAPTAR holds one character per day, so day nap sits at index nap - 1. The
                     // length check keeps a short calendar string from being read past its end.
-                    for (int nap = 1; nap < DateTime.DaysInMonth(datum.Year, datum.Month) && nap < szamfejtes.NAPTAR.Length; nap++)
+                    for (int nap = 1; nap <= DateTime.DaysInMonth(datum.Year, datum.Month) && nap <= szamfejtes.NAPTAR.Length; nap++)
                     {
                         if (Segedeszkoz.EzVasarnap(datum.Year, datum.Month, nap))
                         {
@@ -303,6 +303,7 @@ namespace Ber
                 }
 
                 egbj.NemRendszeresJarulekAlap = 0;
+                egbj.NemRendszeresJuttatasJarulekAlap = 0;
                 foreach (ElozoEviDB.SZAMFEJT szf in honapSzamfejtes)
                 {
                     if (szf.RegiTbjSzerint)
@@ -329,8 +330,8 @@ namespace Ber
                             egbj.NemRendszeresJarulekAlap += szf.NemRendszeresJovedelemDijaTbJarKoteles + szf.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres;
                         }
                     }
-                    // This field is not reset before the loop, so it adds on top of any value
-                    // already stored in the record.
+                    // This field is reset before the loop, so it holds only this month's
+                    // irregular benefit base.
                     egbj.NemRendszeresJuttatasJarulekAlap += szf.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres;
                 }
                 egbj.NemRendszeresJarulekAlap += adozatlanNyugdijEsZuszuger;
