@@ -3,6 +3,7 @@ using log4net;
 
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -246,7 +247,7 @@ namespace Ber
                         d1 = fokonyviTetelCombosoft.datum.toStringSpecHu(false),
                         d2 = fokonyviTetelCombosoft.TSzam.Left(10),
                         d3 = fokonyviTetelCombosoft.KSzam.Left(10),
-                        d4 = fokonyviTetelCombosoft.Osszeg + ".00",
+                        d4 = fokonyviTetelCombosoft.Osszeg.ToString("0.00", CultureInfo.InvariantCulture),
                         d5 = fokonyviTetelCombosoft.Jogcim.Left(40),
                         d6 = fokonyviTetelCombosoft.TGyujtoKod.Left(10),
                         d7 = fokonyviTetelCombosoft.TGyujtoNev.Left(80),
