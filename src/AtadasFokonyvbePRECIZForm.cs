@@ -152,8 +152,11 @@ namespace Ber
                     // Each entry becomes two rows, a debit (T) row then a credit (K) row, and BTS
                     // numbers every row, so the file holds twice as many rows as the count
                     // reported afterwards.
-                    TetelSora(DBaseConnection, tetel, true, ref BTS, Tablanev);
-                    TetelSora(DBaseConnection, tetel, false, ref BTS, Tablanev);
+                    if (!TetelSora(DBaseConnection, tetel, true, ref BTS, Tablanev) || !TetelSora(DBaseConnection, tetel, false, ref BTS, Tablanev))
+                    {
+                        DBaseConnection?.Close();
+                        return false;
+                    }
                 }
                 DBaseConnection?.Close();
             }
