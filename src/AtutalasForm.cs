@@ -300,6 +300,7 @@ namespace Ber
                             osszeg -= Osszesito.AdatLekerdez("g_evszocho", Globalis.AktualisHonapInt).GetValueOrDefault();
                             osszeg += Osszesito.AdatLekerdez("vall_szocho_eloleg", Globalis.AktualisHonapInt).GetValueOrDefault();
                         }
+                        osszeg = osszeg.HaNegativLegyenNulla();
                     }
                 }
                 else if (egyeniFoJogviszony != null && TargyhaviSzukseges == false)
@@ -391,12 +392,11 @@ namespace Ber
                         }
                         else
                         {
+                            osszeg = 0;
                             foreach (var kontirElem in kontirElemei.Where(o => o.AdonemKod == "289"))
                             {
-                                // The sum restarts for each matching KIVA posting element. As a
-                                // result, the amount that survives is the total of the last
-                                // element in the list.
-                                osszeg = 0;
+                                // The sum covers every matching KIVA posting element, from the
+                                // quarter's first month through the current month.
                                 for (int honap = negyedev.Kezdet.Month; honap <= Globalis.AktualisHonapInt; honap++)
                                 {
                                     osszeg += Osszesito.AdatLekerdez(kontirElem.Azonosito, honap).GetValueOrDefault();
@@ -406,8 +406,8 @@ namespace Ber
                     }
                 }
 
-                // Zero amounts never become transfer items. Negative amounts can only reach this
-                // point in the 258 branch, which is not clamped.
+                // Zero amounts never become transfer items. Negative amounts are not filtered
+                // out here.
                 if (osszeg != 0)
                 {
                     string fizAdonemMegnevezes = utalas.AdonemRovidNev;
