@@ -2,10 +2,13 @@ using Ber.Properties;
 using ClassExtensions;
 using ErikEJ.SqlCeScripting;
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,6 +16,10 @@ namespace Ber
 {
     public partial class BeallitasokForm : OsForm
     {
+        // The settings as they were when the form was created; the handlers change
+        // Settings.Default while the form is open, and cancelling puts these values back.
+        private readonly Dictionary<string, object> nyitaskoriBeallitasok = Settings.Default.Properties.Cast<SettingsProperty>().ToDictionary(p => p.Name, p => Settings.Default[p.Name]);
+
         public static void Temak(string tema)
         {
             if (tema == "Zöld")
@@ -389,8 +396,10 @@ namespace Ber
 
             if (MsgBox.Show("Kilép mentés nélkül?\n\n", "Kilépés", MsgButtons.YesNo, MsgBoxIcon.Question) == MsgBoxDialogResult.Yes)
             {
-                // The preview is reloaded from Settings.Default, which the TextChanged handlers
-                // have already changed while the form was open.
+                // The settings are put back as they were when the form opened, dropping the
+                // changes the handlers made while it was open, and the preview is refreshed.
+                foreach (KeyValuePair<string, object> beallitas in nyitaskoriBeallitasok)
+                    if (!Equals(Settings.Default[beallitas.Key], beallitas.Value)) Settings.Default[beallitas.Key] = beallitas.Value;
                 TulajdonsagokBeallitasa();
                 BezarEvent?.Invoke();
                 Close();
@@ -590,8 +599,8 @@ namespace Ber
                 {
                     Verb = "runas",
                     FileName = "netsh.exe",
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
+                    UseShellExecute = true,
+                    RedirectStandardOutput = false,
                     Arguments = "advfirewall firewall add rule" +
                     " name=\"GALNODOR\"" +
                     " dir=in" +
@@ -600,10 +609,10 @@ namespace Ber
                     " enable=yes"
                 }
             };
-                // Each Start launches a new netsh run with the current arguments. ReadToEnd waits
-                // for that run's output to finish, so the rules are added one after another.
+                // Each Start launches a new netsh run with the current arguments. WaitForExit waits
+                // for that run to finish, so the rules are added one after another.
                 process.Start();
-                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
 
                 // Same rule name and program as above, but for outgoing traffic.
                 process.StartInfo.Arguments = "advfirewall firewall add rule" +
@@ -613,12 +622,12 @@ namespace Ber
                     " program=\"" + Application.ExecutablePath + "\"" +
                     " enable=yes";
                 process.Start();
-                output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
 
                 // This call uses the older netsh firewall context to allow the program by path.
                 process.StartInfo.Arguments = " firewall add allowedprogram \"" + Application.ExecutablePath + "\" GALNODOR";
                 process.Start();
-                output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
             }
             catch (Exception ex)
             {
