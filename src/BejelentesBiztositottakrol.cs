@@ -202,7 +202,7 @@ namespace Ber
                 MezoHozzaad("FEOR_U", Segedeszkoz.AktualisFEOR(valtozas.jogviszony));
                 MezoHozzaad("FEOR_MEGNEV_U", Segedeszkoz.AktualisFEORMegnevezes(valtozas.jogviszony).Levag(20));
                 MezoHozzaad("HETI_MUNKAIDO_U", "");
-                MezoHozzaad("VALTOZAS_HATALY", valtozas.egyebSzamfejtes.SzamfejtesVeg.toStringSpecHu());
+                MezoHozzaad("VALTOZAS_HATALY", valtozas.egyebSzamfejtes.SzamfejtesKezdet.toStringSpecHu());
             }
         }
     }
