@@ -176,6 +176,7 @@ namespace Ber
 				{
 					Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.POTLEK);
 					Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.JOGPOTLEK);
+					Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TorzsKodSzotar);
 				}
 				string jogviszonyokstr = "";
 				using (new HourGlass())

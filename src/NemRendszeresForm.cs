@@ -142,6 +142,11 @@ namespace Ber
             }
             catch (Exception ex)
             {
+                // The refresh drops the pending deletions, so a later save does not remove the
+                // entry or its code mappings.
+                Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.NemRend);
+                Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.SZNEMREND);
+                Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TorzsKodSzotar);
                 // Any failure, including a missing id or a save rejected because an employment
                 // record or payroll run still refers to the entry, shows this one message; the
                 // real exception goes only to the log.

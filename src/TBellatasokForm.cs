@@ -205,6 +205,14 @@ namespace Ber
             }
             catch (Exception ex)
             {
+                // The refresh drops the pending deletions, so a later save does not remove the
+                // entry or its code mappings.
+                if (_tbellatas != null)
+                {
+                    Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TBELLATAS);
+                    Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.JOGTBELL);
+                    Adatbazis.DB.PellaLorBer.Refresh(RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TorzsKodSzotar);
+                }
                 // Any failure, including a missing id or a save rejected because of references,
                 // ends up here. The linked persons are listed from JOGTBELL so the user sees which
                 // employment relations still point to the code.
