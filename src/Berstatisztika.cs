@@ -92,6 +92,7 @@ namespace Ber
             // All fields are reset on every run, so repeated runs on the same instance do not
             // accumulate totals.
             MezoErtekek.dict.Clear();
+            ReszlRiportAdatok = new List<BerstatReszletesRiportElem>();
             MezokD["1.1a"] = MezokD["1.1b"] = MezokD["1.1c"] = MezokD["1.1d"] = 0;
             MezokD["1.2a"] = MezokD["1.2b"] = MezokD["1.2c"] = MezokD["1.2d"] = 0;
             MezokD["1.3a"] = MezokD["1.3b"] = MezokD["1.3c"] = MezokD["1.3d"] = 0;
@@ -332,7 +333,7 @@ namespace Ber
             List<Ber.SZAMFEJT> sz = Adatbazis.DB.AktualisSzamfejtesek((short)AktHonap, (short)AktHonap).ToList();
             // When filtering by cost centre, only records whose cost centre is in the resolved
             // list are kept.
-            if (Koltseghelyenkent)
+            if (Koltseghelyenkent && !ReszletesRiporthoz)
             {
                 sz = sz.Where(s => koltseglehySzurok.Contains(s.KTGHELY)).ToList();
             }
@@ -517,6 +518,10 @@ namespace Ber
                         {
                             continue;
                         }
+                    }
+                    if (item.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && item.VallalatTipus == Allando.VallalkozasTipusa.Egyeni2)
+                    {
+                        continue;
                     }
 
                     decimal szazalek = figyelembevehetoLedolgozottNapok / idoszak * reszMunkaido;
@@ -800,10 +805,10 @@ namespace Ber
                 Tizedesjegy_=Tizedesjegy,
                 KoltseghelyLatszik_=Koltseghelyenkent                
             });
-            // Sets weekly hours without the month encoding. Only rows 01–04 pass a value.
+            // Sets the last segment's weekly hours with the month encoding. Only rows 01–04 pass a value.
             if (utolsoHetiMunkaido != null)
             {
-                ReszlRiportAdatok.Last().HetiMunkaido = (decimal)utolsoHetiMunkaido;
+                ReszlRiportAdatok.Last().HetiMunkaido = sz.IDOSZAK * 1000 + (decimal)utolsoHetiMunkaido;
             }
         }
 
@@ -1098,20 +1103,20 @@ namespace Ber
             {
                 return 0;
             }
-            if (sz.Belepes <= Segedeszkoz.HonapEleje() && (sz.Kilepes ?? Segedeszkoz.TavoliJovo) >= Segedeszkoz.HonapVege())
+            if (sz.Belepes <= idoszakEleje && (sz.Kilepes ?? Segedeszkoz.TavoliJovo) >= idoszakVege)
             {
                 return 1;
             }
-            if (sz.Belepes.In(Segedeszkoz.HonapEleje(), Segedeszkoz.HonapVege()))
+            if (sz.Belepes.In(idoszakEleje, idoszakVege))
             {
                 if ((sz.KeziLedolgozottNapokSzama ?? sz.LedolgozottNapokSzama) > 0)
                     return 1;
                 else
                     return 0;
             }
-            if (sz.Kilepes != null && sz.Kilepes.Value.In(Segedeszkoz.HonapEleje(), Segedeszkoz.HonapVege()))
+            if (sz.Kilepes != null && sz.Kilepes.Value.In(idoszakEleje, idoszakVege))
             {
-                return (decimal)sz.Kilepes.Value.Day / Segedeszkoz.HonapVege().Day;
+                return (decimal)sz.Kilepes.Value.Day / idoszakVege.Day;
             }
 
             return 0;
