@@ -106,9 +106,9 @@ namespace Ber
             }
 
             // Sums absence days with code 16 over current, non-interim payroll runs; a manual day
-            // count, when set, replaces the computed one. This line reads Jogviszony before the
-            // null check below.
-            String BetegSzabNap = (from ek in Jogviszony.SZAMFEJT where ek.AKTUALIS && !ek.HOKOZI from s in ek.SZTAVOL where s.TAVOKAZ == 16 select s.KeziNapokSzama ?? s.NapokSzama).Sum().toStringHu(0, 0, false);
+            // count, when set, replaces the computed one. This line reads Jogviszony only when a
+            // matching record was found.
+            String BetegSzabNap = Jogviszony == null ? "" : (from ek in Jogviszony.SZAMFEJT where ek.AKTUALIS && !ek.HOKOZI from s in ek.SZTAVOL where s.TAVOKAZ == 16 select s.KeziNapokSzama ?? s.NapokSzama).Sum().toStringHu(0, 0, false);
 
             List<Object> TartndoAdatok = new List<Object>();
             // With no matching employment record the main data source is an empty list and the
