@@ -176,6 +176,7 @@ namespace Ber
                     // DeleteObject marks held in the context are dropped and the next save does
                     // not retry the failed delete.
                     Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.Biztosito);
+                    Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TorzsKodSzotar);
                 }
                 MsgBox.Show(string.Format("A törlés sikertelen, egyéb juttatás hivatkozik a bejegyzésre."),
                                 "Hiba!", MsgButtons.OK, MsgBoxIcon.Error, MessageBoxDefaultButton.Button1);
