@@ -31,7 +31,20 @@ namespace Ber
         private void BiztositokSzerkForm_Load(object sender, EventArgs e)
         {
             ListakBeallitasa();
-            AdatokBetoltese();
+            if (!AdatokBetoltese())
+            {
+                // The close waits until the form is shown: closing an MDI child inside Load breaks
+                // its showing.
+                BeginInvoke(new Action(() =>
+                {
+                    if (BezarEvent != null)
+                    {
+                        BezarEvent();
+                    }
+
+                    Close();
+                }));
+            }
         }
 
         private void ListakBeallitasa()
