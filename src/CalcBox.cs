@@ -89,9 +89,10 @@ namespace Ber
                 {
                     this.MaxLength = EredetiMaxLength;
                 }
+                string szoveg = egysegLathato ? Text.Replace(EgysegString, "").Trim() : Text;
                 egysegLathato = value;
                 // The text is reparsed so the unit suffix is added or dropped at once.
-                ValidalEsMegjelenit(Text, false, false);
+                ValidalEsMegjelenit(szoveg, false, false);
             }
         }
 
