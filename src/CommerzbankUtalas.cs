@@ -170,9 +170,9 @@ namespace Ber
                 sor.Jovahagyo_kodja2 = "".FixHossz(8);
                 sor.Tartalekterulet2 = "".FixHossz(1);
                 sor.Megbizo_hivatkozasi_szama = "".FixHossz(6);
-                // Strips separators, keeps the first 16 digits, then takes the last 8 of those and
-                // left-aligns them in a 16-wide field.
-                sor.Megbizo_Szamlaszama = Segedeszkoz.Right(atutalando.FizetoSzamlaszamFormazott.Replace("-", "").Replace(" ", "").ToString().Left(16).FixHossz(16),8).FixHossz(16);
+                // Strips separators, pads to 24 and keeps the right 16, so the digits after the
+                // bank code are left-aligned in a 16-wide field.
+                sor.Megbizo_Szamlaszama = Segedeszkoz.Right(atutalando.FizetoSzamlaszamFormazott.Replace("-", "").Replace(" ", "").ToString().FixHossz(24), 16);
                 sor.Megbizo_Nev = atutalando.CegNev.FixHossz(16);
                 sor.Megbizo_Cim = Segedeszkoz.TeljesCim(Adatbazis.DB.vallalat).FixHossz(16);
                 sor.Penzforgalmi_jelolo_adat = "0000";
