@@ -79,6 +79,7 @@ namespace Ber
 
             using (var transaction = Adatbazis.DB.PellaLorBer.Connection.BeginTransaction(Adatbazis.DB.TransactionIsolationLevel))
             {
+                bool rogzitve = false;
                 try
                 {
                     using (new HourGlass())
@@ -110,11 +111,17 @@ namespace Ber
                         Adatbazis.DB.vallalat.CsoportosBeremelesDatum = DateTime.Now;
                         Adatbazis.DB.SaveDB();
                         transaction.Commit();
+                        rogzitve = true;
                     }
                     MsgBox.Informacio("Sikeres rögzítés!", "Információ");
                     // The report is built from the grid cells, not from the database, so it shows
                     // the values as typed, including rows that were skipped on save.
                     Riport();
+                }
+                catch (Exception ex) when (rogzitve)
+                {
+                    log.Error(ex);
+                    MsgBox.Hiba("Az új adatok rögzítése megtörtént, de utána hiba történt!", "Hiba!");
                 }
                 catch (Exception ex)
                 {
