@@ -276,10 +276,9 @@ namespace Ber.CustomControls
             process.Start();
             process.WaitForExit(60 * 1000);
 
-            // The export list is read as UTF-8 and split on '\n' only, so a trailing '\r'
-            // survives; File.Exists is checked on the untrimmed line while the trimmed one is
-            // stored.
-            string[] PDFExport = File.ReadAllText(PDFMentesUtvonal + "\\pdf_export.txt", System.Text.Encoding.UTF8).Split(new char[] { '\n' });
+            // The export list is read as UTF-8 and split on both '\r' and '\n', so the empty
+            // pieces between them are skipped below.
+            string[] PDFExport = File.ReadAllText(PDFMentesUtvonal + "\\pdf_export.txt", System.Text.Encoding.UTF8).Split(new char[] { '\r', '\n' });
             List<string> PDFFiles = new List<string>();
 
             bool Kilepes = false;
