@@ -95,7 +95,7 @@ namespace Ber.CustomControls {
                     c.ErrorText = "";
                 // A parsed value is re-rendered in the Hungarian number format; an empty cell is
                 // left empty.
-                if (c.FormattedValue.ToString() != "")
+                if (c.ErrorText == "" && c.FormattedValue.ToString() != "")
                     c.Value = d.toStringHu();
             }
         }
@@ -128,8 +128,10 @@ namespace Ber.CustomControls {
                 }
                 adat.KeziAdat = d;
                 // The new value is written back onto the calculation by property name, so MezoNev
-                // must match a SZAMFEJT property whose type accepts a decimal?.
-                typeof(SZAMFEJT).GetProperty(mezo.MezoNev).SetValue(szamfejtes, d, null);
+                // must match a SZAMFEJT property of decimal or int type.
+                PropertyInfo p = typeof(SZAMFEJT).GetProperty(mezo.MezoNev);
+                Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                p.SetValue(szamfejtes, d == null ? null : Convert.ChangeType(d.Value, t), null);
                 adat.MODDATE = DateTime.Now;
                 adat.MODNEV = Globalis.Felhasznalo.Nev;
                 // The database is saved once per changed row, so earlier rows stay stored even if
