@@ -240,8 +240,8 @@ namespace Ber.CustomControls
 
         private void JelMTBox_Validated(object sender, EventArgs e)
         {
-            // Any text other than a single space is normalised to "X".
-            if (JelMTBox.Text != " ")
+            // Any non-blank text is normalised to "X".
+            if (!string.IsNullOrWhiteSpace(JelMTBox.Text))
                 JelMTBox.Text = "X";
         }
 
@@ -514,7 +514,7 @@ namespace Ber.CustomControls
             try
             {
                 AtutalandoNyomtatvantElem atutalas = new AtutalasiMegbizasControl.AtutalandoNyomtatvantElem();
-                KepernyorolNyomtatasAdatba(ref atutalas);
+                Invoke((MethodInvoker)delegate { KepernyorolNyomtatasAdatba(ref atutalas); });
 
                 Byte[] b = DirektNyomtatvanyEloallitasa(atutalas, ((DirketNyomtatasParameterek)e.Argument).leporello);
 
