@@ -135,7 +135,7 @@ namespace Ber.CustomControls
 
             // The separator must exist before any dependant row is added. Otherwise the dependant
             // rows would shift into index 5 and break the NemEltartottSorok boundary.
-            if (jogviszony.SZEMELY.ELTARTOTT.Count > 0 || jogviszony.MagzatSzam(Globalis.AktualisHonapInt) > 0)
+            if (jogviszony.SZEMELY.ELTARTOTT.Count > 0 || jogviszony.Magzat1Szam > 0 || jogviszony.Magzat2Szam > 0)
             {
                 ElvalasztoSor();
             }
