@@ -46,6 +46,8 @@ namespace Ber.CustomControls
         public JogviszonyGrid(IContainer container)
         {
             container.Add(this);
+            // Starts as true, so the first reader treats the selection as changed.
+            _kivalasztasValtozott = true;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             ReadOnly = false;
