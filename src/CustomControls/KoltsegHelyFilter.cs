@@ -128,6 +128,8 @@ namespace Ber.CustomControls
 
         private void GridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             // FormattedValue is used because Value may still be null on a new row.
             GridView.Rows[e.RowIndex].Cells[KIVALASZT.Index].Value = !(Boolean)GridView.Rows[e.RowIndex].Cells[KIVALASZT.Index].FormattedValue;
             Kattintott = true;
