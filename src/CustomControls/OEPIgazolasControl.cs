@@ -157,7 +157,7 @@ namespace Ber.CustomControls
 
 			foreach (DataGridViewRow row in GridViewTavollet.Rows)
 			{
-				if (!row.IsNewRow)
+				if (!row.IsNewRow && row.Cells["TAVOK"].Value != null)
 				{
 					// Tag holds the stored entity for rows loaded from the database; a null Tag
 					// marks a row typed in since the last load, which gets a new record.
