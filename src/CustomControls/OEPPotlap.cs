@@ -94,7 +94,7 @@ namespace Ber.CustomControls
                     // Overtime rows are stored under the Tulora_Azon title but must reach the
                     // report with the OEP code 4. Every other row passes the title cell's
                     // formatted value through unchanged as its OEP code.
-                    if (nemR.Jogcim == Tulora_Azon.ToString())
+                    if (Convert.ToString(row.Cells["JOGCIM"].Value) == Tulora_Azon.ToString())
                         nemR.OEPKod = Tulora_OEP_Kod.ToString();
                     else
                         nemR.OEPKod = row.Cells["JOGCIM"].FormattedValue.ToString();
