@@ -277,6 +277,7 @@ namespace Ber.CustomControls
                 pictureBox.Visible = false;
                 textControl.Visible = false;
                 statusBar.Visible = false;
+                Cursor.Show();
                 MsgBox.Show("Hiba a riport betöltése közben!: " + string.Format("{0}({1})", ex.Message, ex.InnerException != null ? ex.InnerException.Message : ""), "Hiba", MsgButtons.OK, MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn, "", "", "");
             }
             finally
@@ -632,11 +633,12 @@ namespace Ber.CustomControls
                 MegtalaltMezok = new Dictionary<string, string>();
                 Int32 lastpos = 0;
                 // Find selects the "[!" it matched. The inner loop then widens the selection one
-                // character at a time until it ends in ']'. lastpos is not advanced because the
-                // replacement removes the "[!", so the next search from the same position moves on
-                // to the next placeholder.
+                // character at a time until it ends in ']'. lastpos is not advanced after a
+                // replacement because it removes the "[!", so the next search from the same position
+                // moves on to the next placeholder.
                 while (-1 != (lastpos = textControl.Find("[!", lastpos, FindOptions.MatchCase | FindOptions.NoMessageBox)))
                 {
+                    bool csere = false;
                     // The body text length caps the widening. A "[!" with no closing bracket stops
                     // at the end of the text and is not replaced.
                     for (int i = 0; i < textControl.Text.Length; i++)
@@ -649,9 +651,12 @@ namespace Ber.CustomControls
                             textControl.Selection.Text = meresult;
                             if (meresult == HIBA)
                                 statusBar.SectionText += "!";
+                            csere = true;
                             break;
                         }
                     }
+                    if (!csere)
+                        lastpos++;
                 }
 
                 // Only the headers and footers of the section returned by Sections.GetItem() are
