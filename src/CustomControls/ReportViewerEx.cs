@@ -110,7 +110,7 @@ namespace Ber.CustomControls
 			}
 
 			Stream objStream =  Assembly.GetExecutingAssembly().GetManifestResourceStream("Ber.Riportok.Definiciok." + FoRiport.RiportDefinicioNev());
-			StreamReader sr = new StreamReader(objStream);
+			StreamReader sr = objStream != null ? new StreamReader(objStream) : null;
 
 			// Only in test mode, with the permission, is the definition read from a file.
 			// RiportDefinicioNev then serves as a file path rather than a resource suffix. The
@@ -140,7 +140,7 @@ namespace Ber.CustomControls
 				this.LocalReport.SubreportProcessing += new SubreportProcessingEventHandler(SubreportProcessingEventHandler);
 
 				Stream objStream2 = Assembly.GetExecutingAssembly().GetManifestResourceStream("Ber.Riportok.Definiciok." + AlRiport.RiportDefinicioNev());
-				StreamReader sr2 = new StreamReader(objStream2);
+				StreamReader sr2 = objStream2 != null ? new StreamReader(objStream2) : null;
 
 				if (Globalis.Tulajdonos.VanEngedely(Globalis.Tulajdonos.SPECENG_RiportBetoltesFilebol))
 				{
