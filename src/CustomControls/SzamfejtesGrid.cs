@@ -23,6 +23,14 @@ namespace Ber.CustomControls {
                     // Set this before GridBetoltese. Loading writes the AKTUALIS cell only while
                     // _csakAktualis is false, so the column and the flag must agree.
                     this.Columns.Remove(this.Columns["AKTUALIS"]);
+                } else if (this.Columns["AKTUALIS"] == null && this.Columns["KIFIZETENDO"] != null) {
+                    DataGridViewTextBoxColumn colAktualis = new DataGridViewTextBoxColumn();
+                    colAktualis.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                    colAktualis.HeaderText = "Aktuális";
+                    colAktualis.Name = "AKTUALIS";
+                    colAktualis.ReadOnly = true;
+                    colAktualis.Width = 84;
+                    this.Columns.Insert(this.Columns["KIFIZETENDO"].Index + 1, colAktualis);
                 }
             }
         }
@@ -82,6 +90,8 @@ namespace Ber.CustomControls {
 
         public SzamfejtesGrid(IContainer container) {
             container.Add(this);
+            // The flag starts true so the first query of the selection counts as changed.
+            _kivalasztasValtozott = true;
 
             this.AllowUserToAddRows = false;
             this.AllowUserToDeleteRows = false;
