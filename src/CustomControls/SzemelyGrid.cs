@@ -128,6 +128,7 @@ namespace Ber.CustomControls
 
 			// Event handlers are wired only after the columns exist.
 			InitializeComponent();
+			_kivalasztasValtozott = true;
 		}
 		/// <summary>
 		/// When Tipus is null every person of the current company is listed, one row each;
@@ -174,7 +175,7 @@ namespace Ber.CustomControls
 						// Tag holds the person's SZEMELYAZ; the selection and current-person
 						// methods cast it straight back to int.
 						row.Tag = sz.SZEMELYAZ;
-						rows.Last().CreateCells(this, ertekek);
+						rows.Last().CreateCells(this, Kivalasztas ? new object[] { null }.Concat(ertekek).ToArray() : ertekek);
 						// Rows whose employment records all have a leaving date on or before the
 						// current payroll date are greyed; a person with no records stays normal
 						// because of the Count > 0 check.
