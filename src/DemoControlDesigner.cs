@@ -43,7 +43,7 @@ namespace Ber
                     );
             }
 
-            // Set default foreground color to SystemColors.Window
+            // Set default foreground color to SystemColors.WindowText
             PropertyDescriptor foreColorProp =
                 TypeDescriptor.GetProperties(Component)["ForeColor"];
             if (foreColorProp != null &&
@@ -52,7 +52,7 @@ namespace Ber
             {
                 foreColorProp.SetValue(
                     Component,
-                    System.Drawing.SystemColors.Window
+                    System.Drawing.SystemColors.WindowText
                     );
             }
 
