@@ -1,5 +1,6 @@
 using log4net;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -208,11 +209,7 @@ namespace Ber
         // table is left untouched.
         if (xml.ChildNodes.Item(0).ChildNodes.Count > 1)
         {
-          foreach (EUROArfolyam actEUROArfolyam in Adatbazis.DB.PellaLorBer.EUROArfolyam.ToList())
-          {
-            // Nothing reaches the database until the SaveDB below, after the new rates are added.
-            Adatbazis.DB.PellaLorBer.DeleteObject(actEUROArfolyam);
-          }
+          List<EUROArfolyam> ujArfolyamok = new List<EUROArfolyam>();
 
           foreach (XmlNode xmlNode in xml.ChildNodes.Item(0).ChildNodes)
           {
@@ -223,13 +220,23 @@ namespace Ber
               EUROArfolyam euroArfolyam = new EUROArfolyam();
               euroArfolyam.Arfolyam = ossz;
               euroArfolyam.Datumig = (DateTime)idopont;
-              Adatbazis.DB.PellaLorBer.EUROArfolyam.AddObject(euroArfolyam);
+              ujArfolyamok.Add(euroArfolyam);
             }
             else
             {
               // Entries with unparsable dates are logged and skipped; the rest are still saved.
               log.Error("Hibás dátum formátum árfolyam letöltésnél! (" + (xmlNode.Attributes.GetNamedItem("date").Value) + ")");
             }
+          }
+          foreach (EUROArfolyam actEUROArfolyam in Adatbazis.DB.PellaLorBer.EUROArfolyam.ToList())
+          {
+            // Nothing reaches the database until the SaveDB below, after the new rates are added.
+            Adatbazis.DB.PellaLorBer.DeleteObject(actEUROArfolyam);
+          }
+
+          foreach (EUROArfolyam euroArfolyam in ujArfolyamok)
+          {
+            Adatbazis.DB.PellaLorBer.EUROArfolyam.AddObject(euroArfolyam);
           }
           Adatbazis.DB.SaveDB();
 
