@@ -184,10 +184,11 @@ namespace Ber
                 if (egyebjut != null)
                 {
                     // Only reached when the entry was found, so the context holds a pending
-                    // delete; reloading EGYEBJUT and JOGEJUT from the store undoes the in-memory
-                    // removal before the grid is refilled.
+                    // delete; reloading EGYEBJUT, JOGEJUT and the code-mapping rows from the store
+                    // undoes the in-memory removal before the grid is refilled.
                     Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.EGYEBJUT);
                     Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.JOGEJUT);
+                    Adatbazis.DB.PellaLorBer.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.PellaLorBer.TorzsKodSzotar);
                 }
                 string hova = "";
                 using (new HourGlass())
