@@ -120,12 +120,12 @@ namespace Ber
             // Materialised once because all later totals filter the same set of runs.
             var AktualisSzamfejtesek = Jogviszony.SZAMFEJT.Where(sz => sz.AKTUALIS && !sz.HOKOZI).ToList();
 
-            // Yields one entry per matching item, so a run holding two such items has its
-            // run-level figures counted twice in the sums below.
-            var EgyebMasok = from o in AktualisSzamfejtesek
-                             from szej in o.SZEJUT
-                             where szej.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1
-                             select szej;
+            // Yields one entry per run holding a matching item, so run-level figures are counted
+            // once in the sums below.
+            var EgyebMasok = (from o in AktualisSzamfejtesek
+                              from szej in o.SZEJUT
+                              where szej.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1
+                              select szej).GroupBy(szej => szej.SZAMFEJT).Select(g => g.First());
 
             // The base before allowances adds every allowance back onto SZJAAlap: base 800 with
             // allowances 150 and 50 shows 1000. The nullable cast makes an empty set give 0
@@ -216,21 +216,21 @@ namespace Ber
 
             // Includes the amount that could not be withheld, so this can exceed the line below,
             // which holds only the tax actually deducted.
-            Decimal EgyebNemOsszevonandoSzja = AktualisSzamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2).Sum(s => (Decimal?)(s.SZAMFEJT.NemOsszevonandoSZJA_ + s.SZAMFEJT.SZJALenemvonhatoOsszeg)) ?? 0;
+            Decimal EgyebNemOsszevonandoSzja = AktualisSzamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2)).Sum(o => (Decimal?)(o.NemOsszevonandoSZJA_ + o.SZJALenemvonhatoOsszeg)) ?? 0;
 
             Egyeb = new EgyebReszletek();
             Egyeb.Megnvezes = "Nem összevonandó SZJA";
             Egyeb.Ertek = EgyebNemOsszevonandoSzja;
             EgyebReszletek.Add(Egyeb);
 
-            Decimal EgyebNemOsszevonandoSzjaTenyleges = AktualisSzamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2).Sum(s => (Decimal?)s.SZAMFEJT.NemOsszevonandoSZJA_) ?? 0;
+            Decimal EgyebNemOsszevonandoSzjaTenyleges = AktualisSzamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2)).Sum(o => (Decimal?)o.NemOsszevonandoSZJA_) ?? 0;
 
             Egyeb = new EgyebReszletek();
             Egyeb.Megnvezes = "-ebből ténylegesen levont adó";
             Egyeb.Ertek = EgyebNemOsszevonandoSzjaTenyleges;
             EgyebReszletek.Add(Egyeb);
 
-            Decimal EgyebOsztalekElolegAdoja = AktualisSzamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2).Sum(s => (Decimal?)s.SZAMFEJT.EgyebOsztalekElolegAdoja) ?? 0;
+            Decimal EgyebOsztalekElolegAdoja = AktualisSzamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2)).Sum(o => (Decimal?)o.EgyebOsztalekElolegAdoja) ?? 0;
 
             // Shown only when non-zero, as a sub-line of the non-pooled tax.
             if(EgyebOsztalekElolegAdoja != 0)
