@@ -168,9 +168,10 @@ namespace Ber
                 int adhatNemVanEmail = 0;
                 foreach (DataGridViewRow rr in GridView.Rows)
                 {
-                    // The comparison is by reference, which works because the same resource object
-                    // assigned during loading and validation is the one compared here.
-                    if (rr.Cells[FELDOLGOZVA.Index].Value == Resources.figyelem)
+                    // A row counts when it is ticked and its address is empty or has an error
+                    // text, which is the same rule that shows the warning icon during validation.
+                    if ((bool)rr.Cells[KIVALASZT.Index].FormattedValue &&
+                        (rr.Cells[CIM.Index].FormattedValue.ToString().NullOrEmpty() || rr.Cells[CIM.Index].ErrorText.NotNullOrEmpty()))
                         adhatNemVanEmail++;
                 }
                 if (adhatNemVanEmail > 0 && MsgBox.Kerdes (string.Format ("{0} olyan dokumentum van amit elküldésre jelölt de nincs e-mail címe! Folytatja?", adhatNemVanEmail)) == MsgBoxDialogResult.No)

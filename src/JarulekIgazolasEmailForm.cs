@@ -134,10 +134,10 @@ namespace Ber
                 int hianyzoCimekSzama = 0;
                 foreach (DataGridViewRow sor in GridView.Rows)
                 {
-                    // This compares by reference with the image that GridBetoltese and
-                    // GridView_CellValidated put in the cell, so it only counts rows flagged by
-                    // those two places.
-                    if (sor.Cells[FELDOLGOZVA.Index].Value == Resources.figyelem)
+                    // Counts selected rows with a missing or bad address, the same rule by which
+                    // GridView_CellValidated shows the warning icon.
+                    if ((bool)sor.Cells[KIVALASZT.Index].FormattedValue &&
+                        (sor.Cells[CIM.Index].FormattedValue.ToString().NullOrEmpty() || sor.Cells[CIM.Index].ErrorText.NotNullOrEmpty()))
                         hianyzoCimekSzama++;
                 }
                 if (hianyzoCimekSzama > 0 && MsgBox.Kerdes($"{hianyzoCimekSzama} olyan igazolás van amit elküldésre jelölt de nincs e-mail címe! Folytatja?", "Kérdés", MessageBoxDefaultButton.Button2) == MsgBoxDialogResult.No)

@@ -164,9 +164,10 @@ namespace Ber
                 int nincsCim = 0;
                 foreach (DataGridViewRow dr in GridView.Rows)
                 {
-                    // Counts rows still showing the warning icon that CellValidated sets for
-                    // selected rows with a missing or bad address.
-                    if (dr.Cells[FELDOLGOZVA.Index].Value == Resources.figyelem)
+                    // Counts selected rows with a missing or bad address, the same rule by which
+                    // CellValidated shows the warning icon.
+                    if ((bool)dr.Cells[KIVALASZT.Index].FormattedValue &&
+                        (dr.Cells[CIM.Index].FormattedValue.ToString().NullOrEmpty() || dr.Cells[CIM.Index].ErrorText.NotNullOrEmpty()))
                     {
                         nincsCim++;
                     }

@@ -171,7 +171,8 @@ namespace Ber
                     int cimnelkul = 0;
                     foreach (DataGridViewRow row in GridView.Rows)
                     {
-                        if (row.Cells[FELDOLGOZVA.Index].Value == Resources.figyelem)
+                        if ((bool)row.Cells[KIVALASZT.Index].FormattedValue &&
+                            (row.Cells[CIM.Index].FormattedValue.ToString().NullOrEmpty() || row.Cells[CIM.Index].ErrorText.NotNullOrEmpty()))
                             cimnelkul++;
                     }
 
