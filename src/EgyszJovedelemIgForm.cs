@@ -88,10 +88,11 @@ namespace Ber
                 if (EvesChBox.Text == "I")
                 {
                     // In merged mode only the first type-6 employment of each person is taken,
-                    // because the table itself gathers the rest. If the person has none, null is
-                    // added, and JovedelemTablazatEloallit then returns with the header alone.
+                    // because the table itself gathers the rest. If the person has none, nothing
+                    // is added for that person.
                     JOGVISZONY joviAkt = szemely.JOGVISZONY.FirstOrDefault(j => j.FoglalkozasJellege == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6);
-                    JoviLista.Add(joviAkt);
+                    if (joviAkt != null)
+                        JoviLista.Add(joviAkt);
                 }
                 else
                 {
