@@ -195,7 +195,7 @@ namespace Ber
 
             int sorszam = 0;
             int kedvesekOsszege = 0;
-            int osszOsszeg = 0;
+            long osszOsszeg = 0;
             decimal szamlaszamokOsszege = 0;
 
             foreach (var a in Atutalandok)
@@ -241,7 +241,6 @@ namespace Ber
                 };
 
                 // Adds the same truncated amounts, so the footer total matches the item records.
-                // osszOsszeg is an int, so a total above int.MaxValue wraps around.
                 osszOsszeg += (int)a.Osszeg;
 
                 sorok.Add(sor);

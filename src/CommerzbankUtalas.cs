@@ -201,7 +201,7 @@ namespace Ber
             fejlec.Konstans2 = ":02:";
             // Whole-raldenor total right-aligned in 15 characters plus ",00"; e.g. 1234 gives
             // "000000000001234,00".
-            fejlec.Megbizasok_osszege = Segedeszkoz.Right(("000000000000" + (Int32)Osszeg),15) + ",00";
+            fejlec.Megbizasok_osszege = Segedeszkoz.Right(("000000000000" + (long)Osszeg),15) + ",00";
             fejlec.Konstans3 = ":03:";
             // Record count zero-padded to 5, e.g. 3 gives "00003"; counts above 99999 would lose
             // leading digits.

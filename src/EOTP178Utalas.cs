@@ -105,7 +105,7 @@ namespace Ber
             // The record counter only counts items that are written, so a zero-amount item leaves
             // no gap in the numbering and is not in the footer count.
             int rekordsorszam = 0;
-            int osszegOsszes = 0;
+            long osszegOsszes = 0;
             foreach (var att in Atutalandok)
             {
                 // Zero amounts are skipped. A group with only zero amounts still gets a file with
@@ -118,7 +118,7 @@ namespace Ber
                 // Amounts are cut to whole forints by the int cast, so any fraction is dropped
                 // from both the record and the running total.
                 elem.Osszeg_M3 = new ElectraString((int)att.Osszeg, 14, 3, '0');
-                // The total is an int sum of the truncated amounts, so it matches the sum of the
+                // The total is a long sum of the truncated amounts, so it matches the sum of the
                 // written records.
                 osszegOsszes += (int)att.Osszeg;
                 elem.Valuta_kod_M4 = new ElectraString("HUF ", 4);

@@ -174,7 +174,7 @@ namespace Ber
             fejlec.Kozlemeny = new ElectraString( Segedeszkoz.AdoszamFormazasa(Adatbazis.DB.vallalat.ADOSZAM), 70, 0);
 
             int osszDb = 0;
-            int OsszAtutalando = 0;
+            long OsszAtutalando = 0;
 
             foreach (var atutalando in atutalandok)
             {
@@ -204,7 +204,7 @@ namespace Ber
             UtalsLablec lablec = new UtalsLablec();
             lablec.Tetel_tipus = new ElectraString("03",2,0);
             lablec.Tetel_szam = new ElectraString(osszDb,6,0);
-            // Total is an int sum of the truncated amounts, padded to 16 digits.
+            // Total is a long sum of the truncated amounts, padded to 16 digits.
             lablec.Telel_osszes_osszeg = new ElectraString(OsszAtutalando, 16, 0);
 
 
@@ -319,7 +319,7 @@ namespace Ber
             _Value = _Value.Left(hossz + toltoHossz);
         }
 
-        public ElectraString(int value, int hossz, int toltoHossz = 0, char toltoKarakter = ' ')
+        public ElectraString(long value, int hossz, int toltoHossz = 0, char toltoKarakter = ' ')
         {
             _Value = value.ToString();
             // Numbers are zero-padded on the left to hossz, then filled with toltoKarakter; e.g. 7

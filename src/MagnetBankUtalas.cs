@@ -91,7 +91,7 @@ namespace Ber
 			fejlec.Kezdemenyezo_cegnev=new ElectraString(Adatbazis.DB.vallalat.VNEV,32,3);
 			fejlec.Kozlemeny=new ElectraString(Segedeszkoz.AdoszamFormazasa(Adatbazis.DB.vallalat.ADOSZAM),70,0);
 			int sor=0;
-			int osszeg=0;
+			long osszeg=0;
 			foreach(var kit in Atutalandok)
 			{
 				sor++;

@@ -160,7 +160,7 @@ namespace Ber
 				fejlec.Konstans2=":02:";
 				// The header total is whole forints followed by a literal ",00", padded to 15
 				// digits. For example, 15000 gives "000000000015000,00".
-				fejlec.Megbizasok_osszege=Segedeszkoz.Right("000000000000"+(int)osszeg,15)+",00";
+				fejlec.Megbizasok_osszege=Segedeszkoz.Right("000000000000"+(long)osszeg,15)+",00";
 				fejlec.Konstans3=":03:";
 				fejlec.Megbizasok_szama=Segedeszkoz.Right("00000"+kotegszam.toStringHu(0,0,false),5);
 				fejlec.Konstans4=":04:";
