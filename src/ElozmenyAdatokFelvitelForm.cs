@@ -98,12 +98,12 @@ namespace Ber
             var kezdoDatum = Segedeszkoz.HonapEleje().AddMonths(-36);
             for (int i = 0; i < 36; i++)
             {
-                // A month counts as missing when its month number is later than the current month,
+                // A month counts as missing when it falls in an earlier year than the current one,
                 // or when the cache has no payroll run for this employment with that month number.
-                // The year is not compared. Example: in April, the loop runs from April three
-                // years back through March. May to December always count. The other months count
+                // Example: in April, the loop runs from April three years back through March.
+                // Months of earlier years always count. The months of the current year count
                 // only when no run with the same IDOSZAK exists.
-                if (kezdoDatum.Month > Segedeszkoz.HonapEleje().Month || !this.szamfejtesekCache
+                if (kezdoDatum.Year < Segedeszkoz.HonapEleje().Year || !this.szamfejtesekCache
                     .Any(s => s.JOGAZON == jogvisszony.JOGAZON && s.IDOSZAK == kezdoDatum.Month))
                 {
                     honapok.Add(kezdoDatum);
