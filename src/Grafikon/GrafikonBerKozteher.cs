@@ -12,6 +12,7 @@ namespace Ber.Grafikon
 	public class GrafikonBerKozteher : GrafikonAlap
     {
         private System.ComponentModel.IContainer components = null;
+        private Legend betoltottLegend = null;
 
         public GrafikonBerKozteher()
 		{
@@ -111,9 +112,15 @@ namespace Ber.Grafikon
 			adosor.Points.DataBindXY(XLista, ado.ToList());
 			adosor.Color = Color.FromArgb(255, 128, 0);
 			adosor.Font = new Font(adosor.Font.Name, adosor.Font.Size, FontStyle.Bold);
+			Series regiAdosor = chart.Series.FindByName("Közterhek");
+			if (regiAdosor != null)
+				chart.Series.Remove(regiAdosor);
 			chart.Series.Add(adosor);
 
 			Legend legend = new Legend();
+			if (betoltottLegend != null)
+				chart.Legends.Remove(betoltottLegend);
+			betoltottLegend = legend;
 			chart.Legends.Add(legend);
 			legend.Docking = Docking.Bottom;
 			legend.Alignment = StringAlignment.Center;

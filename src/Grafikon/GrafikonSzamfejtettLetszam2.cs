@@ -103,6 +103,11 @@ namespace Ber.Grafikon
                 chart.Series[0].Name = "vállakozó, alkalmazott, egyéb";
                 chart.Series[0].SmartLabelStyle.CalloutLineColor = Color.Transparent;
 
+                // A repeated load drops the series and legend that the previous load added.
+                while (chart.Series.Count > 1)
+                    chart.Series.RemoveAt(1);
+                chart.Legends.Clear();
+
                 Series egysersorsitettlabel = new Series();
                 egysersorsitettlabel.ChartType = SeriesChartType.StackedColumn;
                 egysersorsitettlabel.IsValueShownAsLabel = true;
