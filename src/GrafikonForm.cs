@@ -22,8 +22,8 @@ namespace Ber
             GrafikonLetrehoz(ref this.grafikon1, Properties.Settings.Default.Grafikon1);
             GrafikonLetrehoz(ref this.grafikon2, Properties.Settings.Default.Grafikon2);
 
-            grafikon1.Location = new Point(XOFFSET, YOFFSET);
-            grafikon2.Location = new Point(XOFFSET, YKULONBS);
+            if (grafikon1 != null) grafikon1.Location = new Point(XOFFSET, YOFFSET);
+            if (grafikon2 != null) grafikon2.Location = new Point(XOFFSET, YKULONBS);
 
         }
 
