@@ -286,9 +286,11 @@ namespace Ber
             aktualisTalaltKijelolt++;
             if (Talalatok.Count <= aktualisTalaltKijelolt) aktualisTalaltKijelolt = 0;
 
-            // A match jumps to the first column of its row, not to the matching cell itself. The
-            // index wraps to 0 after the last match.
-            CurrentCell = Rows[Talalatok[aktualisTalaltKijelolt].sor].Cells[0];
+            // A match jumps to the first visible column of its row, not to the matching cell
+            // itself. The index wraps to 0 after the last match.
+            DataGridViewColumn elsoLathato = Columns.Cast<DataGridViewColumn>().Where(o => o.Visible).OrderBy(o => o.DisplayIndex).FirstOrDefault();
+            if (elsoLathato == null) return;
+            CurrentCell = Rows[Talalatok[aktualisTalaltKijelolt].sor].Cells[elsoLathato.Index];
         }
         /// <summary>
         /// Each search first restores the colours of the previous matches. The comparison is
@@ -912,9 +914,15 @@ namespace Ber
                     cell.ErrorText = "Hibás érték!";
                 }
             }
-            // The current cell is set back to the checked cell, which keeps focus on a cell that
-            // holds an error.
-            CurrentCell = cell;
+            // When the checked cell holds an error, the current cell is set back to it once the
+            // current cell change has finished, which keeps focus on that cell.
+            if (cell.ErrorText != "")
+            {
+                if (IsHandleCreated)
+                    BeginInvoke(new Action(() => { if (cell.DataGridView == this) CurrentCell = cell; }));
+                else
+                    CurrentCell = cell;
+            }
         }
 
         /// <summary>
