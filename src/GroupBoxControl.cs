@@ -544,6 +544,8 @@ namespace Ber
         {
             // Modern style reverses the form gradient ends, matching the ModernStyle setter; retro
             // style copies them as they are.
+            if (!(FindForm() is OsForm))
+                return;
             if (_modernStyle)
             {
                 // The handler is only subscribed for an OsForm owner, so the cast is expected to
