@@ -112,13 +112,17 @@ namespace Ber
                         // PerformClick opens the selection form modally only when no earlier pick
                         // was confirmed with OK; the constructors below read
                         // haviJarulekbevallasKivalasztForm, which is null until
-                        // KivalasztButton_Click has run at least once.
+                        // a pick has been confirmed with OK.
                         KivalasztButton.PerformClick();
+                        if (!KivalasztasMegtortent)
+                        {
+                            Program.foForm.progressBar.Visible = false;
+                            return;
+                        }
                     }
                     // Helyesbítés alone on 2508: only the people picked in the selection form are
                     // reported, and the whole company list is passed as a separate last argument.
-                    // If the picker was closed without OK, KivalasztottSzemelyek() is still read
-                    // from that form.
+                    // If no pick was ever confirmed with OK, no return is built.
                     nyomtatvany = new Nyomtatvany08(haviJarulekbevallasKivalasztForm.KivalasztottSzemelyek(),
                                                 Segedeszkoz.HonapEleje(),
                                                 Segedeszkoz.HonapVege(),
@@ -133,6 +137,11 @@ namespace Ber
                     if (!KivalasztasMegtortent)
                     {
                         KivalasztButton.PerformClick();
+                        if (!KivalasztasMegtortent)
+                        {
+                            Program.foForm.progressBar.Visible = false;
+                            return;
+                        }
                     }
                     nyomtatvany = new Nyomtatvany08INT(haviJarulekbevallasKivalasztForm.KivalasztottSzemelyek(),
                                                 Segedeszkoz.HonapEleje(),
@@ -168,6 +177,11 @@ namespace Ber
                     if (!KivalasztasMegtortent)
                     {
                         KivalasztButton.PerformClick();
+                        if (!KivalasztasMegtortent)
+                        {
+                            Program.foForm.progressBar.Visible = false;
+                            return;
+                        }
                     }
                     nyomtatvany = new Nyomtatvany08INT(haviJarulekbevallasKivalasztForm.KivalasztottSzemelyek(),
                                                 Segedeszkoz.HonapEleje(),
@@ -188,6 +202,11 @@ namespace Ber
                     if (!KivalasztasMegtortent)
                     {
                         KivalasztButton.PerformClick();
+                        if (!KivalasztasMegtortent)
+                        {
+                            Program.foForm.progressBar.Visible = false;
+                            return;
+                        }
                     }
                     nyomtatvany = new Nyomtatvany08(haviJarulekbevallasKivalasztForm.KivalasztottSzemelyek(),
                                                 Segedeszkoz.HonapEleje(),
@@ -204,6 +223,11 @@ namespace Ber
                     if (!KivalasztasMegtortent)
                     {
                         KivalasztButton.PerformClick();
+                        if (!KivalasztasMegtortent)
+                        {
+                            Program.foForm.progressBar.Visible = false;
+                            return;
+                        }
                     }
                     nyomtatvany = new Nyomtatvany08INT(haviJarulekbevallasKivalasztForm.KivalasztottSzemelyek(),
                                                 Segedeszkoz.HonapEleje(),
@@ -311,15 +335,18 @@ namespace Ber
         private void KivalasztButton_Click(object sender, EventArgs e)
         {
             // A new selection form is built on every click, and it is told whether 2508 is
-            // selected. Any earlier selection is therefore discarded.
-            haviJarulekbevallasKivalasztForm = new HaviJarulekbevallasKivalasztForm(radioButton08.Checked);
+            // selected. An earlier selection is replaced only when the new one is confirmed.
+            HaviJarulekbevallasKivalasztForm kivalasztForm = new HaviJarulekbevallasKivalasztForm(radioButton08.Checked);
             this.Enabled = false;
-            OsForm.PopupFormBeallitas(haviJarulekbevallasKivalasztForm, OsForm.MegjelenitesiMod.Lentrol, false, true);
-            haviJarulekbevallasKivalasztForm.VarAmigKeszenlesz();
+            OsForm.PopupFormBeallitas(kivalasztForm, OsForm.MegjelenitesiMod.Lentrol, false, true);
+            kivalasztForm.VarAmigKeszenlesz();
             // KivalasztasMegtortent only ever goes from false to true. A later cancelled pick
-            // leaves it set, but the field now points to the cancelled form.
-            if (haviJarulekbevallasKivalasztForm.DialogResult == System.Windows.Forms.DialogResult.OK)
+            // leaves it set, and the field keeps the last confirmed form.
+            if (kivalasztForm.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                haviJarulekbevallasKivalasztForm = kivalasztForm;
                 KivalasztasMegtortent = true;
+            }
             this.Enabled = true;
             // Focus moves back to önellenőrzés so its Validating handler runs again when focus
             // leaves it.
