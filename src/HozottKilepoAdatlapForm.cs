@@ -289,7 +289,7 @@ namespace Ber
 			}
 			catch (Exception ex) 
 			{
-				log.ErrorFormat("hozott kilepő lap mentési hiba", ex);
+				log.Error("hozott kilepő lap mentési hiba", ex);
 				return false;
 			}
 		}

@@ -267,7 +267,7 @@ namespace Ber
             {
                 // A failure while copying cells is only logged. The save and the reset of the
                 // changed flag below still run.
-                log.ErrorFormat("tb kifizetőhelyi adatlap mentési hiba", ex);
+                log.Error("tb kifizetőhelyi adatlap mentési hiba", ex);
             }
 
             Adatbazis.DB.SaveDB();
