@@ -110,12 +110,12 @@ namespace Ber
             }
             if (Koltseghelyenkent)
             {
-                jogok = jogok.OrderBy(j => j.KTGHELY1 == null ? "" : j.KTGHELY1.Kod);
+                jogok = jogok.OrderBy(j => j.KTGHELY1 == null ? "" : j.KTGHELY1.Kod).ThenBy(j => j.SZEMELY.VEZNEV);
             }
             List<object> adat = new List<object>();
-            // Each employment becomes one report row, in family-name order. The loop runs the
-            // per-row queries one employment at a time.
-            foreach (JOGVISZONY jogok_sor in jogok.OrderBy(j => j.SZEMELY.VEZNEV))
+            // Each employment becomes one report row, in family-name order (within each cost
+            // centre when requested). The loop runs the per-row queries one employment at a time.
+            foreach (JOGVISZONY jogok_sor in Koltseghelyenkent ? jogok : jogok.OrderBy(j => j.SZEMELY.VEZNEV))
             {
                 // Keeps the Windows Forms UI responsive during the per-employment queries, which
                 // can take a while on large staffs.
