@@ -90,7 +90,7 @@ namespace Ber
                             // still listed.
                             if (s.Belepes <= actDateTime && (s.Kilepes ?? DateTime.MaxValue) >= actDateTime)
                             {
-                                if (s.JOGVISZONY.NAPKEZD.Count() >= 4)
+                                if (s.JOGVISZONY.NAPKEZD != null && s.JOGVISZONY.NAPKEZD.Count() >= 4)
                                 {
                                     // NAPKEZD and NAPVEG are read as four digits, HHMM. For
                                     // example "0800" prints as "08 : 00 - ". A shorter value
@@ -103,7 +103,7 @@ namespace Ber
                                     Munkaido = "   :    - ";
                                 }
 
-                                if (s.JOGVISZONY.NAPVEG.Count() >= 4)
+                                if (s.JOGVISZONY.NAPVEG != null && s.JOGVISZONY.NAPVEG.Count() >= 4)
                                 {
                                     Munkaido += s.JOGVISZONY.NAPVEG.Left(2) + " : " + Segedeszkoz.Right(s.JOGVISZONY.NAPVEG, 2);
                                 }
@@ -155,10 +155,8 @@ namespace Ber
             }
             else
             {
-                // Rest and free days here come from the company calendar for
-                // Globalis.AktualisHonapInt, not for Honap. When an explicit month is passed, the
-                // calendar may belong to a different month.
-                string naptarHonap = NaptarForm.NaptarStringbe(Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(n => n.HONAP == Globalis.AktualisHonapInt));
+                // Rest and free days here come from the company calendar for Honap.
+                string naptarHonap = NaptarForm.NaptarStringbe(Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(n => n.HONAP == Honap));
                                                  
                 foreach (JOGVISZONY s in jogviszonyok.OrderBy(j => j.SZEMELY.VEZNEV).ThenBy(j => j.SZEMELY.UTONEV))
                 {                    
