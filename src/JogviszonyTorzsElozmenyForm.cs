@@ -49,7 +49,7 @@ namespace Ber
             }           
             // When DatumDBFormara yields null, Meddig becomes Segedeszkoz.TavoliJovo.
             Meddig = DatumDBFormara(datumTextBox.Text) ?? Segedeszkoz.TavoliJovo;
-
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -111,7 +111,6 @@ namespace Ber
             label4.Text = "Előző adat érvényességi dátuma:";
             // OKButton
             OKButton.BackColor = Color.Transparent;
-            OKButton.DialogResult = DialogResult.OK;
             OKButton.Font = new Font("Verdana", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 238);
             OKButton.Location = new Point(511, 119);
             OKButton.Margin = new Padding(4);
