@@ -500,7 +500,7 @@ namespace Ber
             // Eltartotti kedvezmény megosztása
             if (MezoErtekek["612-B"] != decimal.Zero)
             {
-                Mezok["n"] = jv.EltartottKedvMegosztasMod.ToString() == Allando.EltartottMegosztasMod.Nincs1 ? Allando.CsaladVHazasMegosztasAdatlap.Egyedul1 : Allando.CsaladVHazasMegosztasAdatlap.Megosztva2;
+                Mezok["n"] = (jv.EltartottKedvMegosztasMod.ToString() == Allando.EltartottMegosztasMod.Nincs1 || jv.EltartottKedvMegosztasMod.ToString() == Allando.EltartottMegosztasMod.OsszegSajatJogv4) ? Allando.CsaladVHazasMegosztasAdatlap.Egyedul1 : Allando.CsaladVHazasMegosztasAdatlap.Megosztva2;
             }
 
             // Kod1
@@ -725,6 +725,7 @@ namespace Ber
         /// </summary>
         private void EgyebJuttatasokHozzaadasa(List<SZAMFEJT> szamfejtesek)
         {
+            var adoSzamoltSzamfejtesek = new HashSet<SZAMFEJT>();
             foreach (var b in szamfejtesek.SelectMany((sz) => sz.SZEJUT))
             {
                 int nyilatkozatSor = Segedeszkoz.toInt(b.AdatlapSor);
@@ -767,25 +768,32 @@ namespace Ber
                     MezoErtekek[b.AdatlapSor.ToString() + "-C"] += adoalap;
                     // Column D of the separate-tax rows takes the run-level tax fields of the run
                     // the item belongs to. If one run has several such items, that run's tax is
-                    // added once per item.
-                    MezoErtekek[b.AdatlapSor.ToString() + "-D"] += b.SZAMFEJT.NemOsszevonandoSZJA_ + b.SZAMFEJT.SZJALenemvonhatoOsszeg;
+                    // added only once.
+                    if (adoSzamoltSzamfejtesek.Add(b.SZAMFEJT))
+                    {
+                        MezoErtekek[b.AdatlapSor.ToString() + "-D"] += b.SZAMFEJT.NemOsszevonandoSZJA_ + b.SZAMFEJT.SZJALenemvonhatoOsszeg;
 
-                    MezoErtekek[b.AdatlapSor.ToString() + "-E"] += b.SZAMFEJT.NemOsszevonandoSZJA_;
+                        MezoErtekek[b.AdatlapSor.ToString() + "-E"] += b.SZAMFEJT.NemOsszevonandoSZJA_;
+                    }
                 }
 
                 if (nyilatkozatSor == 167)
                 {
                     MezoErtekek[b.AdatlapSor.ToString() + "-B"] += osszeg;
                     MezoErtekek[b.AdatlapSor.ToString() + "-C"] += adoalap;
-                    MezoErtekek[b.AdatlapSor.ToString() + "-D"] += b.SZAMFEJT.NemOsszevonandoSZJA_ + b.SZAMFEJT.SZJALenemvonhatoOsszeg;
+                    // As above, the run's tax is added only once.
+                    if (adoSzamoltSzamfejtesek.Add(b.SZAMFEJT))
+                    {
+                        MezoErtekek[b.AdatlapSor.ToString() + "-D"] += b.SZAMFEJT.NemOsszevonandoSZJA_ + b.SZAMFEJT.SZJALenemvonhatoOsszeg;
 
-                    // For row 167 the current-year dividend-advance tax is kept out of E unless
-                    // the run carries an unpaid-tax code.
-                    decimal szja = default;
-                    if (b.SZAMFEJT.SZJALenemvonhatoKod.NullOrEmpty())
-                        szja = b.SZAMFEJT.EgyebOsztalekElolegAdoja - b.SZAMFEJT.EgyebOsztalekElolegAdojaTargyevi.GetValueOrDefault();
+                        // For row 167 the current-year dividend-advance tax is kept out of E unless
+                        // the run carries an unpaid-tax code.
+                        decimal szja = default;
+                        if (b.SZAMFEJT.SZJALenemvonhatoKod.NullOrEmpty())
+                            szja = b.SZAMFEJT.EgyebOsztalekElolegAdoja - b.SZAMFEJT.EgyebOsztalekElolegAdojaTargyevi.GetValueOrDefault();
 
-                    MezoErtekek[b.AdatlapSor.ToString() + "-E"] += b.SZAMFEJT.NemOsszevonandoSZJA_ - szja;
+                        MezoErtekek[b.AdatlapSor.ToString() + "-E"] += b.SZAMFEJT.NemOsszevonandoSZJA_ - szja;
+                    }
                 }
 
                 // Each row 175 item adds its name to 175-A, so two or more items give "többféle".
