@@ -130,7 +130,7 @@ namespace Ber
                     Betegszabadsag t3 = l.LastOrDefault();
                     // Only an earlier correction row of the same employment merges here. Absence
                     // rows never have "korr." as dates, so they stay separate.
-                    if (t3.JogAzon_ == t2.JogAzon_ && t3.Datumok == "korr.")
+                    if (t3.JogAzon_ == t2.JogAzon_ && t3.Datumok == "korr." && (t3.KoltseghelyKod == t2.KoltseghelyKod || Koltseghelyenkent == false))
                     {
                         t2.Osszeg += t3.Osszeg;
                         t2.Nap += t3.Nap;
