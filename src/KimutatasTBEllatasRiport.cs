@@ -55,6 +55,8 @@ namespace Ber
             // Each absence can be linked to only one benefit row. Without this list, two benefits
             // with the same absence code in one run would show the same period.
             List<int> marHasznaltNemFizTavolletIDk = new List<int>();
+            // Payroll runs whose tax and pension totals are already on a benefit row.
+            HashSet<object> marSzamoltSzamfejtesek = new HashSet<object>();
 
             foreach (var adat in adatok)
             {
@@ -85,10 +87,10 @@ namespace Ber
                 Elem.Idoszak = Idoszak;
                 Elem.Osszeg = (adat.ELLATAS);
                 // Tax and pension are read from the whole payroll run, not the single benefit.
-                // Several benefits in one run each carry the same totals, and grouping sums them
-                // again.
-                Elem.SZJA = (adat.SZAMFEJT.TBEllEBLevontSZJA ?? 0) + adat.SZAMFEJT.TBEllatas_TGYESSZJAEloleg + adat.SZAMFEJT.TBEllatas_BTappenzSZJAEloleg + adat.SZAMFEJT.TBEllatas_GYEDSZJAEloleg + adat.SZAMFEJT.TBEllatas_TappenzSZJAEloleg;
-                Elem.NyugdijJar = (adat.SZAMFEJT.TBEllEBLevontNyugdijJar ?? 0) + adat.SZAMFEJT.TBEllatas_GYEDNyugdijjarulekOsszeg;
+                // The run totals are carried only by the first benefit row of each run.
+                bool elsoSorAFutasban = marSzamoltSzamfejtesek.Add(adat.SZAMFEJT);
+                Elem.SZJA = elsoSorAFutasban ? (adat.SZAMFEJT.TBEllEBLevontSZJA ?? 0) + adat.SZAMFEJT.TBEllatas_TGYESSZJAEloleg + adat.SZAMFEJT.TBEllatas_BTappenzSZJAEloleg + adat.SZAMFEJT.TBEllatas_GYEDSZJAEloleg + adat.SZAMFEJT.TBEllatas_TappenzSZJAEloleg : 0;
+                Elem.NyugdijJar = elsoSorAFutasban ? (adat.SZAMFEJT.TBEllEBLevontNyugdijJar ?? 0) + adat.SZAMFEJT.TBEllatas_GYEDNyugdijjarulekOsszeg : 0;
                 Elem.Kod = (int) adat.TBELLATAS.ELLAZON;
                 Elem.Megnevezes = adat.TBELLATAS.ELLNEV;
                 Elem.koltseghelyenkent_ = Koltseghelyenkent;
