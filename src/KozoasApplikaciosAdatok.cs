@@ -86,6 +86,7 @@ namespace Ber
             companyFolder = "";
             applicationFolder = System.IO.Path.GetDirectoryName(fileName);
             BeallitasokFileNev = System.IO.Path.GetFileName(fileName);
+            SQLServerJelszo = "";
         }
 
 
