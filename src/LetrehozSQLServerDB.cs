@@ -90,10 +90,10 @@ namespace Ber
                     return false;
                 }
 
-                // Set before the CREATE is issued, so that a failure anywhere later drops the
+                // Set once the CREATE has succeeded, so that a failure anywhere later drops the
                 // half-built database.
-                created = true;
                 LetrehozDB();
+                created = true;
                 FuttatScript("createDatabase.sql", false, false);
                 // The table script runs in a transaction and rolls back as a whole. The database
                 // script does not, because CREATE DATABASE-type statements cannot run inside one.
@@ -105,7 +105,16 @@ namespace Ber
             {
                 log.Error(ex);
                 if (created)
-                    TorolDB();
+                {
+                    try
+                    {
+                        TorolDB();
+                    }
+                    catch (Exception dropEx)
+                    {
+                        log.Error(dropEx);
+                    }
+                }
             }
             finally
             {
