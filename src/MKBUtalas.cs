@@ -82,14 +82,13 @@ namespace Ber
                 sor2 += "" + SEP;
                 sor2 += "" + SEP;
                 sor2 += att.Kozlemeny.Left(35) + SEP;
-                // The remittance text is split into extra fields at offsets 35, 70 and 105. The
-                // later chunks take up to 70 and 105 characters, so the text from 70 onward
-                // appears in more than one field.
+                // The remittance text is split into extra fields at offsets 35, 70 and 105. Each
+                // later chunk takes up to 35 characters.
                 if (att.Kozlemeny.Length > 35) sor2 += att.Kozlemeny.Substring(35).Left(35);
                 sor2 += SEP;
-                if (att.Kozlemeny.Length > 70) sor2 += att.Kozlemeny.Substring(70).Left(70);
+                if (att.Kozlemeny.Length > 70) sor2 += att.Kozlemeny.Substring(70).Left(35);
                 sor2 += SEP;
-                if (att.Kozlemeny.Length > 105) sor2 += att.Kozlemeny.Substring(105).Left(105);
+                if (att.Kozlemeny.Length > 105) sor2 += att.Kozlemeny.Substring(105).Left(35);
                 sor2 += SEP;
                 sor2 += "" + SEP;
                 sor2 += "" + SEP; // InterInfo
