@@ -52,6 +52,7 @@ namespace Ber
         /// </summary>
         public string GyorsMentes()
         {
+            bool eloKapcsolatLezarva = false;
             try
             {
                 
@@ -81,6 +82,7 @@ namespace Ber
                 }
                 if (Adatbazis.DB.PellaLorBer != null)
                 {
+                    eloKapcsolatLezarva = true;
                     Adatbazis.DB.PellaLorBer.Connection.Dispose();
                     Adatbazis.DB.PellaLorBer.Dispose();
                 }
@@ -107,8 +109,9 @@ namespace Ber
                     zipfile.Save(TeljesFileNevZip);
                 }
                 File.Delete(TeljesFileNev);
-                // Rebuilds the live context that was disposed above. This step runs only when
-                // every earlier step succeeds.
+                // Rebuilds the live context that was disposed above. If an earlier step fails,
+                // the finally block below rebuilds it instead.
+                eloKapcsolatLezarva = false;
                 Adatbazis.DB.AdatbazisContextFelepitese(ref Adatbazis.DB.PellaLorBer);
             }
             catch (IOException ex)
@@ -128,6 +131,20 @@ namespace Ber
             {
                 log.Error(ex);
                 return "Hiba a mentési folyamat alatt! A mentés nem sikeres!";
+            }
+            finally
+            {
+                if (eloKapcsolatLezarva)
+                {
+                    try
+                    {
+                        Adatbazis.DB.AdatbazisContextFelepitese(ref Adatbazis.DB.PellaLorBer);
+                    }
+                    catch (Exception ex)
+                    {
+                        log.Error(ex);
+                    }
+                }
             }
 
             return "";
