@@ -10,6 +10,8 @@ namespace Ber
     {
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
+        private bool frissitesFolyamatban;
+
         #region Delegate-ek és események
 
         public delegate void BezarEventHandler();
@@ -75,12 +77,19 @@ namespace Ber
 
         private void frissitButton_Click(object sender, EventArgs e)
         {
+            if (frissitesFolyamatban)
+            {
+                return;
+            }
+
             int bejelolt = 0;
+            List<NAVM2MDokumentum> kijeloltek = new List<NAVM2MDokumentum>();
             foreach (DataGridViewRow r in GridView.Rows)
             {
                 if ((bool)r.Cells[KIVALASZT.Index].FormattedValue)
                 {
                     bejelolt++;
+                    kijeloltek.Add((NAVM2MDokumentum)r.Tag);
                 }
             }
 
@@ -98,17 +107,18 @@ namespace Ber
                 return;
             }
 
-            this.Cursor = Cursors.WaitCursor;
-
-            Program.foForm.progressBar.Maximum = bejelolt;
-            Program.foForm.progressBar.Value = 0;
-            Program.foForm.progressBar.Visible = true;
-
-            foreach (DataGridViewRow r in GridView.Rows)
+            frissitesFolyamatban = true;
+            try
             {
-                if ((bool)r.Cells[KIVALASZT.Index].FormattedValue)
+                this.Cursor = Cursors.WaitCursor;
+
+                Program.foForm.progressBar.Maximum = bejelolt;
+                Program.foForm.progressBar.Value = 0;
+                Program.foForm.progressBar.Visible = true;
+
+                foreach (NAVM2MDokumentum d in kijeloltek)
                 {
-                    SorFrissitese((NAVM2MDokumentum)r.Tag);
+                    SorFrissitese(d);
                     Program.foForm.progressBar.Value++;
                     // Lets the shared progress bar repaint between rows, because the refresh runs
                     // on the UI thread and would otherwise freeze the window until all rows
@@ -116,9 +126,12 @@ namespace Ber
                     Application.DoEvents();
                 }
             }
-
-            Program.foForm.progressBar.Visible = false;
-            this.Cursor = Cursors.Default;
+            finally
+            {
+                Program.foForm.progressBar.Visible = false;
+                this.Cursor = Cursors.Default;
+                frissitesFolyamatban = false;
+            }
 
             // The grid is rebuilt from the database after the refresh, so its state is saved first
             // and restored afterwards.
