@@ -16,14 +16,13 @@ namespace Ber
             List<JOGVISZONY> adokedvezmenyesek1 = Adatbazis.DB.Jogviszonyok(true).Where(j => j.MunkaeroPiacraAdokedvKerelem == true && j.MunkaeroPiacraGyerKedvKerelemDatum != null && j.MunkaeroPiacraGyerKedvKerelemDatum >= this.KezdoDatum && j.MunkaeroPiacraGyerKedvKerelemDatum <= this.VegDatum).OrderBy(j => j.SZEMELY.VEZNEV).ThenBy(j => j.SZEMELY.UTONEV).ToList();
             List<JOGVISZONY> adokedvezmenyesek2 = Adatbazis.DB.Jogviszonyok(true).Where(j => j.MunkaeroPiacraAdokedvKerelem == true && j.MunkaeroPiacraGyerKedvKerelemDatum != null && j.MunkaeroPiacraGyerKedvKerelemDatum >= this.KezdoDatum && j.MunkaeroPiacraGyerKedvKerelemDatum <= this.VegDatum).OrderBy(j => j.SZEMELY.VEZNEV).ThenBy(j => j.SZEMELY.UTONEV).ToList();
             // Both lists come from the same query, so Union (which drops duplicates) yields each
-            // record once and in the name order; the page count below still uses the sum of both
-            // counts.
-            IEnumerator<JOGVISZONY> iEnum = adokedvezmenyesek1.Union(adokedvezmenyesek2).GetEnumerator();
+            // record once and in the name order; the page count below uses the size of the union.
+            List<JOGVISZONY> adokedvezmenyesek = adokedvezmenyesek1.Union(adokedvezmenyesek2).ToList();
+            IEnumerator<JOGVISZONY> iEnum = adokedvezmenyesek.GetEnumerator();
 
-            // Pages hold three people each, so the bound is a ceiling division: with counts 4 and
-            // 4 it gives (4+4+2)/3 = 3 pages, though the union holds only four records and the
-            // third page gets none.
-            for (int KepernyoLapSzamlalo = 1; KepernyoLapSzamlalo <= (adokedvezmenyesek1.Count + adokedvezmenyesek2.Count + 2) / 3; KepernyoLapSzamlalo++)
+            // Pages hold three people each, so the bound is a ceiling division: with four records
+            // in the union it gives (4+2)/3 = 2 pages.
+            for (int KepernyoLapSzamlalo = 1; KepernyoLapSzamlalo <= (adokedvezmenyesek.Count + 2) / 3; KepernyoLapSzamlalo++)
             {
                 // JogviszonySorszam selects which repeated page the following keys write into, so
                 // it has to be set before the header and the rows.
