@@ -113,9 +113,9 @@ namespace Ber
                 else
                 {
                     // Reached both when szejutRow is null and when the calculation mode is not
-                    // Osszevon1. With no SZEJUT row and no development employment flag, reading
-                    // SzamitasiMod throws.
-                    if ((sz.FejlesztoFoglalkoztatas != true) && (szejutRow.SzamitasiMod != Allando.EgyebjutSzamitasiMod.Ekho5))
+                    // Osszevon1. With no SZEJUT row and no development employment flag, the
+                    // method returns.
+                    if ((sz.FejlesztoFoglalkoztatas != true) && (szejutRow == null || szejutRow.SzamitasiMod != Allando.EgyebjutSzamitasiMod.Ekho5))
                     {
                         return;
                     }   
