@@ -251,9 +251,9 @@ namespace Ber
                     szem["ellatas_cskedv_osszes_alapja"].ValueD = AranytSzamol(csaladiKedvBekezelendo, arany);
                     szem["ellatas_cskedv_osszes_osszege"].ValueD = AranytSzamol((csaladiKedvBekezelendo * (decimal)0.15).Kerekit(), arany);
                     szem["ellatas_cskedv_nyugjar_osszeg"].ValueD_Ures = AranytSzamol(sz.CsaladiKedvNyugdijjarOsszeg, arany);
-                    // The full allowance amount is added to the company-wide pension total, not
-                    // only its pension part.
-                    ceges["csaladi_jarkedv_nyugdij_osszeg_osszesen"].ValueD_Ures += szem["ellatas_cskedv_osszes_osszege"].ValueD;
+                    // Only the pension part of the allowance is added to the company-wide pension
+                    // total.
+                    ceges["csaladi_jarkedv_nyugdij_osszeg_osszesen"].ValueD_Ures += szem["ellatas_cskedv_nyugjar_osszeg"].ValueD;
                 }
                 else
                     szem["csalad_jarkedv_igenybevetele_0901"].Value = "N";
