@@ -102,7 +102,7 @@ namespace Ber
             Program.foForm.progressBar.Visible = true;
             // The maximum is the number of requested IDs, not the number of matching sheets. If an
             // ID has no sheet, the bar never reaches the end. If two sheets share a selected ID,
-            // both are imported, and the increment can exceed Maximum, which throws.
+            // both are imported, and the bar stops at Maximum.
             Program.foForm.progressBar.Maximum = szemelyek.Count();
             foreach (nyomtatvany lap in szemelyLapok) {
                 // Every field read inside AtveszSzemely comes from the sheet set here.
@@ -110,7 +110,9 @@ namespace Ber
                 string adoazon = StringErtek("szemely_adoazon_jel");
                 if (szemelyek.Contains(adoazon)) {
                     AtveszSzemely();
-                    Program.foForm.progressBar.Value++;
+                    if (Program.foForm.progressBar.Value < Program.foForm.progressBar.Maximum) {
+                        Program.foForm.progressBar.Value++;
+                    }
                 }
             }
             Program.foForm.progressBar.Visible = false;
@@ -868,11 +870,11 @@ namespace Ber
                             jogEltartott.Honap = honap;
                             jogEltartott.ELTARTOTT = eltartott;
                             jogviszony.JOGEltartott.Add(jogEltartott);
-                            // The month's type is set from the dependant code, yet it is compared
-                            // with allowance-type constants below. nemSzJogcim is true as soon as
-                            // one month's code differs from both.
+                            // The month's type is set from the dependant code, and the allowance
+                            // type is compared with allowance-type constants below. nemSzJogcim is
+                            // true as soon as one entry's allowance type differs from both.
                             jogEltartott.Tipus = eltKod;
-                            if (jogEltartott.Tipus != Allando.GyermekKedvezmenyTipusa.Anyak4gyer_2 && jogEltartott.Tipus != Allando.GyermekKedvezmenyTipusa.Anyak30_4) {
+                            if (tipus != Allando.GyermekKedvezmenyTipusa.Anyak4gyer_2 && tipus != Allando.GyermekKedvezmenyTipusa.Anyak30_4) {
                                 nemSzJogcim = true;
                             }
                             jogEltartott.MODDATE = DateTime.Now;
