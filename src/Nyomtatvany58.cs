@@ -22,11 +22,11 @@ namespace Ber
 
             // The form period is clipped to the company's founding and closing dates when they
             // fall inside the requested range. Otherwise the requested bounds are used as given.
-            if (vallalat.ALAKUL.In(tol, ig))
+            if (vallalat != null && vallalat.ALAKUL.In(tol, ig))
                 KezdoDatum = vallalat.ALAKUL.Value;
             else
                 KezdoDatum = tol;
-            if (vallalat.CEGVEGE.In(tol, ig))
+            if (vallalat != null && vallalat.CEGVEGE.In(tol, ig))
                 VegDatum = vallalat.CEGVEGE.Value;
             else
                 VegDatum = ig;
