@@ -291,8 +291,8 @@ namespace Ber
             szem["fajta2"].Value = ertek.Current.Nev;
             szem["nevertek2"].ValueD = ertek.Current.Neveretk;
             if (!ertek.MoveNext()) return false;
-            // For the third entry only Kovetoen is compared, not the Atalakit flag.
-            if (ertek.Current.Kovetoen != szem["teljok"].Value) return true;
+            // The third entry is checked the same way: both Kovetoen and the Atalakit flag must match.
+            if (ertek.Current.Kovetoen != szem["teljok"].Value || (ertek.Current.Atalakit ? "1" : "") != szem["adattelj"].Value) return true;
             szem["kod3"].Value = ertek.Current.Kod;
             szem["fajta3"].Value = ertek.Current.Nev;
             szem["nevertek3"].ValueD = ertek.Current.Neveretk;
