@@ -131,11 +131,12 @@ namespace Ber
             }
             else
             {
-                // With no entry or exit date both ends default to the first day of the year.
+                // With no entry date the entry defaults to the first day of the year; with no exit
+                // date the exit defaults to the entry.
                 DateTime belepes = jogviszony.BELEPES
                     ?? Allando.EvElsoNapja;
                 DateTime kilepes = jogviszony.KILEPES
-                    ?? Allando.EvElsoNapja;
+                    ?? belepes;
 
                 ny["napok_szama"].ValueD = 
                     Segedeszkoz.NaptariNapokSzama( belepes, kilepes );
