@@ -216,7 +216,7 @@ namespace Ber
             // Unpaid absences recorded before the current payroll runs are listed first, then the
             // merged unpaid absences from the current runs. The combined list is sorted by start
             // date.
-            foreach (var dr in Adatbazis.DB.PellaLorBer.ElozoTavollet.Where(et => et.JOGAZON == jogviszony.JOGAZON && et.TAVOK.FIZETETT == false))
+            foreach (var dr in Adatbazis.DB.PellaLorBer.ElozoTavollet.Where(et => et.JOGAZON == JogAzon && et.TAVOK.FIZETETT == false))
             {
                 var jNEll = new JovNemEllatott();
                 jNEll.DatumTolDatum = dr.DatumTol;
@@ -232,7 +232,7 @@ namespace Ber
 
             // Absences are sorted by period and start before merging; the merge helper gets them
             // in this order.
-            foreach (Segedeszkoz.OsszefuzottTavollet tavollet in Segedeszkoz.TavolletekOsszefuzese(Adatbazis.DB.AktualisSzamfejtesekJogviszony(jogviszony.JOGAZON).SelectMany(j => j.SZTAVOL).Where(t => t.FIZETETT == false).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList()))
+            foreach (Segedeszkoz.OsszefuzottTavollet tavollet in Segedeszkoz.TavolletekOsszefuzese(Adatbazis.DB.AktualisSzamfejtesekJogviszony(JogAzon).SelectMany(j => j.SZTAVOL).Where(t => t.FIZETETT == false).OrderBy(t => t.SZAMFEJT.IDOSZAK).ThenBy(t => t.TOL).ToList()))
             {
                 if (tavollet.TAVOKAZ != NormalMunkaTavokaz)
                 {
