@@ -94,8 +94,9 @@ Cég adószáma*	Titulus	Vezetéknév*	Keresztnév*	Neme*	Adóazonosító jel*	K
             }
             catch (Exception ex)
             {
-                // Errors are only logged, and the info message is skipped.
+                // Errors are logged and shown to the user, and the info message is skipped.
                 log.Error("Hiba az OLM import állományának előállítása közben!", ex);
+                MsgBox.Hiba("Hiba az OLM import állományának előállítása közben!\n" + ex.Message);
             }
         }
 
