@@ -299,6 +299,7 @@ namespace Ber
             }
 
             var sorok = Adatbazis.DB.vallalat.KontirElemAdat.Where(k => k.KontirElem.Adatbevitel == true).ToList();
+            var hibasElemek = new List<string>();
 
             foreach (DataGridViewRow sora in AdatGridView.Rows)
             {
@@ -306,7 +307,8 @@ namespace Ber
 
                 // There should be only one record per identifier. When duplicates exist, the first
                 // one that has values is kept, or else the first one overall. All the others are
-                // deleted and saved, and the user is warned.
+                // deleted and saved, and the user is warned once the grid is filled, because the
+                // message takes the focus and leaving the data page saves the grid.
                 if (sorok.Count(a => a.KontirAzon == azon) > 1)
                 {
                     var honap = sorok.Where(a => a.KontirAzon == azon).FirstOrDefault(a => a.KontirElemAdatErtek.Count > 0);
@@ -320,12 +322,11 @@ namespace Ber
                         if (deleteSor.ID != honap.ID)
                         {
                             Adatbazis.DB.PellaLorBer.KontirElemAdat.DeleteObject(deleteSor);    
+                            sorok.Remove(deleteSor);
                         }
                     }
                     Adatbazis.DB.SaveDB(true, true, false);
-                    MsgBox.Hiba(
-                        "Adatbázis-probléma lépett fel a(z) " + honap.KontirElem.MegnevezesHosszu +
-                        " megnevezésű kontírozási elemnél. Ellenőrizze az értékeket!", "Hiba!");
+                    hibasElemek.Add(honap.KontirElem.MegnevezesHosszu);
                 }
 
 
@@ -359,6 +360,13 @@ namespace Ber
             if (KellCegautosorttolteni())
             {
                 CegautoSorFeltolt();
+            }
+
+            foreach (var nev in hibasElemek)
+            {
+                MsgBox.Hiba(
+                    "Adatbázis-probléma lépett fel a(z) " + nev +
+                    " megnevezésű kontírozási elemnél. Ellenőrizze az értékeket!", "Hiba!");
             }
 
         }
@@ -481,7 +489,8 @@ namespace Ber
             }
             catch (Exception e)
             {
-                log.ErrorFormat("Osszesito kimutatas mentesi hiba", e);
+                log.Error("Osszesito kimutatas mentesi hiba", e);
+                MsgBox.Hiba("Hiba az adatok mentése közben!", "Hiba!");
                 return false;
             }
         }
@@ -536,7 +545,8 @@ namespace Ber
             }
             catch (Exception e)
             {
-                log.ErrorFormat("Osszesito kimutatas mentesi hiba", e);
+                log.Error("Osszesito kimutatas mentesi hiba", e);
+                MsgBox.Hiba("Hiba az adatok mentése közben!", "Hiba!");
                 return false;
             }
         }
@@ -644,7 +654,7 @@ namespace Ber
             {
                 // If a derived row is changed by hand, the base amount in that month is cleared,
                 // so the two can no longer disagree.
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!object.Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     DataGridViewRow sor = AdatGridView.FindRowTag("telszamla_osszeg");
                     if (sor != null)
@@ -656,7 +666,7 @@ namespace Ber
 
             if (monetaPolitika == "i_repiSZ1" || monetaPolitika == "i_repi" || monetaPolitika == "i_repiSZ1KIVA")
             {
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!object.Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     DataGridViewRow sor = AdatGridView.FindRowTag("reprezentacios_osszeg");
                     if (sor != null)
@@ -666,7 +676,7 @@ namespace Ber
                 }
             }
 
-            if (monetaPolitika == "telszamla_osszeg" && e.FormattedValue != mezo.FormattedValue)
+            if (monetaPolitika == "telszamla_osszeg" && !object.Equals(e.FormattedValue, mezo.FormattedValue))
             {
                 decimal ertek = Segedeszkoz.toDecimal(e.FormattedValue.ToString());
 
@@ -700,7 +710,7 @@ namespace Ber
                 }
             }
 
-            if (monetaPolitika == "reprezentacios_osszeg" && e.FormattedValue != mezo.FormattedValue)
+            if (monetaPolitika == "reprezentacios_osszeg" && !object.Equals(e.FormattedValue, mezo.FormattedValue))
             {
                 decimal ertek = Segedeszkoz.toDecimal(e.FormattedValue.ToString());
 
