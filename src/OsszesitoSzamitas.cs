@@ -211,6 +211,10 @@ namespace Ber
             {
                 KoltseghelyKodok = new List<string>() { CsakegyKoltseghely };
             }
+            else if (Koltseghelyenkent && KoltseghelyKodok == null)
+            {
+                KoltseghelyKodok = HasznaltKoltseghelyKodok();
+            }
 
             // Results from any earlier call are dropped before the new calculation starts.
             ossz.Clear();
