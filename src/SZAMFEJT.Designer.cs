@@ -453,7 +453,7 @@ namespace Ber
                     return false;
 
                 szulIdo = this.JOGVISZONY.SZEMELY.SZULIDO ?? Segedeszkoz.RegesregiMult;
-                if (szulIdo.AddYears(30) < Segedeszkoz.HonapEleje(1))
+                if (szulIdo.AddYears(30) < Segedeszkoz.HonapEleje(IDOSZAK))
                     return false;
 
                 return true;
