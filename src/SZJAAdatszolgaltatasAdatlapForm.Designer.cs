@@ -309,7 +309,7 @@ namespace Ber
             // 
             this.K71_NEV.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.K71_NEV.HeaderText = "Értékpapír megnevezése,fajtája";
-            this.K71_NEV.MaxInputLength = 3;
+            this.K71_NEV.MaxInputLength = 32767;
             this.K71_NEV.Name = "K71_NEV";
             this.K71_NEV.Width = 160;
             // 
