@@ -433,8 +433,11 @@ namespace Ber
             catch (Exception ex)
             {
 
-                // A failure here is only logged; the fields below are still copied and saved.
+                // A failure here is logged and passed on with the normal cursor back, so nothing is
+                // saved and the form stays open.
                 log.Error("szja adatlap mentési hiba", ex);
+                Cursor = Cursors.Default;
+                throw;
             }
             // The spinner allows 0..2, so the stored count stays in that range.
             adat.RendelkezoNyilatkozatokSzama = (int)RendNyilSzamaUpDown.Value;
@@ -552,8 +555,9 @@ namespace Ber
                 }
             }
 
-            // Keeps the focus on the cell just validated.
-            AdatokGridView.CurrentCell = cella;
+            // Keeps the focus on the cell just validated when its value is wrong, once validation has finished.
+            if (cella.ErrorText != "")
+                BeginInvoke(new Action(() => { if (cella.DataGridView == AdatokGridView) AdatokGridView.CurrentCell = cella; }));
         }
 
         private void TorlesButton_Click(object sender, EventArgs e)
