@@ -54,6 +54,8 @@ namespace Ber
                 return;
             }
 
+            try
+            {
             // Value is set to 0 before Maximum is lowered, so Value never exceeds Maximum while
             // the bar is rebuilt for this run.
             Program.foForm.progressBar.Value = 0;
@@ -103,10 +105,14 @@ namespace Ber
             }
             // The per-person outputs are merged only after every person has been rendered.
             nbeallForm.OsszefuzesElkeszit();
-            this.Cursor = Cursors.Default;
-            Application.DoEvents();
-            Program.foForm.progressBar.Visible = false;
-            this.Enabled = true;
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+                Application.DoEvents();
+                Program.foForm.progressBar.Visible = false;
+                this.Enabled = true;
+            }
         }
 
         private void megseButton_Click(object sender, EventArgs e)
