@@ -135,6 +135,8 @@ namespace Ber {
                 // wrong date.
                 dr.Idoszak = new DateTime(Globalis.SzamfejtesiEvInt, r.SZAMFEJT.IDOSZAK, r.TOL ?? 1).toStringSpecHu(false) + "-";
                 dr.Idoszak += new DateTime(Globalis.SzamfejtesiEvInt, r.SZAMFEJT.IDOSZAK, r.IG ?? 1).toStringSpecHu(true);
+                dr.Nap = (r.KeziNapokSzama ?? r.NapokSzama).toStringHu(5, 2);
+                dr.Ora = (r.KeziOrakSzama ?? r.OrakSzama ?? 0).toStringHu(5, 2);
                 data2.Add(dr);
                 // A manually entered count takes precedence over the calculated one; hours with
                 // neither count add zero.
@@ -170,6 +172,8 @@ namespace Ber {
                 } else {
                     dr.Tipus = "szülői";
                 }
+                dr.Nap = (r.KeziNapokSzama ?? r.NapokSzama).toStringHu(5, 2);
+                dr.Ora = (r.KeziOrakSzama ?? r.OrakSzama ?? 0).toStringHu(5, 2);
                 data3.Add(dr);
                 napokSzama += r.KeziNapokSzama ?? r.NapokSzama;
                 oraSzama += r.KeziOrakSzama ?? r.OrakSzama ?? 0;
