@@ -95,9 +95,10 @@ namespace Ber
                 {
 
                     decimal Minimum = JarulekAlapMinimum();
-                    // The minimum applies only when the base falls short of it. The gross base
-                    // computed above is left untouched, so discounts still use the actual pay.
-                    if (Minimum > SzocHoAdoAlap)
+                    // The minimum less the EKHO income applies only when the base falls short of
+                    // it. The gross base computed above is left untouched, so discounts still use
+                    // the actual pay.
+                    if ((Minimum - szDB.EKHOsJovedelem).HaNegativLegyenNulla() > SzocHoAdoAlap)
                     {
                         // The base from before the raise to the minimum is kept, so the amount
                         // without the minimum can still be reported.
