@@ -138,7 +138,7 @@ namespace Ber
             // Days outside the pay period are set to "0" so they are never treated as working
             // days.
             StringBuilder naptar = new StringBuilder(szDB.NAPTAR, 31);
-            for (int i = 1; i <= 31; i++)
+            for (int i = 1; i <= 31 && i <= naptar.Length; i++)
             {
                 if (i < szamfejtesKezdet.Day)
                 {
