@@ -27,11 +27,11 @@ namespace Ber
             decimal EJtemp = kulon;
             decimal Ekho5Bevallosos = juttatasok.Where(sze => sze.SzamitasiMod == EgyebjutSzamitasiMod.Ekho5).Sum(sze => sze.EKHOEGTOsszeg + sze.EKHONyugdijasOssszeg + sze.EKHOSZJAMaganszemelyOszeg + sze.EKHOTbJarulekMaganszemelyOsszeg);
             kulon = EJtemp + Ekho5Bevallosos;
-            // Benefits inside the payout are taken out again at the complementary rates (8.5 %,
+            // Benefits inside the payout are taken out again at the complementary rates (85 %,
             // 66.5 %, 81.5 %), in full for the other modes, and EKHO net of its own contributions.
             juttatasok = szDB.SZEJUT.Where(sze => sze.LevonasAlapja == false && sze.KifizetendoOsszegben).ToList();
             decimal SzemelyiOsszevevesSZOCHO = juttatasok.Where(sze => sze.SzamitasiMod == EgyebjutSzamitasiMod.Osszevon1 && !sze.EgyeniJarulekKoteles).Sum(sze => sze.KeziAdoAlap ?? sze.AdoAlap);
-            decimal kulonSzocho = 0.085m * SzemelyiOsszevevesSZOCHO;
+            decimal kulonSzocho = 0.85m * SzemelyiOsszevevesSZOCHO;
             SzemelyiOsszevevesSZOCHO = juttatasok.Where(sze => sze.SzamitasiMod == EgyebjutSzamitasiMod.Osszevon1 && sze.EgyeniJarulekKoteles).Sum(sze => sze.KeziAdoAlap ?? sze.AdoAlap);
             kulonSzocho += 0.665m * SzemelyiOsszevevesSZOCHO;
             decimal OsszevNO = juttatasok.Where(sze => sze.SzamitasiMod == EgyebjutSzamitasiMod.NemOsszevon2).Sum(sze => sze.KeziAdoAlap ?? sze.AdoAlap);
@@ -152,14 +152,14 @@ namespace Ber
                 szDB.ElozoekbolFelhasnzaltSzemelyiKedv = 0;
                 szDB.ElozoekbolFelNEMhasnzaltSzemelyiKedv = szDB.ElozolegIgenybeNemVettSzemelyiKedv;
             }
-            // The carried-over amount is added before the earlier-grant flag clears the fields, so
-            // it still raises this calculation's allowance even when both fields end up zero.
-            Szem += szDB.ElozoekbolFelhasnzaltSzemelyiKedv;
+            // The carried-over amount is added after the earlier-grant flag clears the fields, so
+            // it does not raise this calculation's allowance when both fields end up zero.
             if (TermeszetbenMarAdtakSZJAKedvet)
             {
                 szDB.ElozoekbolFelhasnzaltSzemelyiKedv = 0;
                 szDB.ElozoekbolFelNEMhasnzaltSzemelyiKedv = 0;
             }
+            Szem += szDB.ElozoekbolFelhasnzaltSzemelyiKedv;
 
             if (szDB.HOKOZI)
             {
