@@ -41,7 +41,7 @@ namespace Ber
                 else
                 {
                     //Havi esetében módosítások miatt mindig újra kell számolni
-                    elozodonemPenzbeliBerenkivuliOsszege = szDB.SZEJUT.Where(x => x.EGYEBAZ == szejut.EGYEBAZ).Sum(e => (decimal?)(e.KeziOsszeg ?? e.OSSZEG) - (e.KeziAdoAlap ?? e.AdoAlap)) ?? 0;
+                    elozodonemPenzbeliBerenkivuliOsszege = szDB.SZEJUT.Where(x => x.EGYEBAZ == szejut.EGYEBAZ && x != szejut).Sum(e => (decimal?)(e.KeziOsszeg ?? e.OSSZEG) - (e.KeziAdoAlap ?? e.AdoAlap)) ?? 0;
                 }
 
                 if (szejut.TermeszetbeniTipus == Allando.TermeszetbeniTipus.EgyesMeghatarozott3
@@ -61,14 +61,13 @@ namespace Ber
                     decimal szazHatar = Allando.MinimalBer(1) * (szejut.BerenKivuliErthatSzaz ?? 0) / 100 - elozodonemPenzbeliBerenkivuliOsszege;
                     if (szazHatar < 0) { szazHatar = 0; }
 
-                    // A zero limit here is read as no limit of that kind, so the other limit
-                    // applies alone. A limit that is zero after subtracting earlier use is treated
-                    // the same way, so it does not cap the result.
-                    if (ftHatar == 0)
+                    // A limit that is not configured is read as no limit of that kind, so the other
+                    // limit applies alone. A configured limit that is used up caps the result at zero.
+                    if ((szejut.BerenKivuliErthatFT ?? 0) == 0)
                     {
                         berenkivulirendsz = szazHatar;
                     }
-                    else if (szazHatar == 0)
+                    else if ((szejut.BerenKivuliErthatSzaz ?? 0) == 0)
                     {
                         berenkivulirendsz = ftHatar;
                     }
