@@ -156,13 +156,14 @@ namespace Ber
 
                 // Deletions and re-added clones are written in one SaveChanges and committed
                 // together; on any failure the transaction is rolled back and the exception is
-                // swallowed, so the caller gets no signal that the restore failed.
+                // passed on to the caller.
                 Adatbazis.DB.PellaLorBer.SaveChanges();
                 transaction.Commit();
             }
             catch
             {
                 transaction.Rollback();
+                throw;
             }
         }
 
