@@ -336,7 +336,7 @@ namespace Ber
                 // Notice days start the day after the last working day. For example, last working
                 // day 10th and exit 25th gives a count from the 11th to the 25th.
                 kezdet = kezdet.AddDays(1);
-                DateTime felmentesKezdet = (szDB.UtolsoMunkanap ?? DateTime.MinValue).AddDays(1);
+                DateTime felmentesKezdet = (szDB.UtolsoMunkanap ?? szDB.Kilepes ?? DateTime.MinValue).AddDays(1);
                 osszeNapok = MunkanapokSzamaCegesNaptarbol(felmentesKezdet, szDB.Kilepes ?? DateTime.MinValue, szDB.JOGVISZONY.Oraberes);
             }
 
