@@ -146,7 +146,7 @@ namespace Ber
                 szDB.KulfoldonDolgozikEredetiJarulekAlap = Alap;
                 Alap = (szDB.KeziKulfoldonDolgozikJarulekAlap ?? szDB.KulfoldonDolgozikJarulekAlap).Value;
             }
-            if (minimumAlap > Alap)
+            if (minimumAlap > Alap + szDB.EKHOsJovedelem)
             {
                 // The gap up to the minimum base is charged to the company. EKHO income is
                 // deducted, and the result is floored at zero.

@@ -144,7 +144,7 @@ namespace Ber
                 {
                     decimal TB56Alap = this.JarulekAlapMinimum().Kerekit();
                     alap = this.OsszesBer() + this.szDB.BetegSzabEllatasDija + this.szDB.BetegszabadsagKorrekcioPenz + this.szDB.NemRendszeresJovedelemDijaNyugdijJarKoteles + this.szDB.NemRendszeresJovedelemDijaTbJarKoteles + this.szDB.EgyebJuttatasokDijaAdoAlapEgyeniJarulekKoteles - this.szDB.EKHOsJovedelem;
-                    if (TB56Alap > alap)
+                    if (TB56Alap > alap + this.szDB.EKHOsJovedelem)
                     {
                         // The shortfall between the minimum base and the actual base is recorded
                         // as the part charged to the company. It is clamped at zero.
