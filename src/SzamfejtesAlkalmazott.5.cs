@@ -244,9 +244,17 @@ namespace Ber
             decimal napokSzama = 0;
             decimal orakSzama = 0;
             decimal kerekitesNelkuliOsszeg = 0;
+            decimal tavolletNapjai = 0;
+            for (int j = tavollet.TOL.GetValueOrDefault(1); j <= tavollet.IG; j++)
+            {
+                if (NaptipusNaptar.Napok[j - 1] == "M" || NaptipusNaptar.Napok[j - 1] == "U")
+                {
+                    tavolletNapjai++;
+                }
+            }
             // Calendar arrays are zero-based while TOL and IG are days of the month, hence the
             // index i - 1.
-            for (int i = tavollet.TOL.GetValueOrDefault(); i <= tavollet.IG; i++)
+            for (int i = tavollet.TOL.GetValueOrDefault(1); i <= tavollet.IG; i++)
             {
                 /*Ha nem hétvége */
                 if (NaptipusNaptar.Napok[i - 1] == "M" || NaptipusNaptar.Napok[i - 1] == "U")
@@ -257,9 +265,9 @@ namespace Ber
                     decimal dij = TavolletiDijEgyNapra(new DateTime(Globalis.SzamfejtesiEvInt, szDB.IDOSZAK, i), tavollet.TAVOKAZ);
                     kerekitesNelkuliOsszeg += dij;
                     // Manual hours or amounts are spread evenly over the days. The divisor is the
-                    // NapokSzama value stored before this loop, not the count being built now.
-                    napiMunkaido = (tavollet.KeziOrakSzama != null) ? (tavollet.KeziOrakSzama.GetValueOrDefault() / tavollet.NapokSzama) : napiMunkaido;
-                    dij = (tavollet.KeziOsszeg != null) ? (tavollet.KeziOsszeg.GetValueOrDefault() / tavollet.NapokSzama) : dij;
+                    // number of such days in the range, counted before this loop.
+                    napiMunkaido = (tavollet.KeziOrakSzama != null) ? (tavollet.KeziOrakSzama.GetValueOrDefault() / tavolletNapjai) : napiMunkaido;
+                    dij = (tavollet.KeziOsszeg != null) ? (tavollet.KeziOsszeg.GetValueOrDefault() / tavolletNapjai) : dij;
                     NapokOrakReszletek.Add(new NapokOrakReszlet(DatumNapbol(i), napiMunkaido, napiMunkaido, dij, dij, true));
                 }
             }
