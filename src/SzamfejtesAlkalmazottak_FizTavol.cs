@@ -80,9 +80,9 @@ namespace Ber
             GridView.ComboBoxLenyilik = !CsakMegtekintes;
 
             this.ActiveControl = GridView;
-            // Focus goes to the first cell of the last row. This requires the grid to have at
-            // least one row.
-            GridView.CurrentCell = GridView.Rows[GridView.RowCount - 1].Cells[0];
+            // Focus goes to the first cell of the last row, when the grid has at least one row.
+            if (GridView.RowCount > 0)
+                GridView.CurrentCell = GridView.Rows[GridView.RowCount - 1].Cells[0];
         }
 
         private void BezarButton_Click(object sender, EventArgs e)
