@@ -39,10 +39,11 @@ namespace Ber
 
         private void TbjIdoszakokFigyelmeztetes()
         {
-            // Nothing to check before a benefit row exists; this also keeps the date handlers from
-            // touching a null juttatas.
+            // Without a benefit row there is nothing to check, only the recalculation runs; this
+            // also keeps the date handlers from touching a null juttatas.
             if (juttatas == null)
             {
+                Szamol();
                 return;
             }
 
@@ -63,6 +64,10 @@ namespace Ber
 
                 errorProviderAll.SetError(KezdetTextBox, "A régi és új Tbj.hatálya alá eső időszak két külön számfejtésként rögzíthető!");
                 errorProviderAll.SetError(VegTextBox, "A régi és új Tbj.hatálya alá eső időszak két külön számfejtésként rögzíthető!");
+            }
+            else
+            {
+                Szamol();
             }
         }
 
