@@ -43,8 +43,9 @@ namespace Ber
         }
 
         /// <summary>
-        /// Rebuilds the grid from the pay run's records in ID order. A manual base, non-wage amount
-        /// or total is shown instead of the calculated one and is marked manual again.
+        /// Rebuilds the grid from the pay run's records in ID order. A manual base or non-wage amount
+        /// is shown instead of the calculated one; the stored total already holds a manual total,
+        /// as the calculation writes it there. Manual values are marked manual again.
         /// </summary>
         private void GridBetoltese()
         {
@@ -822,12 +823,9 @@ namespace Ber
                     sor.Cells[C_BERENKIVULI].VakMezo(true);
                 }
             }
-            // All row errors are cleared because the visible column set of the row may have
+            // The row's error is cleared because the visible column set of the row may have
             // changed.
-            foreach (DataGridViewRow row in GridView.Rows)
-            {
-                row.ErrorText = "";
-            }
+            sor.ErrorText = "";
         }
         private EGYEBJUT SorEGYEBJUT(DataGridViewRow sor)
         {
