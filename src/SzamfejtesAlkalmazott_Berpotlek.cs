@@ -213,9 +213,9 @@ namespace Ber
             GridView.ComboBoxLenyilik = !CsakMegtekintes;
             GridView.ReadOnly = CsakMegtekintes;
             ActiveControl = GridView;
-            // The grid always has at least the new-entry row, so row 0 exists even when there are
-            // no supplements.
-            GridView.CurrentCell = GridView.Rows[0].Cells[0];
+            // A read-only grid with no lines has no rows, so there is then no cell to select.
+            if (GridView.Rows.Count > 0)
+                GridView.CurrentCell = GridView.Rows[0].Cells[0];
             if (!CsakMegtekintes && szamfejtes.KerethoVegeVagyKilep())
             {
                 KerethoVegiTeendok();

@@ -115,8 +115,9 @@ namespace Ber
             GridView.ReadOnly = CsakMegtekintes;
             GridView.ComboBoxLenyilik = !CsakMegtekintes;
             this.ActiveControl = GridView;
-            // This assumes the grid has at least one row, such as the new-row placeholder.
-            GridView.CurrentCell = GridView.Rows[0].Cells[0];
+            // A read-only grid with no lines has no rows, so there is then no cell to select.
+            if (GridView.Rows.Count > 0)
+                GridView.CurrentCell = GridView.Rows[0].Cells[0];
         }
         /// <summary>
         /// The sort preference is saved even in view-only mode. Saving to the database is refused

@@ -98,8 +98,9 @@ namespace Ber
             GridView.ComboBoxLenyilik = !CsakMegtekintes;
             GridView.ReadOnly = CsakMegtekintes;
             this.ActiveControl = GridView;
-            // This expects the grid to have at least one row, real or new, after loading.
-            GridView.CurrentCell = GridView.Rows[0].Cells[0];
+            // A read-only grid with no lines has no rows, so there is then no cell to select.
+            if (GridView.Rows.Count > 0)
+                GridView.CurrentCell = GridView.Rows[0].Cells[0];
         }
 
         //Bezárás esemény

@@ -77,9 +77,9 @@ namespace Ber
             this.GridView.ComboBoxLenyilik = !this.CsakMegtekintes;
 
             this.ActiveControl = this.GridView;
-            // This assumes the grid has at least one row, the new-row placeholder when no records
-            // exist.
-            this.GridView.CurrentCell = this.GridView.Rows[0].Cells[0];
+            // A read-only grid with no lines has no rows, so there is then no cell to select.
+            if (this.GridView.Rows.Count > 0)
+                this.GridView.CurrentCell = this.GridView.Rows[0].Cells[0];
         }
 
 
