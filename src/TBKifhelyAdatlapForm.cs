@@ -103,6 +103,7 @@ namespace Ber
                 if (Adatbazis.DB.vallalat.TBKifhelyCegAdat.Count() == 0)
                 {
                     CegesAdatokImportalasa();
+                    AdatokGridFeltoltese();
                     CellaSummakSzamitasa();
                     AdatokMentese();
                 }
