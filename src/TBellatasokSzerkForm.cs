@@ -42,7 +42,16 @@ namespace Ber
         private void TBellatasokSzerkForm_Load(object sender, EventArgs e)
         {
             ListakBeallitasa();
-            AdatokBetoltese();
+            if (!AdatokBetoltese())
+            {
+                // The list that opened this form is enabled again by BezarEvent. The close waits until
+                // the form is shown: closing an MDI child inside Load breaks its showing.
+                BeginInvoke(new Action(() =>
+                {
+                    BezarEvent?.Invoke();
+                    Close();
+                }));
+            }
         }
 
         private void ListakBeallitasa()
