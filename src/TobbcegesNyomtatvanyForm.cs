@@ -17,6 +17,7 @@ namespace Ber
     public class TobbcegesNyomtatvanyForm : OsForm
     {
         private NyomtatvanyTipus nyomtatvanyTipus;
+        private bool folyamatban;
 
         private IContainer components;
         private Label labelFH56;
@@ -78,12 +79,14 @@ namespace Ber
 
         private void megseButton_Click(object sender, EventArgs e)
         {
+            if (folyamatban) return;
             if (BezarEvent != null) BezarEvent();
             Close();
         }
 
         private void OKButton_Click(object sender, EventArgs e)
         {
+            if (folyamatban) return;
             if (Globalis.Tulajdonos.Demo)
             {
                 MsgBox.Informacio("Demó verzióban bevallás készítése nem lehetséges!", "Információ");
@@ -115,6 +118,9 @@ namespace Ber
             // company that is not found or cannot be activated still takes its step.
             EgeszProgressBar.Maximum = vallalatok.Count();
 
+            folyamatban = true;
+            try
+            {
             foreach (string azon in vallalatok)
             {
                 EgeszProgressBar.Value++;
@@ -154,6 +160,11 @@ namespace Ber
                         n.LemezreMent(fajlNev);
                     }
                 }
+            }
+            }
+            finally
+            {
+                folyamatban = false;
             }
             Globalis.AktualisVAzon = "";
             Adatbazis.DB.vallalat = null;
