@@ -346,13 +346,15 @@ namespace Ber
         private void AtveszEltartottak(ref SZEMELY szemely)
         {
             // Dependants are matched to the person through the person's TAJ number. A person with
-            // an empty TAJ gets the dependants whose TAJ field is empty.
+            // an empty TAJ gets no dependants.
             DataTable eltartottTable = Segedeszkoz.BeolvasDFBTable(vallalatPath, "select * FROM EKARTYA WHERE TAJ = '" + (szemely.TAJ ?? "").Replace("'", "''") + "'");
 
             // These are fields, not locals. They are reset for every newly created person and
             // afterwards hold the latest dates found among that person's dependants.
             eltartottNyilatkozatValtozasDatum = null;
             eltartottNyilatkozatNyilatkozatDatum = null;
+
+            if (szemely.TAJ.NullOrEmpty()) return;
 
             foreach (DataRow eltartottRegi in eltartottTable.Rows)
             {
