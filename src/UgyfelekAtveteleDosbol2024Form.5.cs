@@ -119,10 +119,6 @@ namespace Ber
             }
 
 
-            ujJogviszony.ELTERO = regiJogviszony["ELTERO"].ToString() == "X" ? true : false;
-            ujJogviszony.BeosztasNelkOrakKezelese = regiJogviszony["NOLENDBER"].ToString() == "X" ? false : true;
-
-            ujJogviszony.KERETHO = KonvertalShort(regiJogviszony["KERETHO"].ToString(), "Munkaidőkeret hónapjai").GetValueOrDefault();
             ujJogviszony.KTGHELY = KonvertalKoltseghelyKod(regiJogviszony["KTGHELY"].ToString(), ujSzemely.VALLAL);
             ujJogviszony.KIFNAP = regiJogviszony["KIFNAP"].ToString();
 
