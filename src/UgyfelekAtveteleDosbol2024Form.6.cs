@@ -177,10 +177,10 @@ namespace Ber
                                 (ujRetegElem.Bankszamlaszam.NullOrEmpty() &&
                                 ujRetegElem.JogosultCim.NullOrEmpty())) //a JOGLevonasReszlet tábla szerint elég a bankszámlaszám vagy a postai cím
                             {
-                                String hiba = szemely.VEZNEV + " " + szemely.UTONEV + " egyik jogviszonyban rögzített levonásában a " +
+                                String hiba = (szemely != null ? szemely.VEZNEV + " " + szemely.UTONEV + " " : "") + "egyik jogviszonyban rögzített levonásában a " +
                                     "határozatszám kitöltött, de a jogosult neve és/vagy bankszámlaszáma/címe nem! (levonás kód:"
-                                    + ujElem.LEVAZON.ToString() + ", cég kód:" +
-                                    Segedeszkoz.VAzonMegjelenitFormara(szemely.VALLAL.VAzon) + ")";
+                                    + ujElem.LEVAZON.ToString() +
+                                    (szemely != null ? ", cég kód:" + Segedeszkoz.VAzonMegjelenitFormara(szemely.VALLAL.VAzon) : "") + ")";
                                 Hibauzenet(hiba);
                                 log.Info(hiba);
                             }
