@@ -166,6 +166,7 @@ namespace Ber
                     {
                         if (Ber.MsgBox.Show("A visszaállítási útvonalon már létezik egy " + entry.FileName + "(ideiglenes állomány), törölhető?", "Figyelem!", MsgButtons.YesNo, MsgBoxIcon.Exclamation) == MsgBoxDialogResult.No)
                         {
+                            TeljesFileNev = null;
                             return "A visszaállítás megszakítva!";
                         };
                         System.IO.File.Delete(System.IO.Path.Combine(CelMappa, entry.FileName));
@@ -322,7 +323,8 @@ namespace Ber
                         Adatbazis.DB.PellaLorBer.SaveChanges();
 
                         //Szamfejtesek ellenorzese. ha az onellenorzes szamfejt-ben letezik, de nem talaltam meg elemet, azaz 0-ra futtatjuk
-                        var szamfejtesek = Adatbazis.DB.PellaLorBer.SZEMELY.Where(sze => sze.VAzon == vallalt).SelectMany(sze => sze.JOGVISZONY).SelectMany(jo => jo.SZAMFEJT);
+                        string celVAzon = (Vallalatok.Count == 1 && ujVAzon != "") ? ujVAzon : vallalt;
+                        var szamfejtesek = Adatbazis.DB.PellaLorBer.SZEMELY.Where(sze => sze.VAzon == celVAzon).SelectMany(sze => sze.JOGVISZONY).SelectMany(jo => jo.SZAMFEJT);
                         // ONELLSZAMF was copied unchanged, so it still points into the backup
                         // database; it is rewritten through SZAMFDict after SaveChanges has
                         // assigned the new keys. An identifier missing from the map is only logged
@@ -460,7 +462,7 @@ namespace Ber
             List<int> potlekAzonok = new List<int>();
 
             VALLAL meglevoVallalat = Adatbazis.DB.PellaLorBer.VALLAL.FirstOrDefault(v => v.VAzon == ado.VAzon);
-            if (meglevoVallalat != null)
+            if (meglevoVallalat != null && (ado.VAzon == ujVAzon || ujVAzon == ""))
             {
                 // The identifiers are collected before the company is deleted, so the master-data
                 // rows can be reassigned to it afterwards.
@@ -777,10 +779,10 @@ namespace Ber
                         ujJogviszony.TBKifhelyReszletAdat.Add(ujElem);
                     }
 
-                    if (jogviszony.KTGHELY != null)
+                    if (jogviszony.KTGHELY1 != null)
                     {
-                        // The null check uses KTGHELY while the lookup uses KTGHELY1; both
-                        // navigation properties are read from the backup row.
+                        // The null check and the lookup both use KTGHELY1, read from the backup
+                        // row.
                         var tmp = ado.ujVallalat.KTGHELY.FirstOrDefault(k => k.Kod == jogviszony.KTGHELY1.Kod && k.KTGNEV == jogviszony.KTGHELY1.KTGNEV);
                         ujJogviszony.KTGHELY1 = tmp;
                     }
