@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Ber.CustomControls;
 using Xunit;
@@ -38,6 +41,26 @@ namespace Ber.Tests
             Assert.Equal("10032000-06055819", ado["NAV Levont tb-járulék"].KedvSzamlaszamFormazott);
             Assert.Equal(78000m, ado["NAV Szociális hozzájárulási adó"].Osszeg);
             Assert.Equal("10032000-06055912", ado["NAV Szociális hozzájárulási adó"].KedvSzamlaszamFormazott);
+        }
+
+        /// <summary>Elektronikus utalás › Commerzbank: a payer with a 24-digit account.</summary>
+        [Fact]
+        public void CommerzbankFileKeepsTheWholePayerAccount()
+        {
+            PayrollTests.Belepes("831");
+            var sor = new AtutalasiMegbizasControl.AtutalandoElem
+            {
+                tipus = AtutalasiMegbizasControl.AtutalandoElem.MunkaberTipus, CegNev = "Bér 831 Kft.", Kedvezmenyezett = "Utalt Ubul",
+                KedvezmenyezettCime = "", Kozlemeny = "Munkabér", Osszeg = 399000,
+                FizetoSzamlaszamFormazott = "11773016-22222222-33333333", KedvSzamlaszamFormazott = "11773016-55555555",
+            };
+            string mappa = Path.Combine(ProgramFixture.Mappa, "commerzbank");
+            string file = new CommerzbankUtalas(new List<AtutalasiMegbizasControl.AtutalandoElem> { sor }).Elkeszit(mappa);
+            string szoveg = File.ReadAllText(file, Encoding.GetEncoding(852));
+
+            // The payer's account after its bank code, both segments, as the beneficiary's is written.
+            Assert.Contains("2222222233333333", szoveg);
+            Assert.Contains("55555555        ", szoveg);
         }
     }
 }
