@@ -154,5 +154,33 @@ namespace Ber.Tests
             Assert.DoesNotContain("[!", szoveg);
             Assert.DoesNotContain("HIBA!", szoveg);
         }
+
+        /// <summary>
+        /// Bérstatisztika for March made in a later month (BerstatisztikaForm, months 3 to 3): an apprentice under an
+        /// insured apprenticeship contract who left on March 15 counts 15/31 in row 3.12.
+        /// </summary>
+        [Fact]
+        public void WageStatisticsCountsAnApprenticeWhoLeftInTheReportedMonth()
+        {
+            PayrollTests.Belepes("R06");
+            using var uzenetek = new Uzenetek();
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.SzakmunkasTanulo3, Allando.FoglalkoztatasModja.FoFoglalkozas1, 150000);
+            j.KILEPES = new DateTime(Globalis.SzamfejtesiEvInt, 3, 15);
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.MasodikFelevtol2;
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            PayrollTests.Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, 3, false));
+
+            Globalis.AktualisHonap = "4";
+            try
+            {
+                var statisztika = new Berstatisztika { HonapTol = 3, HonapIg = 3, Tizedesjegy = 2 };
+                statisztika.Letrehoz();
+                Assert.Equal(15m / 31, statisztika.MezokD["3.12"]);
+            }
+            finally
+            {
+                Globalis.AktualisHonap = "3";
+            }
+        }
     }
 }
