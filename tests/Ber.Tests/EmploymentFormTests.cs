@@ -73,5 +73,44 @@ namespace Ber.Tests
             Assert.True(uj.EltartottKedvezmenyErteke > 0);
             Assert.Equal(30000m, uj.SZLEVON.Single().TENYLEV);
         }
+
+        /// <summary>
+        /// An employment with no dependants but an expected child from June, stored with the family allowance not taken
+        /// from contributions ("N") in every month, opened in the employment form in March and saved with OK.
+        /// </summary>
+        [Fact]
+        public void StoredMonthlyAllowanceSettingsSurviveASaveOfAnExpectantEmployment()
+        {
+            PayrollTests.Belepes("823");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 450000);
+            j.Magzat1Szam = 1;
+            j.Magzat1Kezdet = new DateTime(2025, 6, 1);
+            j.Magzat1Veg = new DateTime(2025, 9, 30);
+            j.CsaladiKedvErvenyesitesModja = Allando.CsaladiKedvErvenyesitesMod.Egyedul1;
+            for (int honap = 1; honap <= 12; honap++)
+            {
+                j.JOGEltartottKedvezmeny.Add(new JOGEltartottKedvezmeny
+                {
+                    Honap = honap, CsaladiKedvJarulekokbol = false, KedvMegosztasMod = Allando.EltartottMegosztasMod.Nincs1,
+                    MODDATE = DateTime.Now, MODNEV = "teszt",
+                });
+            }
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            var form = new JogviszonyTorzsForm(j);
+            form.Show();
+            Application.DoEvents();
+            using (var uzenetek = new ReportTests.Uzenetek())
+            {
+                Esemeny(Mezo<Button>(form, "OKButton"), "OnClick");
+                Application.DoEvents();
+                Assert.Empty(uzenetek.Szovegek);
+            }
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            // June to September, the months of the expected child, keep the stored "N" instead of the form's default "I".
+            Assert.Equal(12, j.JOGEltartottKedvezmeny.Count);
+            Assert.DoesNotContain(j.JOGEltartottKedvezmeny, k => k.CsaladiKedvJarulekokbol);
+        }
     }
 }
