@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static Ber.Tests.ProgramFixture;
@@ -41,6 +42,45 @@ namespace Ber.Tests
             PayrollTests.Szamfejt(j, sz => new SzamfejtesAlkalmazott(sz, 3, false));
             object sor = ((System.Collections.IEnumerable)new NemPenzbeliJuttatasokRiport().AdatForras().Single().Value).Cast<object>().Single();
             Assert.Equal(15000m, sor.GetType().GetProperty("SzamfejtettSZEPKartya").GetValue(sor));
+        }
+
+        /// <summary>
+        /// EgyebJuttatasokForm.TorlesButton_Click on an entry an employment still uses: the delete is refused, and the
+        /// next save made elsewhere keeps the entry's code mapping (TorzsKodSzotar) row.
+        /// </summary>
+        [Fact]
+        public void RefusedDeleteOfAnEntryInUseKeepsItsCodeMappingOnTheNextSave()
+        {
+            PayrollTests.Belepes("C02");
+            var db = Adatbazis.DB.PellaLorBer;
+            var uj = new EgyebJuttatasokSzerkForm(-1);
+            uj.Show();
+            int kod = (int)Mezo<CalcBox>(uj, "kodTextBox").ValueDecimal;
+            Mezo<TextBox>(uj, "nevTextBox").Text = "Jutalom";
+            Mezo<Button>(uj, "OKButton").PerformClick();
+            Assert.True(uj.IsDisposed);
+            int tipus = (int)Allando.TorzsTipus.EgyebJuttatas;
+            // A code carried over from an earlier program, mapped to the new entry.
+            TorzsKodSzotar kodSzotar = TorzsKodSzotar.CreateTorzsKodSzotar(0, tipus, 77);
+            kodSzotar.UjAzon = kod;
+            db.TorzsKodSzotar.AddObject(kodSzotar);
+            var j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000m);
+            // The employment's payment row, saved in an earlier session (not held in this context).
+            db.ExecuteStoreCommand("INSERT INTO [JOGEJUT] ([JOGAZON], [EGYEBAZ], [OSSZEG], [OsszegSzamitasiMod]) VALUES ({0}, {1}, 1000, '')", j.JOGAZON, kod);
+
+            using (var valaszolo = new Valaszolo())
+            using (var form = new EgyebJuttatasokForm())
+            {
+                form.Show();
+                DataGridView grid = Vezerlo<DataGridView>(form, "egyebJuttatasokDataGridView");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Kód"].Value.ToString() == kod.ToString()).Selected = true;
+                typeof(EgyebJuttatasokForm).GetMethod("TorlesButton_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Contains(valaszolo.Uzenetek, u => u.Contains("A törlés sikertelen"));
+            }
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            Assert.Equal(1, db.TorzsKodSzotar.Count(s => s.TorzsTipus == tipus && s.UjAzon == kod));
+            Assert.Equal(1, db.EGYEBJUT.Count(e => e.EGYEBAZ == kod));
         }
     }
 }
