@@ -182,5 +182,34 @@ namespace Ber.Tests
                 Globalis.AktualisHonap = "3";
             }
         }
+
+        /// <summary>
+        /// The other-payment certificate (EgyebKifizetesekIgazolas) of a March employee run paying two pooled items: the run's
+        /// tax base is shown once.
+        /// </summary>
+        [Fact]
+        public void OtherPaymentCertificateShowsTheTaxBaseOfARunWithTwoPooledItemsOnce()
+        {
+            PayrollTests.Belepes("R08");
+            var db = Adatbazis.DB.PellaLorBer;
+            // As EgyebJuttatasokSzerkForm saves two pooled payment types.
+            foreach (var (kod, nev) in new[] { (8091, "Megbízási díj"), (8092, "Jutalom") })
+            {
+                var jogcim = EGYEBJUT.CreateEGYEBJUT(kod, false, true);
+                jogcim.EGYEBNEV = nev;
+                jogcim.SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1;
+                jogcim.VAzon = Globalis.AktualisVAzon;
+                db.AddToEGYEBJUT(jogcim);
+            }
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 300000m);
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8091, OSSZEG = 100000, OsszegSzamitasiMod = "" });
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8092, OSSZEG = 50000, OsszegSzamitasiMod = "" });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            SZAMFEJT sz = PayrollTests.Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, 3, false));
+            Assert.Equal(2, sz.SZEJUT.Count);
+
+            var sorok = (IEnumerable<EgyebKifizetesekIgazolas.EgyebReszletek>)new EgyebKifizetesekIgazolas(j.JOGAZON).AdatForras().Single(r => r.Name == "EgyebReszletek").Value;
+            Assert.Equal(sz.SZJAAlap, sorok.Single(r => r.Megnvezes == "Összevonandó SZJA-alap").Ertek);
+        }
     }
 }
