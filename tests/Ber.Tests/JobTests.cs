@@ -215,5 +215,48 @@ namespace Ber.Tests
                 if (formNev != null) Assert.Contains(formNev, figyelo.Latott);
             }
         }
+
+        /// <summary>
+        /// Összesítő kimutatás: a company phone bill typed for March fills the derived tax row; the cursor then
+        /// passes through that derived cell without changing it, and the bill stays.
+        /// </summary>
+        [Fact]
+        public void SummaryKeepsThePhoneBillWhenItsTaxCellIsPassedUnchanged()
+        {
+            ProgramFixture.Inditas();
+            Belepes();
+            kivetelek.Clear();
+            Program.foForm.Show();
+            var form = new OsszesitoKimutatasForm();
+            string szamla;
+            try
+            {
+                OsForm.PopupFormBeallitas(form, OsForm.MegjelenitesiMod.Fentrol);
+                Var(1500);
+                GridViewControl g = ProgramFixture.Vezerlo<GridViewControl>(form, "AdatGridView");
+                DataGridViewRow alap = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "telszamla_osszeg");
+                DataGridViewRow ado = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "cegtelefon_ado");
+                g.CurrentCell = alap.Cells["HO3"];
+                Assert.True(g.BeginEdit(true));
+                g.EditingControl.Text = "100000";
+                Var(100);
+                // Down to the tax cell, which the typed bill has filled (100000 x 0.2 x 1.18 x 0.15 = 3540),
+                // into its editor and out again without typing.
+                g.CurrentCell = ado.Cells["HO3"];
+                Assert.True(g.IsCurrentCellInEditMode || g.BeginEdit(true));
+                Var(100);
+                g.CurrentCell = ado.Cells["HO4"];
+                Var(100);
+                szamla = alap.Cells["HO3"].FormattedValue?.ToString();
+            }
+            finally
+            {
+                form.Close();
+                Var(500);
+                Program.foForm.Hide();
+            }
+            Assert.Empty(kivetelek);
+            Assert.Equal(100000m, szamla.toDecimal());
+        }
     }
 }
