@@ -258,5 +258,46 @@ namespace Ber.Tests
             Assert.Empty(kivetelek);
             Assert.Equal(100000m, szamla.toDecimal());
         }
+
+        /// <summary>
+        /// Összesítő kimutatás: of two records of one item (a database fault the form mends on opening, with a
+        /// warning), the one holding the March amount is kept, its amount is shown and stays stored.
+        /// </summary>
+        [Fact]
+        public void SummaryShowsTheKeptRecordOfADuplicatedItem()
+        {
+            ProgramFixture.Inditas();
+            Belepes();
+            var ures = new KontirElemAdat { KontirAzon = "i_kamatjovado", DinamukisAzon = "" };
+            var ertekes = new KontirElemAdat { KontirAzon = "i_kamatjovado", DinamukisAzon = "" };
+            ertekes.KontirElemAdatErtek.Add(new KontirElemAdatErtek { Honap = 3, Ertek = 5000 });
+            Adatbazis.DB.vallalat.KontirElemAdat.Add(ures);
+            Adatbazis.DB.vallalat.KontirElemAdat.Add(ertekes);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            kivetelek.Clear();
+            Program.foForm.Show();
+            var form = new OsszesitoKimutatasForm();
+            string marcius;
+            using (var valaszolo = new Valaszolo())
+            {
+                try
+                {
+                    OsForm.PopupFormBeallitas(form, OsForm.MegjelenitesiMod.Fentrol);
+                    Var(1500);
+                    GridViewControl g = ProgramFixture.Vezerlo<GridViewControl>(form, "AdatGridView");
+                    marcius = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Tag == "i_kamatjovado").Cells["HO3"].FormattedValue?.ToString();
+                }
+                finally
+                {
+                    form.Close();
+                    Var(500);
+                    Program.foForm.Hide();
+                }
+                Assert.Contains("Kamatjövedelem adója", Assert.Single(valaszolo.Uzenetek));
+            }
+            Assert.Empty(kivetelek);
+            Assert.Equal(5000m, marcius.toDecimal());
+            Assert.Equal(5000m, Adatbazis.DB.vallalat.KontirElemAdat.Single(k => k.KontirAzon == "i_kamatjovado").KontirElemAdatErtek.Single(e => e.Honap == 3).Ertek);
+        }
     }
 }
