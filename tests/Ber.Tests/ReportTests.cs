@@ -133,6 +133,25 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void LeaveStatementRowsShowTheDaysAndHoursOfEachPeriod()
+        {
+            PayrollTests.Belepes("R07");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            // March's payroll with three days of leave (days 10-12) of 8 hours each.
+            SZAMFEJT szf = PayrollTests.Szamfejt(j, sz => new SzamfejtesAlkalmazott(sz, 3, false));
+            szf.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = Allando.SzabadsagAzon, TOL = 10, IG = 12, NapokSzama = 3, OrakSzama = 24, FIZETETT = true });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // SzabadsagReszletezesForm's report: the period row and the total row.
+            var reszletek = ((List<object>)new SzabadsagReszletezes(j).AdatForras().Single(r => r.Name == "Reszletek").Value).Cast<SzabadsagReszletezes.Reszletek>().ToList();
+            Assert.Equal(2, reszletek.Count);
+            Assert.Equal("3,00", reszletek[0].Nap.Trim());
+            Assert.Equal("24,00", reszletek[0].Ora.Trim());
+            Assert.Equal("Összesen", reszletek[1].Idoszak);
+            Assert.Equal("3,00", reszletek[1].Nap.Trim());
+        }
+
+        [Fact]
         public void PersonnelCardIsFilledAndSaved()
         {
             ProgramFixture.Inditas();
