@@ -165,6 +165,34 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void DeductionFromNetLeavesOutThePaymentInThePayableAmount()
+        {
+            // 600000 a month, a 100000 payment shown in the payable amount and liable to income tax
+            // only, and a deduction of 50% of the net.
+            Belepes("808");
+            var db = Adatbazis.DB.PellaLorBer;
+            var jogcim = EGYEBJUT.CreateEGYEBJUT(8080, false, true);
+            jogcim.EGYEBNEV = "Jutalom";
+            jogcim.LevonasAlapja = false;
+            jogcim.SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1;
+            jogcim.NYJKOT = false;
+            jogcim.SZOCHOKOT = true;
+            jogcim.VAzon = Globalis.AktualisVAzon;
+            db.AddToEGYEBJUT(jogcim);
+            db.Levonas.AddObject(new Levonas { LEVAZON = 8080, LEVNEV = "Letiltás", VAzon = Globalis.AktualisVAzon, BRUNET = Allando.LevonasBNK.NetoobolN, MODDATE = DateTime.Now, MODNEV = "teszt" });
+            JOGVISZONY j = Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8080, OSSZEG = 100000, OsszegSzamitasiMod = "" });
+            j.JOGLEVON.Add(new JOGLEVON { LEVAZON = 8080, LEVSZAZ = 50, Sorrend = 1000 });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            SZAMFEJT sz = Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, Ho, false));
+
+            Assert.Equal(100000m, sz.SZEJUT.Single().AdoAlap);
+            // The net base is the wage's net: 600000 - 111000 - 90000 = 399000, without the
+            // payment's 100000 - 15000 = 85000; half of it is 199500.
+            Assert.Equal(199500m, sz.SZLEVON.Single().TENYLEV);
+        }
+
+        [Fact]
         public void SimplifiedEmploymentCasualWork()
         {
             // Casual work on Monday to Wednesday, 10-12 March, 8 hours a day at 2000 an hour.
