@@ -193,6 +193,34 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void MonthlyTaxFreeBenefitKeepsItsLimitWhenCalculatedAgain()
+        {
+            // 600000 a month and an 80000 benefit in kind, tax-free up to 50000 a month.
+            Belepes("809");
+            var jogcim = EGYEBJUT.CreateEGYEBJUT(8090, true, true);
+            jogcim.EGYEBNEV = "Béren kívüli juttatás";
+            jogcim.LevonasAlapja = false;
+            jogcim.SzamitasiMod = Allando.EgyebjutSzamitasiMod.NemPenzbeli3;
+            jogcim.TermeszetbeniTipus = Allando.TermeszetbeniTipus.BerenKivuli1;
+            jogcim.BerenKivuliErthatFT = 50000;
+            jogcim.VAzon = Globalis.AktualisVAzon;
+            Adatbazis.DB.PellaLorBer.AddToEGYEBJUT(jogcim);
+            JOGVISZONY j = Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8090, OSSZEG = 80000, OsszegSzamitasiMod = "" });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            Szamfejtes szamfejtes = null;
+            SZAMFEJT sz = Szamfejt(j, uj => szamfejtes = new SzamfejtesAlkalmazott(uj, Ho, false));
+            SZEJUT juttatas = sz.SZEJUT.Single();
+            Assert.Equal(30000m, juttatas.AdoAlap);
+
+            // The payroll form calculates again on every change: the taxable part stays 80000 - 50000.
+            Assert.True(szamfejtes.Szamol());
+            Assert.Equal(30000m, juttatas.AdoAlap);
+            Assert.True(szamfejtes.Szamol());
+            Assert.Equal(30000m, juttatas.AdoAlap);
+        }
+
+        [Fact]
         public void SimplifiedEmploymentCasualWork()
         {
             // Casual work on Monday to Wednesday, 10-12 March, 8 hours a day at 2000 an hour.
