@@ -125,6 +125,62 @@ namespace Ber.Tests
             Assert.Equal(t.Osszeg, sz.FizTavolletBere);
         }
 
+        /// <summary>A benefit row left with a faulty tax base keeps the table open on Bezár after another row's benefit is changed.</summary>
+        [Fact]
+        public void FaultyOtherBenefitRowStopsClosingAfterAnotherRowChanges()
+        {
+            PayrollTests.Belepes("0913");
+            foreach (var (kod, nev) in new[] { (9130, "Jutalom"), (9131, "Prémium"), (9132, "Bónusz") })
+            {
+                var jogcim = EGYEBJUT.CreateEGYEBJUT(kod, false, true);
+                jogcim.EGYEBNEV = nev;
+                jogcim.SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1;
+                jogcim.VAzon = "0913";
+                Adatbazis.DB.PellaLorBer.AddToEGYEBJUT(jogcim);
+            }
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 9130, OSSZEG = 100000, OsszegSzamitasiMod = "" });
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 9131, OSSZEG = 50000, OsszegSzamitasiMod = "" });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            kivetelek.Clear();
+            // The form's error message is closed as the user closes it.
+            var ora = new System.Windows.Forms.Timer { Interval = 300 };
+            ora.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+            ora.Start();
+            Program.foForm.Show();
+            try
+            {
+                var form = new SzamfejtesAlkalmazottForm(j.JOGAZON, null, false, false, false);
+                OsForm.PopupFormBeallitas(form, OsForm.MegjelenitesiMod.Fentrol);
+                Var(1500);
+
+                Kattint(form, "EgyebJuttatasokButton");
+                var tabla = Ablak<Szamfejtes_EgyebJuttat>();
+                GridViewControl g = tabla.GridView;
+                int hibas = g.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && r.Cells["KOD"].FormattedValue.ToString() == "9130").Index;
+                int masik = g.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && r.Cells["KOD"].FormattedValue.ToString() == "9131").Index;
+                // A tax base above the 100000 amount.
+                Beir(g, hibas, "ALAP", "200000");
+                g.CurrentCell = g.Rows[masik].Cells["OSSZEG"];
+                Var(300);
+                Assert.NotEqual("", g.Rows[hibas].ErrorText);
+                Beir(g, masik, "NEV", "Bónusz");
+                g.CurrentCell = g.Rows[masik].Cells["OSSZEG"];
+                Var(300);
+
+                Kattint(tabla, "BezarButton");
+                Assert.True(tabla.Visible);
+                Assert.NotEqual("", g.Rows[hibas].ErrorText);
+            }
+            finally
+            {
+                foreach (Form f in Program.foForm.MdiChildren.Where(f => !(f is MenuForm)).ToList()) f.Close();
+                Program.foForm.Hide();
+                ora.Dispose();
+            }
+            Assert.Empty(kivetelek);
+        }
+
         /// <summary>OLM dolgozói import készítése: a person unticked with the mouse, then L, is left out of the copied sheet.</summary>
         [Fact]
         public void PersonUntickedWithTheMouseIsLeftOutOnL()
