@@ -71,6 +71,24 @@ namespace Ber.Tests
             for (DateTime v = DateTime.Now.AddMilliseconds(ms); DateTime.Now < v; Thread.Sleep(20)) Application.DoEvents();
         }
 
+        /// <summary>TB kifizetőhelyi XML opened for the first time keeps the headcount it takes over from the month's payrolls.</summary>
+        [Fact]
+        public void TBPayingOfficeFirstOpeningKeepsTheImportedHeadcount()
+        {
+            PayrollTests.Belepes("0914");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            PayrollTests.Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, 3, false));
+            kivetelek.Clear();
+            using (new Valaszolo())
+            using (new TBKifhelyAdatlapForm())
+            {
+            }
+            Assert.Empty(kivetelek);
+            TBKifhelyCegAdat letszam = Adatbazis.DB.PellaLorBer.TBKifhelyCegAdat.Single(t => t.VAzon == "0914" && t.Honap == 3 && t.Cimke == "MAKTotalInsuredEmployees");
+            Adatbazis.DB.Ujratolt(letszam);
+            Assert.Equal(1m, letszam.SzamErtek);
+        }
+
         [Theory]
         // main menu (FomenuBetoltese), before a company is chosen
         [InlineData(false, "Ügyfél, hónap kiválasztása", 0, "UgyfelKivalasztForm")]
