@@ -62,5 +62,26 @@ namespace Ber.Tests
             Assert.Contains("2222222233333333", szoveg);
             Assert.Contains("55555555        ", szoveg);
         }
+
+        [Fact]
+        public void MkbFileSplitsRemittanceIntoFourFieldsOf35()
+        {
+            // ElektronikusUtalasForm's MKB button: a wage transfer whose remittance text fills all four fields.
+            PayrollTests.Belepes("830");
+            string kozlemeny = new string('A', 35) + new string('B', 35) + new string('C', 35) + new string('D', 35);
+            var elem = new AtutalasiMegbizasControl.AtutalandoElem
+            {
+                FizetoSzamlaszamFormazott = "11773016-11111018", FizetoNev = "Bér 830 Kft.", Kedvezmenyezett = "Kiss Anna",
+                KedvSzamlaszamFormazott = "11773016-22222003", Osszeg = 400000, Kozlemeny = kozlemeny, tipus = AtutalasiMegbizasControl.AtutalandoElem.MunkaberTipus,
+            };
+            string mappa = System.IO.Path.Combine(ProgramFixture.Mappa, "mkb");
+            string file = new MKBUtalas(new System.Collections.Generic.List<AtutalasiMegbizasControl.AtutalandoElem> { elem }).Elkeszit(mappa);
+
+            string sor = System.IO.File.ReadAllLines(file, System.Text.Encoding.GetEncoding("ISO-8859-2")).Single();
+            string[] mezok = sor.Split(';');
+            int elso = Array.IndexOf(mezok, new string('A', 35));
+            Assert.True(elso > 0);
+            Assert.Equal(new[] { new string('B', 35), new string('C', 35), new string('D', 35) }, mezok.Skip(elso + 1).Take(3));
+        }
     }
 }
