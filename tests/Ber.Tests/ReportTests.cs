@@ -152,6 +152,38 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void AttendanceSheetOfAnotherMonthTakesThatMonthsCalendar()
+        {
+            ProgramFixture.Inditas();
+            JOGVISZONY j = Dolgozo("R05", "Toth", "Eva", 380000);
+            // As NaptarForm saves March and April: weekdays M, Saturday S, Sunday P.
+            foreach (int ho in new[] { 3, 4 })
+                if (!Adatbazis.DB.vallalat.NAPTAR.Any(n => n.HONAP == ho))
+                {
+                    var naptar = new NAPTAR { EV = (short)Globalis.SzamfejtesiEvInt, HONAP = (short)ho, VAzon = "R05" };
+                    for (int nap = 1; nap <= 31; nap++)
+                    {
+                        DayOfWeek d = nap > DateTime.DaysInMonth(Globalis.SzamfejtesiEvInt, ho) ? DayOfWeek.Monday : new DateTime(Globalis.SzamfejtesiEvInt, ho, nap).DayOfWeek;
+                        typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M", null);
+                    }
+                    Adatbazis.DB.vallalat.NAPTAR.Add(naptar);
+                }
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // JelenletiIvForm.RiportButton_Click in March for April, not from the payroll.
+            var riport = new JelenletiIvRiport(false, true, null, false, 4) { jogviszonyok = new List<JOGVISZONY> { j } };
+            var sorok = ((IEnumerable<object>)riport.AdatForras().Single().Value).ToList();
+            string Munkaido(int nap) => (string)sorok[nap - 1].GetType().GetProperty("Munkaido").GetValue(sorok[nap - 1], null);
+
+            Assert.Equal(30, sorok.Count);
+            for (int nap = 1; nap <= 30; nap++)
+            {
+                DayOfWeek d = new DateTime(Globalis.SzamfejtesiEvInt, 4, nap).DayOfWeek;
+                Assert.Equal(d == DayOfWeek.Sunday ? "Pihenőnap" : d == DayOfWeek.Saturday ? "Szabadnap" : "08 : 00 - 16 : 30", Munkaido(nap));
+            }
+        }
+
+        [Fact]
         public void PersonnelCardIsFilledAndSaved()
         {
             ProgramFixture.Inditas();
