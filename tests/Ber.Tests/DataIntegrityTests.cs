@@ -53,6 +53,42 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void RefusedDeductionDeleteKeepsItsCodeMapping()
+        {
+            JOGVISZONY j = CegEsDolgozo("0873");
+            var db = Adatbazis.DB.PellaLorBer;
+            // A company deduction that the employment still uses, and its code mapping (type 4) as the DOS transfer writes it.
+            db.Levonas.AddObject(new Levonas { LEVAZON = 873, LEVNEV = "Tagdij", VAzon = "0873", BRUNET = "N", MODDATE = DateTime.Now, MODNEV = "teszt" });
+            j.JOGLEVON.Add(new JOGLEVON { LEVAZON = 873, LEVFT = 1000, Sorrend = 1 });
+            db.TorzsKodSzotar.AddObject(new TorzsKodSzotar { TorzsTipus = 4, UjAzon = 873, RegiAzon = 73 });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // The deduction list's own delete, confirmed; the store refuses it because of the employment.
+            var lista = new LevonasokForm(false, true);
+            lista.Show();
+            try
+            {
+                var grid = ProgramFixture.Mezo<DataGridView>(lista, "levonasokDataGridView");
+                DataGridViewRow sor = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Kód"].Value.ToString() == "873");
+                grid.CurrentCell = sor.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                grid.ClearSelection();
+                sor.Selected = true;
+                using (var valaszolo = new Valaszolo())
+                {
+                    typeof(LevonasokForm).GetMethod("TorlesButton_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { null, EventArgs.Empty });
+                    Assert.Contains(valaszolo.Uzenetek, u => u.Contains("A törlés sikertelen"));
+                }
+            }
+            finally { lista.Close(); }
+
+            // A later save elsewhere leaves the deduction and its mapping in place.
+            j.MEGJ = "törlés után";
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            Assert.Equal(1, db.Levonas.Count(l => l.LEVAZON == 873));
+            Assert.Equal(1, db.TorzsKodSzotar.Count(t => t.TorzsTipus == 4 && t.UjAzon == 873));
+        }
+
+        [Fact]
         public void DeletedCompanyTakesItsRowsToTheParkedKey()
         {
             JOGVISZONY j = CegEsDolgozo("0872");
