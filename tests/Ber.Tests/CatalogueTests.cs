@@ -82,5 +82,41 @@ namespace Ber.Tests
             Assert.Equal(1, db.TorzsKodSzotar.Count(s => s.TorzsTipus == tipus && s.UjAzon == kod));
             Assert.Equal(1, db.EGYEBJUT.Count(e => e.EGYEBAZ == kod));
         }
+
+        [Fact]
+        public void SupplementInUseKeepsItsCodeMappingWhenItsDeleteFails()
+        {
+            PayrollTests.Belepes("C03");
+            var db = Adatbazis.DB.PellaLorBer;
+            // A supplement given to an employment, and the code mapping that a take-over left for it.
+            db.POTLEK.AddObject(new POTLEK { POTAZON = 805, POTNEV = "Veszélyességi pótlék", POTMOD = Allando.BerpotlekSzamitasModja.FixOsszeg1, VAzon = "C03" });
+            var j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000m);
+            j.JOGPOTLEK.Add(new JOGPOTLEK { POTAZON = 805, POTMERT = 20000 });
+            db.TorzsKodSzotar.AddObject(new TorzsKodSzotar { TorzsTipus = 1, RegiAzon = 55, UjAzon = 805 });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // Pótlék jogcímek: the supplement's row, Törlés, confirmed; the employment still uses it, so the delete fails.
+            var lista = new BerpotlekokForm(false);
+            lista.Show();
+            try
+            {
+                var grid = Mezo<GridViewControl>(lista, "berpotlekokDataGridView");
+                DataGridViewRow sor = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Kód"].Value.ToString() == "805");
+                grid.CurrentCell = sor.Cells["Kód"];
+                sor.Selected = true;
+                using (var valaszolo = new Valaszolo())
+                {
+                    typeof(BerpotlekokForm).GetMethod("TorlesButton_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, new object[] { null, EventArgs.Empty });
+                    Assert.Single(valaszolo.Uzenetek);
+                }
+            }
+            finally { lista.Close(); }
+            Assert.Equal(1, db.POTLEK.Count(p => p.POTAZON == 805));
+
+            // A later save of other work leaves the supplement's code mapping in place.
+            j.MEGJ = "törlés után";
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            Assert.Equal(1, db.TorzsKodSzotar.Count(t => t.TorzsTipus == 1 && t.UjAzon == 805));
+        }
     }
 }
