@@ -317,5 +317,37 @@ namespace Ber.Tests
             Assert.Equal(5000m, marcius.toDecimal());
             Assert.Equal(5000m, Adatbazis.DB.vallalat.KontirElemAdat.Single(k => k.KontirAzon == "i_kamatjovado").KontirElemAdatErtek.Single(e => e.Honap == 3).Ertek);
         }
+
+        [Fact]
+        public void SettingsLeftWithoutSavingKeepWhatWasSetBefore()
+        {
+            ProgramFixture.Inditas();
+            Properties.Settings beallitasok = Properties.Settings.Default;
+            bool valtozasok = beallitasok.ShowChanges;
+            int sebesseg = beallitasok.AnimationSpeed;
+            // A setting applied earlier in the session; the settings are written to disk only at exit.
+            beallitasok.AnimationSpeed = sebesseg + 1;
+            try
+            {
+                // Beállítások: "Változások megjelenítése" switched, then Mégse, "Kilép mentés nélkül?" answered Igen.
+                var form = new BeallitasokForm();
+                form.Show();
+                ProgramFixture.Mezo<ChooseBox>(form, "showChangesCooseBox").Text = valtozasok ? "N" : "I";
+                Assert.Equal(!valtozasok, beallitasok.ShowChanges);
+                using (var valaszolo = new Valaszolo())
+                {
+                    typeof(BeallitasokForm).GetMethod("MegseButton_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.Empty(valaszolo.Uzenetek);
+                }
+                Assert.True(form.IsDisposed);
+                Assert.Equal(valtozasok, beallitasok.ShowChanges);
+                Assert.Equal(sebesseg + 1, beallitasok.AnimationSpeed);
+            }
+            finally
+            {
+                beallitasok.AnimationSpeed = sebesseg;
+                beallitasok.ShowChanges = valtozasok;
+            }
+        }
     }
 }
