@@ -1820,7 +1820,7 @@ INSERT INTO [VERZIO] ([Verzio], [Ev], [UtolsoLekezeltUzenetSzama]) VALUES (20250
 
 -- Rows the program's code expects to find (an installed program's database ships with them).
 -- The sample company (Adatbazis.PeldaCegVAzon): CegTorzsForm copies its NAPTAR rows to every new company,
--- and the payroll (Szamfejtes.AdatokMasolasa.cs, SzamfejtesAlkalmazott.4.cs) stops with "Nincs céges naptár!" without them.
+-- and the payroll (Szamfejtes.AdatokMasolasa.cs, SzamfejtesAlkalmazott.KedvezmenyekEsJarulekAlap.cs) stops with "Nincs céges naptár!" without them.
 INSERT INTO [VALLAL] ([VAzon], [VNEV], [VTIPUS], [MEP], [KELLKTG], [AdofizetesModja], [TBj56ATipus], [VanBevEllenjegyz], [BevEllenjegyzNev], [BevEllenjegyzAdoszm], [BevEllenjegyzIgszam], [UtolsoLekezeltUzenetSzama], [KSHSZAM]) VALUES ('1000', 'Példa cég', '1', '', '1', 0, '', 0, '', '', '', 0, '');
 -- Its 2025 calendar, one row a month, N1..N31 one letter a day as NaptarForm.NaptarStringbe reads them:
 -- M working day, U public holiday on a working day (paid holiday, OLMSzamfejtesForm: U = FizetettUnnepAzon 18),
