@@ -104,8 +104,8 @@ namespace Ber
                     {
                         foreach (var sor in sorok)
                         {
-                            // BinaryWriter puts a length prefix before each string field. Only the
-                            // CR and LF chars are written raw.
+                            // Each field is a fixed-length byte[], which BinaryWriter writes raw, with
+                            // no length prefix. Every record ends with CR and LF.
                             writer.Write(sor.Rekord_tipus.Value);
                             writer.Write(sor.Raldenor_atutalas.Value);
                             writer.Write(sor.Datum.Value);
