@@ -78,7 +78,7 @@ namespace Ber
             catch (Exception e)
             {
                 log.Error(e);
-                MsgBox.Show((string)"Hiba a táblázat feltöltése közben!", "Hiba!", Ber.MsgButtons.OK, MsgBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1, Ber.MsgBoxAnimateStyle.FadeIn, "", "", "");
+                MsgBox.Show("Hiba a táblázat feltöltése közben!", "Hiba!", Ber.MsgButtons.OK, MsgBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1, Ber.MsgBoxAnimateStyle.FadeIn, "", "", "");
             }
         }
 
@@ -151,7 +151,7 @@ namespace Ber
             catch (Exception e)
             {
                 log.Error(e);
-                MsgBox.Show((string)"Hiba a táblázat initializálása közben!", "Hiba!", Ber.MsgButtons.OK, MsgBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1, Ber.MsgBoxAnimateStyle.FadeIn, "", "", "");
+                MsgBox.Show("Hiba a táblázat initializálása közben!", "Hiba!", Ber.MsgButtons.OK, MsgBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1, Ber.MsgBoxAnimateStyle.FadeIn, "", "", "");
             }
         }
 
