@@ -83,7 +83,7 @@ namespace Ber
                 var Kedv = elozok.Sum(sz => (decimal?)sz.HazasKedvezmenyErteke).GetValueOrDefault();   // csak egyszer a legelsőnél van bejegyezve
                 HazasTobblet = elozok.Sum(sz => (decimal?)sz.HazasKedvIgenybeNemVettErteke).GetValueOrDefault();   // csak egyszer a legelsőnél van bejegyezve
 
-                kedvezmeny = kedvezmeny - (decimal)Kedv;
+                kedvezmeny = kedvezmeny - Kedv;
                 kedvezmeny = kedvezmeny.HaNegativLegyenNulla();
             }
 
@@ -249,7 +249,7 @@ namespace Ber
                 var KedvEJ = elozok.Sum(sz => (decimal?)sz.EltartottKedvezmenyErteke).GetValueOrDefault();      // csak egyszer a legelsőnél van bejegyezve
                 EltartottKedvIgNemVett = elozok.Sum(sz => (decimal?)sz.EltartottKedvIgenybeNemVettErteke).GetValueOrDefault();                       // csak egyszer a legelsőnél van bejegyezve
 
-                kedvezmeny = kedvezmeny - (decimal)KedvEJ;
+                kedvezmeny = kedvezmeny - KedvEJ;
                 kedvezmeny = kedvezmeny.HaNegativLegyenNulla();
             }
 
