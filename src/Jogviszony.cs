@@ -120,8 +120,8 @@ namespace Ber
         /// </summary>
         public decimal KedvezEltartottakSzamaH(int honap)
         {
-            return JOGEltartott.Where(e => e.Honap == (int)honap && (e.Tipus == Allando.EltartottTipus.Kedvezmenyezett1 || e.Tipus == Allando.EltartottTipus.Beteg4)).Count() * 1m +
-                             JOGEltartott.Where(e => e.Honap == (int)honap && (e.Tipus == Allando.EltartottTipus.Felvaltva3 || e.Tipus == Allando.EltartottTipus.BetegFelvaltva5)).Count() * 0.5m + MagzatSzam(honap);
+            return JOGEltartott.Where(e => e.Honap == honap && (e.Tipus == Allando.EltartottTipus.Kedvezmenyezett1 || e.Tipus == Allando.EltartottTipus.Beteg4)).Count() * 1m +
+                             JOGEltartott.Where(e => e.Honap == honap && (e.Tipus == Allando.EltartottTipus.Felvaltva3 || e.Tipus == Allando.EltartottTipus.BetegFelvaltva5)).Count() * 0.5m + MagzatSzam(honap);
         }
         /// <summary>
         /// Only the sick categories, weighted the same way. Beteg4 counts 1 and BetegFelvaltva5
@@ -129,8 +129,8 @@ namespace Ber
         /// </summary>
         public decimal KedvezBetegEltartottakSzamaH(int honap)
         {
-            return JOGEltartott.Where(e => e.Honap == (int)honap && e.Tipus == Allando.EltartottTipus.Beteg4).Count() * 1m +
-                             JOGEltartott.Where(e => e.Honap == (int)honap && e.Tipus == Allando.EltartottTipus.BetegFelvaltva5).Count() * 0.5m;
+            return JOGEltartott.Where(e => e.Honap == honap && e.Tipus == Allando.EltartottTipus.Beteg4).Count() * 1m +
+                             JOGEltartott.Where(e => e.Honap == honap && e.Tipus == Allando.EltartottTipus.BetegFelvaltva5).Count() * 0.5m;
         }
 
         public decimal KedvezEltartottakSzama => KedvezEltartottakSzamaH(Globalis.AktualisHonapInt);
