@@ -46,7 +46,7 @@ namespace Ber
                 // amount zero, so the row still appears with an empty discount type.
                 KIVAKedvSzamfejtesbol(sz, out string KedvezmenyNev, out KedvezmenyOsszeg);
                 KIVAKedvElemek elem = new KIVAKedvElemek();
-                elem.JOGAZON = (int)sz.JOGAZON;
+                elem.JOGAZON = sz.JOGAZON;
                 elem.SzemelyNev = Segedeszkoz.TeljesNev(sz);
                 elem.KoltseghelyKod = "";
                 elem.KoltseghelyNev = "";

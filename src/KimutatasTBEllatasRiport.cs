@@ -91,7 +91,7 @@ namespace Ber
                 bool elsoSorAFutasban = marSzamoltSzamfejtesek.Add(adat.SZAMFEJT);
                 Elem.SZJA = elsoSorAFutasban ? (adat.SZAMFEJT.TBEllEBLevontSZJA ?? 0) + adat.SZAMFEJT.TBEllatas_TGYESSZJAEloleg + adat.SZAMFEJT.TBEllatas_BTappenzSZJAEloleg + adat.SZAMFEJT.TBEllatas_GYEDSZJAEloleg + adat.SZAMFEJT.TBEllatas_TappenzSZJAEloleg : 0;
                 Elem.NyugdijJar = elsoSorAFutasban ? (adat.SZAMFEJT.TBEllEBLevontNyugdijJar ?? 0) + adat.SZAMFEJT.TBEllatas_GYEDNyugdijjarulekOsszeg : 0;
-                Elem.Kod = (int) adat.TBELLATAS.ELLAZON;
+                Elem.Kod = adat.TBELLATAS.ELLAZON;
                 Elem.Megnevezes = adat.TBELLATAS.ELLNEV;
                 Elem.koltseghelyenkent_ = Koltseghelyenkent;
 
