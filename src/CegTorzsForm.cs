@@ -410,7 +410,7 @@ namespace Ber {
                 Tbj56AAllamListaControl.KivalasztottAzonEx = vallalat.TBj56AAllam;
             }
             catch { ErvenytelenDBErtek(Tbj56AAllamListaControl); }
-            bevallasChBox.Text = (bool)vallalat.VanBevEllenjegyz ? "I" : "N";
+            bevallasChBox.Text = vallalat.VanBevEllenjegyz ? "I" : "N";
             ellenjegyzNeveTextBox.Text = vallalat.BevEllenjegyzNev;
             ellenjegyzAdoszTextBox.Text = vallalat.BevEllenjegyzAdoszm;
             ellenjegyzIgszamTextBox.Text = vallalat.BevEllenjegyzIgszam;
