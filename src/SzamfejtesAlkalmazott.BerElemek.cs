@@ -164,7 +164,7 @@ namespace Ber
             {
                 // Only the part above 100% is paid. Example: 120% on a base wage of 250000 gives
                 // 50000, and 90% gives a negative 25000.
-                ki = (szDB.TeljesitmenySzazalek - 100) / 100 * (decimal)(szDB.KeziAlapBer ?? szDB.AlapBer);
+                ki = (szDB.TeljesitmenySzazalek - 100) / 100 * (szDB.KeziAlapBer ?? szDB.AlapBer);
             }
             else
                 ki = szDB.TeljesitmenyBer;
@@ -203,7 +203,7 @@ namespace Ber
             if (elterSzam == 1 && szDB.KeziAlapBer == null)
             {
                 ki = szDB.HaviBer;
-                szDB.AlapBer = ki - szDB.FizTavolletBere - (decimal)szDB.TeljesitmenyBer - szDB.BerpotlekokBere;
+                szDB.AlapBer = ki - szDB.FizTavolletBere - szDB.TeljesitmenyBer - szDB.BerpotlekokBere;
             }
 
             return ki;
