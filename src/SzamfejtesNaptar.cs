@@ -16,8 +16,8 @@ namespace Ber
             this.NaptarNev = Nev;
             // MaxNapok starts at the array length; Napok always has 31 slots, so indexes stay 0 to
             // 30.
-            this.MaxNapok = 31;
-            for (int i = 0; i < 31; i++)
+            this.MaxNapok = Allando.MaxNapokHonapban;
+            for (int i = 0; i < Allando.MaxNapokHonapban; i++)
             {
                 this.Napok[i] = "";
             }
@@ -47,6 +47,6 @@ namespace Ber
         /// <summary>
         /// Napok
         /// </summary>
-        public string[] Napok = new string[31];
+        public string[] Napok = new string[Allando.MaxNapokHonapban];
     }
 }
