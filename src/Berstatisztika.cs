@@ -213,8 +213,8 @@ namespace Ber
                 // 3.12 is averaged over the months the company existed within the year, but never
                 // over more months than the report covers. For example, a company founded in April
                 // gives 12 - 4 + 1 = 9, and with a 6-month report the sum is divided by 6.
-                decimal ev = ig.Month - tol.Month + 1;
-                MezokD["3.12"] /= Math.Min(ev, ido);
+                decimal mukodesiHonapok = ig.Month - tol.Month + 1;
+                MezokD["3.12"] /= Math.Min(mukodesiHonapok, ido);
             }
             foreach (var item in MezoErtekek.dict)
             {
