@@ -176,14 +176,14 @@ namespace Ber
         private decimal OsszesKivettApasagiSzabadsag(ElozoEviDB.JOGVISZONY jogviszony, List<ElozoEviDB.SZAMFEJT> szamfejtesek)
         {
             List<ElozoEviDB.SZAMFEJT> jvSzamfejtesek = szamfejtesek.Where(s => s.JOGVISZONY.JOGAZON == jogviszony.JOGAZON).ToList();
-            decimal fizetettOsszesItt = jvSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == 21 || ek.TAVOKAZ == 52).Sum(ek => ek.KeziNapokSzama ?? ek.NapokSzama);
+            decimal fizetettOsszesItt = jvSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == Allando.ApasagiSzabadsagAzon || ek.TAVOKAZ == Allando.ApasagiSzabadsag40SZAzon).Sum(ek => ek.KeziNapokSzama ?? ek.NapokSzama);
             return fizetettOsszesItt;
         }
 
         private decimal OsszesKivettSzuloiSzabadsag(ElozoEviDB.JOGVISZONY jogviszony, List<ElozoEviDB.SZAMFEJT> szamfejtesek)
         {
             List<ElozoEviDB.SZAMFEJT> jvSzamfejtesek = szamfejtesek.Where(s => s.JOGVISZONY.JOGAZON == jogviszony.JOGAZON).ToList();
-            decimal fizetettOsszesItt = jvSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == 51).Sum(ek => ek.KeziNapokSzama ?? ek.NapokSzama);
+            decimal fizetettOsszesItt = jvSzamfejtesek.SelectMany(s => s.SZTAVOL).Where(ek => ek.TAVOKAZ == Allando.SzuloiSzabadsagAzon).Sum(ek => ek.KeziNapokSzama ?? ek.NapokSzama);
             return fizetettOsszesItt;
         }
 
