@@ -454,7 +454,7 @@ namespace Ber
                         // because the fields are positional. The Munkaszam and Koltseghely values
                         // land in their own named columns only through the exact number of
                         // semicolons between them.
-                        string trwrm = "5;;" + tetelFejlec.Foszamla + ";" +  //rögzített szám 5, üres mező, főszámla
+                        string fejlecSor = "5;;" + tetelFejlec.Foszamla + ";" +  //rögzített szám 5, üres mező, főszámla
                                        tetelFejlec.ID + ";;BER/" +
                                        Globalis.szamfejtesiEv + Globalis.AktualisHonap + ";;;" +
                                        Segedeszkoz.HonapVege(Globalis.AktualisHonapInt).toStringSpecHu(false) + //számla kelte, a hónap utolsó napja
@@ -462,7 +462,7 @@ namespace Ber
                                        tetelFejlec.Munkaszam + ";;;0;;;;;;;;;;;;;;" +
                                        tetelFejlec.Koltseghely;
 
-                        sw.WriteLine(trwrm);
+                        sw.WriteLine(fejlecSor);
                     }
 
                     sw.Close();
