@@ -161,8 +161,8 @@ namespace Ber
 				Adatbazis.DB.PellaLorBer.POTLEK.DeleteObject(t);
 				// Dictionary entries of type 1 that map to this code are removed in the same save
 				// as the entry itself.
-				var ttt = Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == 1 && s.UjAzon == potAzon).ToList();
-				foreach (var kod in ttt)
+				var torzsKodok = Adatbazis.DB.PellaLorBer.TorzsKodSzotar.Where(s => s.TorzsTipus == 1 && s.UjAzon == potAzon).ToList();
+				foreach (var kod in torzsKodok)
 				{
 					Adatbazis.DB.PellaLorBer.TorzsKodSzotar.DeleteObject(kod);
 				}
