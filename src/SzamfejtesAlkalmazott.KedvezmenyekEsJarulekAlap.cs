@@ -279,17 +279,17 @@ namespace Ber
         }
         private decimal EKHOKorrigalasTbJarulekKtelesJutalom()
         {
-            decimal ttt = this.szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom;
+            decimal jutalom = this.szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom;
             if (szDB.EKHOSzerintAdozik)
             {
-                decimal ttta = (this.szDB.TbJarulekAlap + this.szDB.EKHOsJovedelem - szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom);
+                decimal egyebAlap = (this.szDB.TbJarulekAlap + this.szDB.EKHOsJovedelem - szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom);
 
                 // Under EKHO, the reward counts only up to what is left of the non-EKHO amount
                 // above the other base. The result is never negative and never more than the
                 // reward itself.
-                ttt = Math.Min(((szDB.NemEKHOSzerintAdozoOsszeg ?? 0) - ttta).HaNegativLegyenNulla(), szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom);
+                jutalom = Math.Min(((szDB.NemEKHOSzerintAdozoOsszeg ?? 0) - egyebAlap).HaNegativLegyenNulla(), szDB.NemRendszeresJovedelemDijaTbJarKotelesJutalom);
             }
-            return ttt;
+            return jutalom;
         }
 
         protected override decimal TbJarulekAlap(decimal minimumAlap = 0, bool hasznalKulfoldiJarulekalapot = true)
