@@ -177,18 +177,18 @@ namespace Ber
                             }
                         }
 
-                        decimal szamfej35betn = 180 * 10000;
+                        decimal eletkorHatar = 180 * 10000;
                         // In the year the employee turns 35, the limit is prorated by birth month.
                         // For example, a birth month of 6 gives 1800000 * 6/12 = 900000.
                         if (Globalis.SzamfejtesiEvInt - szDB.JOGVISZONY.SZEMELY.SZULIDO.Value.Year == 35)
                         {
                             decimal hoArany = (decimal)(szDB.JOGVISZONY.SZEMELY.SZULIDO.Value.Month) / 12;
 
-                            szamfej35betn = (szamfej35betn * hoArany).Kerekit();
+                            eletkorHatar = (eletkorHatar * hoArany).Kerekit();
                         }
 
                         // The stricter of the employment-length limit and the age limit applies.
-                        negyedlakasHatar = Math.Min(iskoluHatar, szamfej35betn);
+                        negyedlakasHatar = Math.Min(iskoluHatar, eletkorHatar);
 
                         decimal elozoHonapokNegyedLakasKedvezmenyezettResze =
                             elozoEsEhaviEgyebJuttatasok.Where(sze =>
