@@ -78,26 +78,26 @@ namespace Ber
                         // The first cell is pre-ticked only for rows that have never been sent.
                         // The second cell shows MEG_NINCS, which the validation logic compares
                         // against.
-                        int indexpls = GridView.Rows.Add(
+                        int sorIndex = GridView.Rows.Add(
                             !sz.jogviszony.EgyszJovIgEmailbanElkuldveDatum.HasValue,
                             !sz.jogviszony.EgyszJovIgEmailbanElkuldveDatum.HasValue ? MEG_NINCS : sz.jogviszony.EgyszJovIgEmailbanElkuldveDatum.toStringSpecHu(),
                             Segedeszkoz.TeljesNev(sz.jogviszony.SZEMELY, Segedeszkoz.NevTipus.Mostani),
                             sz.jogviszony.SZEMELY.ADOAZON,
                             sz.jogviszony.SZEMELY.EMAIL
                         );
-                        GridView.Rows[indexpls].Tag = sz;
+                        GridView.Rows[sorIndex].Tag = sz;
 
                         // A row has a warning only if it has no address and was never sent before.
                         // Rows already sent show the mail icon whatever their address is.
                         if (sz.jogviszony.SZEMELY.EMAIL.NullOrEmpty() && !sz.jogviszony.EgyszJovIgEmailbanElkuldveDatum.HasValue)
                         {
                             hianyzo++;
-                            GridView.Rows[indexpls].Cells[FELDOLGOZVA.Index].Value = Resources.figyelem;
+                            GridView.Rows[sorIndex].Cells[FELDOLGOZVA.Index].Value = Resources.figyelem;
                         }
                         else
                         if (sz.jogviszony.EgyszJovIgEmailbanElkuldveDatum.HasValue)
                         {
-                            GridView.Rows[indexpls].Cells[FELDOLGOZVA.Index].Value = Resources.OK_level;
+                            GridView.Rows[sorIndex].Cells[FELDOLGOZVA.Index].Value = Resources.OK_level;
                         }
                     }
                 }
