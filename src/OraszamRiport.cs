@@ -100,8 +100,8 @@ namespace Ber
             }
 
             // The ordered month span comes only from the month numbers of start and end. Manually
-            // entered worked hours take precedence over the computed ones, and paid holiday and
-            // unpaid absence hours are taken off.
+            // entered worked hours take precedence over the computed ones; paid holiday hours are taken
+            // off and unpaid absence hours on working days are added.
             decimal oraszam = Adatbazis.DB.AktualisSzamfejtesekJogviszony(jogviszony.JOGAZON, (short)kezdet.Month, (short)veg.Month).ToList().
                                             Sum(k => (decimal?)((k.KeziLedolgozottOrakSzama ?? k.LedolgozottOrakSzama) +
                                             k.FizetettTavolletOrakSzama - k.FizUnnOra - k.FizKereseptelenTavolOra +    // Illetmenyarra_beszamit_az_ovi == true eseten FizKereseptelenTavolOra nem 0             
