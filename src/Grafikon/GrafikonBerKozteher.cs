@@ -12,7 +12,6 @@ namespace Ber.Grafikon
 	public class GrafikonBerKozteher : GrafikonAlap
     {
         private System.ComponentModel.IContainer components = null;
-        private Legend betoltottLegend = null;
 
         public GrafikonBerKozteher()
 		{
@@ -100,6 +99,11 @@ namespace Ber.Grafikon
             chart.Series[0].Name = "Bérek/személyi jell.ráfordítások";
 			chart.Series[0].SmartLabelStyle.CalloutLineColor = Color.Transparent;
 
+			// A repeated load drops the series and legend that the previous load added.
+			while (chart.Series.Count > 1)
+				chart.Series.RemoveAt(1);
+			chart.Legends.Clear();
+
 			Series adosor = new Series();
 			adosor.ChartType = SeriesChartType.StackedColumn;
 			adosor.IsValueShownAsLabel = true;
@@ -112,15 +116,9 @@ namespace Ber.Grafikon
 			adosor.Points.DataBindXY(XLista, ado.ToList());
 			adosor.Color = Color.FromArgb(255, 128, 0);
 			adosor.Font = new Font(adosor.Font.Name, adosor.Font.Size, FontStyle.Bold);
-			Series regiAdosor = chart.Series.FindByName("Közterhek");
-			if (regiAdosor != null)
-				chart.Series.Remove(regiAdosor);
 			chart.Series.Add(adosor);
 
 			Legend legend = new Legend();
-			if (betoltottLegend != null)
-				chart.Legends.Remove(betoltottLegend);
-			betoltottLegend = legend;
 			chart.Legends.Add(legend);
 			legend.Docking = Docking.Bottom;
 			legend.Alignment = StringAlignment.Center;

@@ -50,15 +50,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Title { get; set; } = "";
     }
 
-    public class SeriesCollection : Collection<Series>
-    {
-        public Series FindByName(string name)
-        {
-            foreach (Series series in this) if (series.Name == name) return series;
-            return null;
-        }
-    }
-
     public class ChartArea
     {
         public string Name { get; set; } = "";
@@ -152,7 +143,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public Collection<ChartArea> ChartAreas { get; } = new Collection<ChartArea>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public Collection<Series> Series { get; } = new Collection<Series>();
         public Collection<Title> Titles { get; } = new Collection<Title>();
         public Collection<Legend> Legends { get; } = new Collection<Legend>();
         public GradientStyle BackGradientStyle { get; set; }
