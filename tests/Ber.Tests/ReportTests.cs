@@ -244,7 +244,7 @@ namespace Ber.Tests
             PayrollTests.Belepes("R08");
             var db = Adatbazis.DB.PellaLorBer;
             // As EgyebJuttatasokSzerkForm saves two pooled payment types.
-            foreach (var (kod, nev) in new[] { (8091, "Megbízási díj"), (8092, "Jutalom") })
+            foreach (var (kod, nev) in new[] { (8071, "Megbízási díj"), (8072, "Jutalom") })
             {
                 var jogcim = EGYEBJUT.CreateEGYEBJUT(kod, false, true);
                 jogcim.EGYEBNEV = nev;
@@ -253,8 +253,8 @@ namespace Ber.Tests
                 db.AddToEGYEBJUT(jogcim);
             }
             JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 300000m);
-            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8091, OSSZEG = 100000, OsszegSzamitasiMod = "" });
-            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8092, OSSZEG = 50000, OsszegSzamitasiMod = "" });
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8071, OSSZEG = 100000, OsszegSzamitasiMod = "" });
+            j.JOGEJUT.Add(new JOGEJUT { EGYEBAZ = 8072, OSSZEG = 50000, OsszegSzamitasiMod = "" });
             Assert.True(Adatbazis.DB.SaveDB(false));
             SZAMFEJT sz = PayrollTests.Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, 3, false));
             Assert.Equal(2, sz.SZEJUT.Count);
