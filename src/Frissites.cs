@@ -16,8 +16,8 @@ namespace Ber
         private const string LetoltesJelszo = "<download-password>";
         private const string LetoltesFelhasznalo = "<download-user>";
 
-        private const string VerizoFileUrl = "http://updates.example/Berprogram2025/Release/verzio.dat";
-        private const string FrissitoFileUrl = "http://updates.example/Berprogram2025/Release/Ber2025_[V].zip";
+        private const string VerizoFileUrl = "https://updates.example/Berprogram2025/Release/verzio.dat";
+        private const string FrissitoFileUrl = "https://updates.example/Berprogram2025/Release/Ber2025_[V].zip";
         private const string ServiceUrl = "http://service.example/ServiceFS.svc";
         private const string frissitoProgram = "frissit.exe";
 
