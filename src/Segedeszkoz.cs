@@ -338,6 +338,7 @@ namespace Ber
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
                     result.Add(result1);
+                    tol = result1.Veg.AddDays(1);
                 }
                 else
                 {
@@ -382,8 +383,14 @@ namespace Ber
                 if (item.Ertek == result1.Ertek)
                 {
                     result.Remove(result1);
-                    result1.Veg = item.Meddig;
+                    result1.Veg = Korabbi(item.Meddig, veg);
                     result.Add(result1);
+                    tol = result1.Veg.AddDays(1);
+
+                    if (item.Meddig >= veg)
+                    {
+                        break;
+                    }
                 }
                 else
                 {
@@ -448,6 +455,7 @@ namespace Ber
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
                     result.Add(result1);
+                    tol = result1.Veg.AddDays(1);
                 }
                 else
                 {
@@ -497,6 +505,7 @@ namespace Ber
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
                     result.Add(result1);
+                    tol = result1.Veg.AddDays(1);
                 }
                 else
                 {

@@ -319,5 +319,40 @@ namespace Ber.Tests
             // Net: 314286 - 58143 - 47143 = 209000.
             Assert.Equal(209000m, sz.KifizetedoOsszeg);
         }
+
+        [Fact]
+        public void RepeatedHistoryValueEndsItsPeriodBeforeTheNextValueStarts()
+        {
+            // The same wage, working time and FEOR code kept up to 31 January and again up to 28
+            // February (as the employment form keeps the old values), then new current values.
+            ProgramFixture.Inditas();
+            DateTime kezdet = new DateTime(2025, 1, 1), veg = new DateTime(2025, 3, 31);
+            JOGVISZONY j = JOGVISZONY.CreateJOGVISZONY(0, 0, 20, 0, Allando.MinJarulekAlap.MinimalberM, false, true, false, false, false, false, false, 0, Allando.MinJarulekAlapTagSzocho.NincsN);
+            j.HAVIBER = 400000;
+            j.MUNKATR = Allando.MunkaidoTipus.ReszR;
+            j.FEORSZAM = "2511";
+            j.MUNKAKOR = "Elemzo";
+            foreach (DateTime meddig in new[] { new DateTime(2025, 1, 31), new DateTime(2025, 2, 28) })
+            {
+                j.EHAVIBER.Add(new EHAVIBER { EBER = 300000, DATUM = meddig });
+                j.EMUNKAIDO.Add(new EMUNKAIDO { HETIMIDO = 40, MUNKATR = Allando.MunkaidoTipus.TeljesT, MEDDIG = meddig });
+                j.EMUNKAKOR.Add(new EMUNKAKOR { FEORSZAM = "4111", MUNKAKOR = "Ugyintezo", MEDDIG = meddig });
+            }
+            var elvart = new[] { (kezdet, new DateTime(2025, 2, 28)), (new DateTime(2025, 3, 1), veg) };
+            Assert.Equal(elvart, Segedeszkoz.OsszefuzBer(j, kezdet, veg).Select(p => (p.Kezdet, p.Veg)));
+            Assert.Equal(elvart, Segedeszkoz.OsszefuzMunkaido(j, kezdet, veg).Select(p => (p.Kezdet, p.Veg)));
+            Assert.Equal(elvart, Segedeszkoz.OsszefuzFEOR(j, kezdet, veg).Select(p => (p.Kezdet, p.Veg)));
+
+            // As JegybankiAlapkamatForm saves the rates: 6.5% up to 31 January and again up to 28
+            // February, then 6.25%. Asked up to 15 February, one period ends on 15 February.
+            var db = Adatbazis.DB.PellaLorBer;
+            int id = db.JegybankiAlapKamat.Max(k => (int?)k.ID) ?? 0;
+            foreach (var (kamat, datumig) in new[] { (6.5m, new DateTime(2031, 1, 31)), (6.5m, new DateTime(2031, 2, 28)), (6.25m, new DateTime(2031, 6, 30)) })
+                if (!db.JegybankiAlapKamat.Any(k => k.Datumig == datumig))
+                    db.AddToJegybankiAlapKamat(new JegybankiAlapKamat { ID = ++id, Kamat = kamat, Datumig = datumig });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            Assert.Equal(new[] { (new DateTime(2031, 1, 1), new DateTime(2031, 2, 15)) },
+                Segedeszkoz.OsszefuzAlapkamat(new DateTime(2031, 1, 1), new DateTime(2031, 2, 15)).Select(p => (p.Kezdet, p.Veg)));
+        }
     }
 }
