@@ -1962,8 +1962,7 @@ namespace Ber
             {
                 result = 20;
             }
-
-            if (foglalkozasJellege == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
+            else if (foglalkozasJellege == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4)
             {
                 result = 20;
             }

@@ -112,5 +112,24 @@ namespace Ber.Tests
             Assert.Equal(12, j.JOGEltartottKedvezmeny.Count);
             Assert.DoesNotContain(j.JOGEltartottKedvezmeny, k => k.CsaladiKedvJarulekokbol);
         }
+
+        /// <summary>A new employment of a person born in 1970, chosen as a home worker in the employment form.</summary>
+        [Fact]
+        public void NewHomeWorkerEmploymentOffersTwentyDaysOfBasicLeave()
+        {
+            PayrollTests.Belepes("G11");
+            SZEMELY sz = SZEMELY.CreateSZEMELY(0, "Próba", "Irén", "8432231003", "G11", false);
+            sz.SZULIDO = new DateTime(1970, 5, 5);
+            Adatbazis.DB.PellaLorBer.SZEMELY.AddObject(sz);
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            var form = new JogviszonyTorzsForm(null, sz);
+            form.Show();
+            Application.DoEvents();
+            Mezo<ListaUserControl>(form, "fogjelLista").KivalasztottAzon = Allando.FoglalkoztatasJellege.Bedolgozo7;
+            var alapszab = (CalcBox)Mezo<System.Collections.Generic.Dictionary<Control, string>>(form, "mezok").First(m => m.Value == "ALAPSZAB").Key;
+            Assert.Equal(20m, alapszab.ValueDecimal);
+            form.Close();
+        }
     }
 }
