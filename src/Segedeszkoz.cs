@@ -337,7 +337,10 @@ namespace Ber
                 {
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
-                    result.Add(result1);
+                    if (result1.Kezdet <= veg)
+                    {
+                        result.Add(result1);
+                    }
                     tol = result1.Veg.AddDays(1);
                 }
                 else
@@ -454,7 +457,10 @@ namespace Ber
                 {
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
-                    result.Add(result1);
+                    if (result1.Kezdet <= veg)
+                    {
+                        result.Add(result1);
+                    }
                     tol = result1.Veg.AddDays(1);
                 }
                 else
@@ -504,7 +510,10 @@ namespace Ber
                 {
                     result.Remove(result1);
                     result1.Veg = Korabbi(item.Meddig, veg);
-                    result.Add(result1);
+                    if (result1.Kezdet <= veg)
+                    {
+                        result.Add(result1);
+                    }
                     tol = result1.Veg.AddDays(1);
                 }
                 else

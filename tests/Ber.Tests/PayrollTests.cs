@@ -343,6 +343,16 @@ namespace Ber.Tests
             Assert.Equal(elvart, Segedeszkoz.OsszefuzMunkaido(j, kezdet, veg).Select(p => (p.Kezdet, p.Veg)));
             Assert.Equal(elvart, Segedeszkoz.OsszefuzFEOR(j, kezdet, veg).Select(p => (p.Kezdet, p.Veg)));
 
+            // With a December row before them, December alone gives one period: the repeated rows
+            // lying wholly after it add none.
+            DateTime dec = new DateTime(2024, 12, 1), decVeg = new DateTime(2024, 12, 31);
+            j.EHAVIBER.Add(new EHAVIBER { EBER = 250000, DATUM = decVeg });
+            j.EMUNKAIDO.Add(new EMUNKAIDO { HETIMIDO = 30, MUNKATR = Allando.MunkaidoTipus.ReszR, MEDDIG = decVeg });
+            j.EMUNKAKOR.Add(new EMUNKAKOR { FEORSZAM = "9111", MUNKAKOR = "Takarito", MEDDIG = decVeg });
+            Assert.Single(Segedeszkoz.OsszefuzBer(j, dec, decVeg));
+            Assert.Single(Segedeszkoz.OsszefuzMunkaido(j, dec, decVeg));
+            Assert.Single(Segedeszkoz.OsszefuzFEOR(j, dec, decVeg));
+
             // As JegybankiAlapkamatForm saves the rates: 6.5% up to 31 January and again up to 28
             // February, then 6.25%. Asked up to 15 February, one period ends on 15 February.
             var db = Adatbazis.DB.PellaLorBer;
