@@ -146,8 +146,8 @@ namespace Ber
         public const int EgyenVallSzunetTavolletAzon = 1000;
 
         /// <summary>
-        /// Day-type identifiers start at 1000, which keeps them above every absence identifier used
-        /// here (1 to 52).
+        /// Day-type identifiers start at 1000, above the absence identifiers 1 to 52; only
+        /// EgyenVallSzunetTavolletAzon shares the value 1000.
         /// </summary>
         public const int MunkanapAzon = 1000;
         public const int PihenoNapAzon = 1001;
