@@ -240,9 +240,10 @@ namespace Ber
             }
             catch
             {
-                // An error is only shown to the user and the method carries on, so the path is
-                // still added to AllomanyNevek and true is still returned.
+                // The error is shown to the user and false is returned, so the path of a file that
+                // was not written is not added to AllomanyNevek.
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
+                return false;
             }
 
             AllomanyNevek.Add(TeljesFileNev);

@@ -132,7 +132,7 @@ namespace Ber
                 //a listákat egyenként kiírjuk
                 res = Elkeszit1Listat(MentesiUtvonal, telephely, electra, "0001", true);
                 // An empty group returns true without writing a file, so the result is true
-                // whenever either call returns.
+                // when either group is empty or written.
                 res |= Elkeszit1Listat(MentesiUtvonal, telephely, egyeb, "0002", true);
             }
             else
@@ -285,10 +285,10 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
-
+                return false;
 
             }
-            // The path is recorded even when writing threw and was swallowed.
+            // Only a file that was written is recorded.
             AllomanyNevek.Add(TeljesFileNev);
             return true;
         }

@@ -63,6 +63,35 @@ namespace Ber.Tests
             Assert.Contains("55555555        ", szoveg);
         }
 
+        /// <summary>Elektronikus utalás › OTP 178 and Electra CS: the export folder cannot be created.</summary>
+        [Fact]
+        public void UnwrittenTransferFileIsNotListedAsMade()
+        {
+            PayrollTests.Belepes("1217");
+            Adatbazis.DB.vallalat.ADOSZAM = "12171217-2-42";
+            var lista = new List<AtutalasiMegbizasControl.AtutalandoElem> { new AtutalasiMegbizasControl.AtutalandoElem
+            {
+                tipus = AtutalasiMegbizasControl.AtutalandoElem.MunkaberTipus, CegNev = "Bér 1217 Kft.", FizetoNev = "Bér 1217 Kft.", Kedvezmenyezett = "Utalt Ubul",
+                KedvezmenyezettCime = "", Kozlemeny = "Munkabér", Osszeg = 300000, FizetoAdoazonosito = "8123456789",
+                FizetoSzamlaszamFormazott = "11773016-11111018", KedvSzamlaszamFormazott = "11773016-22222003",
+            } };
+            // A file stands where the export folder would be made.
+            string mappa = Path.Combine(ProgramFixture.Mappa, "utalas-1217");
+            File.WriteAllText(mappa, "");
+            var otp = new EOTP178Utalas(lista);
+            var cs = new ElectraCSUtalas(lista, false);
+            using (var valaszolo = new Valaszolo())
+            {
+                otp.Elkeszit(Path.Combine(mappa, "otp"), new DateTime(2025, 4, 11));
+                cs.Elkeszit(Path.Combine(mappa, "cs"), "", false);
+                Assert.Equal(2, valaszolo.Uzenetek.Count);
+            }
+
+            // No file was written, so none is handed on (e.g. as an e-mail attachment).
+            Assert.Empty(otp.AllomanyNevek);
+            Assert.Empty(cs.AllomanyNevek);
+        }
+
         [Fact]
         public void MkbFileSplitsRemittanceIntoFourFieldsOf35()
         {
