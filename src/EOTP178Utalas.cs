@@ -131,8 +131,8 @@ namespace Ber
                 elem.Informacios_kod_M11 = new ElectraString("00", 2);
                 elem.Kozlemeny_M12 = new ElectraString(att.Kozlemeny, 18);
                 elem.Ures_M13 = new ElectraString("", 3);
-                // The last 4 characters of the tax id padded to 24, so an id shorter than 4
-                // characters ends in spaces. For example, "8123456789" gives "6789".
+                // Characters 21 to 24 of the tax id padded to 24 (M6 holds the first 20), so an
+                // id of up to 20 characters gives spaces here. For example, "8123456789" gives "    ".
                 elem.Kedvezmenyezett_azonosito2_M14 = new ElectraString(Segedeszkoz.Right(att.FizetoAdoazonosito.PadRight(24, ' '), 4), 4);
                 elem.Ures_M15 = new ElectraString("", 24);
                 sorok.Add(elem);
@@ -181,8 +181,8 @@ namespace Ber
                 {
                     using (BinaryWriter writer = new BinaryWriter(ostream))
                     {
-                        // BinaryWriter.Write(string) writes a length prefix before each value, so
-                        // every field in the file is preceded by its length byte(s).
+                        // ElectraString.Value is a byte[], which BinaryWriter writes as raw bytes with
+                        // no length prefix, so every field keeps its fixed width.
                         writer.Write(fejlec.Tranzakcio_kod_M1.Value);
                         writer.Write(fejlec.Kezdemenyezo_azonosito_M2.Value);
                         writer.Write(fejlec.Datum_M3.Value);

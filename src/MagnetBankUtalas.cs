@@ -142,8 +142,8 @@ namespace Ber
 				{
 					using(BinaryWriter bw=new BinaryWriter(fs))
 					{
-						// BinaryWriter.Write(string) prefixes each string with its length. The
-						// output therefore depends on what ElectraString.Value returns.
+						// ElectraString.Value is a byte[], which BinaryWriter writes as raw bytes with
+						// no length prefix, so every field keeps its fixed width.
 						bw.Write(fejlec.Tetel_tipus.Value);
 						bw.Write(fejlec.Uzenet_tipus.Value);
 						bw.Write(fejlec.Duplum_kod.Value);
