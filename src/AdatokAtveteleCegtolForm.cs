@@ -265,11 +265,11 @@ namespace Ber
                     }
                 }
             }
-            // All of the target's self-check sheets are deleted, across every period. Only the
-            // source sheets whose Idoszak falls inside tol..ig are copied back.
+            // The target's self-check sheets whose Idoszak falls inside tol..ig are deleted, and
+            // the source sheets of the same periods are copied in their place.
             if (Szamfejteseket)
             {
-                foreach (OnellenorzesAdatlapAdat oAdat in Adatbazis.DB.vallalat.OnellenorzesAdatlapAdat.ToList())
+                foreach (OnellenorzesAdatlapAdat oAdat in Adatbazis.DB.vallalat.OnellenorzesAdatlapAdat.Where(o => o.Idoszak >= tol && o.Idoszak <= ig).ToList())
                 {
                     Adatbazis.DB.PellaLorBer.DeleteObject(oAdat);
                 }

@@ -89,6 +89,33 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void CompanyCopyOfOneMonthKeepsTheOtherMonthsSelfCheckSheets()
+        {
+            PayrollTests.Belepes("0614");
+            // The source company's self-check sheet for March, and the open company's sheets for January and March.
+            Adatbazis.DB.vallalat.OnellenorzesAdatlapAdat.Add(new OnellenorzesAdatlapAdat { Cimke = "A1", StringErtek = "forrás március", Idoszak = 3, Nyomtatvany = Allando.NyomtatvanyTipus.Ny08 });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            PayrollTests.Belepes("0613");
+            var db = Adatbazis.DB.PellaLorBer;
+            Adatbazis.DB.vallalat.OnellenorzesAdatlapAdat.Add(new OnellenorzesAdatlapAdat { Cimke = "A1", StringErtek = "január", Idoszak = 1, Nyomtatvany = Allando.NyomtatvanyTipus.Ny08 });
+            Adatbazis.DB.vallalat.OnellenorzesAdatlapAdat.Add(new OnellenorzesAdatlapAdat { Cimke = "A1", StringErtek = "március", Idoszak = 3, Nyomtatvany = Allando.NyomtatvanyTipus.Ny08 });
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // Payroll runs taken over from the source for March only, as OKButton_Click runs the copy per company and saves.
+            var form = new AdatokAtveteleCegtolForm();
+            try
+            {
+                typeof(AdatokAtveteleCegtolForm).GetMethod("VallaltAtvetele", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { db.VALLAL.Single(v => v.VAzon == "0614"), false, false, true, (short)3, (short)3, false });
+                Assert.True(Adatbazis.DB.SaveDB(false, false, false));
+            }
+            finally { form.Close(); }
+
+            Assert.Equal(new[] { "január", "forrás március" },
+                db.OnellenorzesAdatlapAdat.Where(o => o.VAzon == "0613").OrderBy(o => o.Idoszak).Select(o => o.StringErtek).ToArray());
+        }
+
+        [Fact]
         public void DeletedCompanyTakesItsRowsToTheParkedKey()
         {
             JOGVISZONY j = CegEsDolgozo("0872");
