@@ -412,7 +412,7 @@ namespace Ber
                     csere.Tipus = tipus;
                     int ujAzon = Visszatoltes.HozzaadTorzsBejegyzes(item, tipus, azonCsereLista);
                     csere.ujAzonosito = ujAzon;
-                    csere.cserelendoAzonosito = ujAzon;
+                    csere.cserelendoAzonosito = SorOsszehasonlito.TorzsKod(item, tipus);
                     azonCsereLista.Add(csere);
                 }
                 else
