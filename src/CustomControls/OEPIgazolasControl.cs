@@ -125,6 +125,13 @@ namespace Ber.CustomControls
 
 			if (jogviszony == null)
 				return;
+			foreach (DataGridViewRow item in GridView.Rows)
+				if (!GridView.NincsSorHiba(item.Index))
+				{
+					errorProvider.SetError(GridView, "Hibásan kitöltött mezők!");
+					return;
+				}
+			errorProvider.SetError(GridView, "");
 			AdatokMentese(jogviszony);
 
 			// Narrows the grid panel so the report takes most of the width.
@@ -194,18 +201,16 @@ namespace Ber.CustomControls
 				cell.OwningColumn.Name == "RENDSZERES")
             {
                 // An empty cell counts as valid; it is saved as the result of toDecimal on the
-                // formatted text, the same as any other entry.
+                // formatted text, the same as any other entry. A valid entry is rewritten as the
+                // rounded amount; invalid input keeps the typed text and its error text, which
+                // stops the save.
                 if (cell.FormattedValue.ToString().Equals("") ||cell.FormattedValue.ToString().tryToDecimal(out dec))
 				{
 					cell.ErrorText = "";
+					cell.Value = dec.Kerekit().toStringNyomtatvany();
 				}
 				else
 					cell.ErrorText = "Hibás számformátum!";
-
-				// Runs for every edit, including invalid input: dec is still 0 there, so the cell
-				// is overwritten with the rounded 0 and the typed text is replaced, leaving only
-				// the error text set above.
-				cell.Value = dec.Kerekit().toStringNyomtatvany();
 			}
 		}
 
@@ -244,8 +249,9 @@ namespace Ber.CustomControls
 		}
 
 		/// <summary>
-		/// With RiportMegjelenit the data are saved and the report is shown first; without it the
-		/// report is built from the current grid contents and nothing is saved.
+		/// With RiportMegjelenit the data are saved and the report is shown first, unless a monthly
+		/// cell holds an error; without it the report is built from the current grid contents and
+		/// nothing is saved.
 		/// </summary>
 		public RiportAlap RiportElkeszit(Boolean RiportMegjelenit = false)
 		{
@@ -366,6 +372,13 @@ namespace Ber.CustomControls
 			}
 
 			errorProvider.SetError(GridViewTavollet, "");
+			foreach (DataGridViewRow item in GridView.Rows)
+				if (!GridView.NincsSorHiba(item.Index))
+				{
+					errorProvider.SetError(GridView, "Hibásan kitöltött mezők!");
+					return;
+				}
+			errorProvider.SetError(GridView, "");
 
 			JOGVISZONY jogviszony = Adatbazis.DB.PellaLorBer.JOGVISZONY.FirstOrDefault(j => j.JOGAZON == JogAzon);
 

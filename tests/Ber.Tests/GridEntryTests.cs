@@ -181,6 +181,39 @@ namespace Ber.Tests
             Assert.Empty(kivetelek);
         }
 
+        /// <summary>Jövedelemigazolás táppénzhez: a monthly base typed with a letter keeps its text and error, and neither Mentés nor Betölt stores it.</summary>
+        [Fact]
+        public void FaultyMonthlyBaseOfTheSickPayCertificateIsNotSaved()
+        {
+            PayrollTests.Belepes("0955");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000);
+            kivetelek.Clear();
+            string szoveg, hiba;
+            using (var form = new Form())
+            using (new Valaszolo())
+            {
+                // As TappenzIgazolasForm shows its page for the current employment.
+                var igazolas = new CustomControls.OEPIgazolasControl { Dock = DockStyle.Fill, JogAzon = j.JOGAZON };
+                form.Controls.Add(igazolas);
+                form.Show();
+                igazolas.GridBetolt();
+                Var(300);
+                GridViewControl g = ProgramFixture.Vezerlo<GridViewControl>(form, "GridView");
+                Beir(g, 0, "RENDSZERES", "12x000");
+                g.CurrentCell = g.Rows[1].Cells["RENDSZERES"];
+                Var(300);
+                szoveg = g.Rows[0].Cells["RENDSZERES"].FormattedValue.ToString();
+                hiba = g.Rows[0].Cells["RENDSZERES"].ErrorText;
+                Kattint(form, "MentesButton");
+                Assert.False(Adatbazis.DB.PellaLorBer.EGBiztJarulekElozoEv.Any(e => e.JOGAZON == j.JOGAZON));
+                Kattint(form, "BetoltButton");
+            }
+            Assert.Empty(kivetelek);
+            Assert.Equal("12x000", szoveg);
+            Assert.NotEqual("", hiba);
+            Assert.False(Adatbazis.DB.PellaLorBer.EGBiztJarulekElozoEv.Any(e => e.JOGAZON == j.JOGAZON));
+        }
+
         /// <summary>OLM dolgozói import készítése: a person unticked with the mouse, then L, is left out of the copied sheet.</summary>
         [Fact]
         public void PersonUntickedWithTheMouseIsLeftOutOnL()
