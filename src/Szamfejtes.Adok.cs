@@ -75,6 +75,9 @@ namespace Ber
 					}
 				}
 			}
+			// This keeps the base from before the minimum-wage floor below, so callers can
+			// report the base without the floor separately.
+			SzocHoAdoAlapMinJarNelkul = SzocHoAdoAlap;
 			if (szDB.FOGJEL == (string)Allando.FoglalkoztatasJellege.Alkalmazott2)
 			{
 				if (szDB.MinimumJarulekAlapTagSzocho == (string)Allando.MinJarulekAlapTagSzocho.GarantaltMinimalberG || szDB.MinimumJarulekAlapTagSzocho == (string)Allando.MinJarulekAlapTagSzocho.MinimalberM)
@@ -92,10 +95,6 @@ namespace Ber
 				}
 			}
 			
-			// This keeps the base before any later adjustment, so callers can report it
-			// separately. The value is copied from the base after the floor above has been
-			// applied.
-			SzocHoAdoAlapMinJarNelkul = SzocHoAdoAlap;
 			// The rate is a percentage for the month, so the result is, for example, a base of
 			// 200000 at 13 percent giving 26000. No rounding is done here.
 			retval = SzocHoAdoAlap * Allando.SzocialHozzajarulasiAdoSzazalekH(honap) / 100;

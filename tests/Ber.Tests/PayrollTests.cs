@@ -364,5 +364,21 @@ namespace Ber.Tests
             Assert.Equal(new[] { (new DateTime(2031, 1, 1), new DateTime(2031, 2, 15)) },
                 Segedeszkoz.OsszefuzAlapkamat(new DateTime(2031, 1, 1), new DateTime(2031, 2, 15)).Select(p => (p.Kezdet, p.Veg)));
         }
+
+        [Fact]
+        public void SocialTaxBaseWithoutTheMinimumWageFloorIsTheWage()
+        {
+            // 200000 a month, the social contribution tax base floored at the minimum wage (M setting).
+            Belepes("810");
+            JOGVISZONY j = Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 200000);
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.MinimalberM;
+            Assert.True(Adatbazis.DB.SaveDB(false));
+            SZAMFEJT sz = Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, Ho, false));
+
+            // The base is raised to 112.5% of the minimum wage: 290800 * 1.125 = 327150; the base
+            // without that floor is the wage itself.
+            Assert.Equal(Allando.MinimalBer(Ho) * 1.125m, sz.SzocHoAdoAlap);
+            Assert.Equal(200000m, sz.SzocHoAdoAlapMinJarNelkul);
+        }
     }
 }
