@@ -262,5 +262,40 @@ namespace Ber.Tests
             var sorok = (IEnumerable<EgyebKifizetesekIgazolas.EgyebReszletek>)new EgyebKifizetesekIgazolas(j.JOGAZON).AdatForras().Single(r => r.Name == "EgyebReszletek").Value;
             Assert.Equal(sz.SZJAAlap, sorok.Single(r => r.Megnvezes == "Összevonandó SZJA-alap").Ertek);
         }
+
+        /// <summary>
+        /// The "09" row of the monthly contribution return (08) for a record under the old contribution rules that
+        /// also carries an EU service contribution: the health and labour-market bases are written beside it.
+        /// </summary>
+        [Fact]
+        public void ContributionReturnRowKeepsTheHealthAndLabourMarketBasesBesideTheEuServiceContribution()
+        {
+            PayrollTests.Belepes("R16");
+            JOGVISZONY j = PayrollTests.Jogviszony(Allando.FoglalkoztatasJellege.Alkalmazott2, Allando.FoglalkoztatasModja.FoFoglalkozas1, 600000m);
+            SZAMFEJT sz = PayrollTests.Szamfejt(j, uj => new SzamfejtesAlkalmazott(uj, 3, false));
+            sz.RegiTbjSzerint = true;
+            sz.TermEgeszsegBiztJarulekAlap = 600000m;
+            sz.TermEgeszsegBiztJarulekOsszeg = 24000m;
+            sz.PenzbeliEgeszsegBiztJarulekAlap = 600000m;
+            sz.PenzbeliEgeszsegBiztJarulekOsszeg = 18000m;
+            sz.MunkaeroPiaciJarulekAlap = 600000m;
+            sz.MunkaeroPiaciJarulekOsszeg = 9000m;
+            sz.EUSzolgaltatasiJarulekOsszeg = 5000m;
+            Assert.True(Adatbazis.DB.SaveDB(false));
+
+            // Letrehoz sets the current person and LetrehozSzemelyes fills the person's sheets; under the old rules page 9 is Lap08M_09.
+            var nyomtatvany = new Nyomtatvany08(new List<SZEMELY> { j.SZEMELY }, new DateTime(2025, 3, 1), new DateTime(2025, 3, 31), NyomtatvanyAlap.BevallasTipus.normal);
+            typeof(Nyomtatvany08).GetField("aktualisSzemely", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(nyomtatvany, j.SZEMELY);
+            var szem = new NyomtatvanyElemDictionary(Segedeszkoz.SzamfDatumEv + "08M", nyomtatvany);
+            var ceges = new NyomtatvanyElemDictionary(Segedeszkoz.SzamfDatumEv + "08A", nyomtatvany);
+            typeof(Nyomtatvany08).GetMethod("Lap08M_09", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(nyomtatvany, new object[] { sz, szem, ceges, 1 });
+
+            Assert.Equal(5000m, szem["eu_szolgaltatasi_jarulek", 1].ValueD);
+            Assert.Equal(600000m, szem["term_egbizt_alap_09", 1].ValueD);
+            Assert.Equal(18000m, szem["penzbeli_egbizt_osszeg_09", 1].ValueD);
+            Assert.Equal(600000m, szem["munkaerpiaci_jar_alap", 1].ValueD);
+            Assert.Equal(9000m, szem["munkaerpiaci_jar_osszeg", 1].ValueD);
+        }
     }
 }
