@@ -125,13 +125,8 @@ namespace Ber.CustomControls
 
 			if (jogviszony == null)
 				return;
-			foreach (DataGridViewRow item in GridView.Rows)
-				if (!GridView.NincsSorHiba(item.Index))
-				{
-					errorProvider.SetError(GridView, "Hibásan kitöltött mezők!");
-					return;
-				}
-			errorProvider.SetError(GridView, "");
+			if (HaviAdatHibas())
+				return;
 			AdatokMentese(jogviszony);
 
 			// Narrows the grid panel so the report takes most of the width.
@@ -141,6 +136,21 @@ namespace Ber.CustomControls
 			ActiveControl = OEPReportViewer;
 		}
 
+
+		/// <summary>
+		/// True when a monthly cell holds an error; the grid is then marked and nothing may be saved.
+		/// </summary>
+		private bool HaviAdatHibas()
+		{
+			foreach (DataGridViewRow item in GridView.Rows)
+				if (!GridView.NincsSorHiba(item.Index))
+				{
+					errorProvider.SetError(GridView, "Hibásan kitöltött mezők!");
+					return true;
+				}
+			errorProvider.SetError(GridView, "");
+			return false;
+		}
 
 		private void AdatokMentese(JOGVISZONY jogviszony)
 		{
@@ -372,13 +382,8 @@ namespace Ber.CustomControls
 			}
 
 			errorProvider.SetError(GridViewTavollet, "");
-			foreach (DataGridViewRow item in GridView.Rows)
-				if (!GridView.NincsSorHiba(item.Index))
-				{
-					errorProvider.SetError(GridView, "Hibásan kitöltött mezők!");
-					return;
-				}
-			errorProvider.SetError(GridView, "");
+			if (HaviAdatHibas())
+				return;
 
 			JOGVISZONY jogviszony = Adatbazis.DB.PellaLorBer.JOGVISZONY.FirstOrDefault(j => j.JOGAZON == JogAzon);
 
